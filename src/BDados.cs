@@ -1351,7 +1351,7 @@ public class BDados : MonoBehaviour
       Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BSet"), "modo_grafico", (object) this.modo_qualidade);
       Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BSet"), "mapa_desligou", (object) this.mapa_desligou);
       Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BSet"), "volume_musica", (object) this.volume_musica);
-      gameObject.GetComponent<BSet>().Define_textos(this.idioma);
+      gameObject.GetComponent<BSet>().StartCoroutine(gameObject.GetComponent<BSet>().Define_textos(this.idioma));
     }
     else
       Debug.LogError((object) "SEM MENU START - passando opts");

@@ -1005,7 +1005,7 @@ public class BFalso : MonoBehaviour
 
 						if (!visual.collider) {
 
-							visual.AddComponent("BFalso-test2");
+							visual.AddComponent("ContactMonitor");
 
 							visual.AddComponent(typeof(BoxCollider));
 
@@ -1035,7 +1035,7 @@ public class BFalso : MonoBehaviour
 
 						}
 
-						Component teste = visual.GetComponent("BFalso-test2");
+						Component teste = visual.GetComponent("ContactMonitor");
 
 						if (teste) {
 
@@ -1147,7 +1147,7 @@ public class BFalso : MonoBehaviour
 
 							if (!visual_x1.collider) {
 
-								visual_x1.AddComponent("BFalso-test");
+								visual_x1.AddComponent("ContactMonitor");
 
 								visual_x1.AddComponent(typeof(BoxCollider));
 

@@ -21,35 +21,35 @@ public partial class BGlobais : MonoBehaviour
 		{
 			if (idioma <= 1)
 			{
-				strings = textos.GetComponent("BText-ENG");
+				strings = textos.GetComponent("LocalizedStrings");
 			}
 			if (idioma == 2)
 			{
-				strings = textos.GetComponent("BText-BRA");
+				strings = textos.GetComponent("LocalizationStrings");
 			}
 			if (idioma == 3)
 			{
-				strings = textos.GetComponent("BText-GER");
+				strings = textos.GetComponent("GameTexts");
 			}
 			if (idioma == 4)
 			{
-				strings = textos.GetComponent("BText-POL");
+				strings = textos.GetComponent("GameStrings");
 			}
 			if (idioma == 5)
 			{
-				strings = textos.GetComponent("BText-RUS");
+				strings = textos.GetComponent("LocalizedStrings3");
 			}
 			if (idioma == 6)
 			{
-				strings = textos.GetComponent("BText-FRA");
+				strings = textos.GetComponent("LocalizedStrings2");
 			}
 			if (idioma == 7)
 			{
-				strings = textos.GetComponent("BText-SPA");
+				strings = textos.GetComponent("GameTexts2");
 			}
 			if (idioma == 8)
 			{
-				strings = textos.GetComponent("BText-ITA");
+				strings = textos.GetComponent("BridgeTextStrings");
 			}
 			// This reads a property from strings. If strings was never set, the read runs on an
 			// empty reference.

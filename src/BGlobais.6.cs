@@ -81,13 +81,13 @@ public partial class BGlobais : MonoBehaviour {
 			Debug.Log("INCLUIR RECORD FINAL - WEB");
 			string novonome = string.Empty;
 			novonome = nome_jogador;
-			((BWebClient)web).nome = novonome;
+			((BWeb)web).nome = novonome;
 			
-			((BWebClient)web).pontos_total = pontos_total;
-			((BWebClient)web).id = RecordId;
+			((BWeb)web).pontos_total = (int)pontos_total;
+			((BWeb)web).id = RecordId;
 			
 			// conecta ao webstorage / Incluir_recorde_final
-			((BWebClient)web).Incluir_recorde_final();
+			StartCoroutine(((BWeb)web).Incluir_recorde_final());
 		}
 		else Debug.LogError("COMPONENT WEB nao encontrado");
 	}
@@ -476,11 +476,6 @@ public partial class BGlobais : MonoBehaviour {
 		
 	}
 	
-	public IEnumerator Zera_selecao_sinal()  {
-		yield return new WaitForSeconds(1.00F);
-		selecao_sinal = 0;
-		Atualiza_estatisticas();
-	}
 	 
 	public IEnumerator Atualiza_estatisticas_espera()  {
 		yield return new WaitForSeconds(0.20F);
@@ -509,7 +504,7 @@ public partial class BGlobais : MonoBehaviour {
 		
 		Debug.Log(" *** GM7 *** Custom recalc BUDGET - CALCULADO AUTO: " + preco_calc);
 		
-		info_obj.GetComponent<BInfo>().budget = preco_calc;
+		info_obj.GetComponent<BInfo>().budget = (int)preco_calc;
 	}
 
 

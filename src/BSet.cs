@@ -878,7 +878,7 @@ yield return new WaitForEndOfFrame();
 	Application.LoadLevel(mapa_desligou);
 }
 
-IEnumerator Define_textos (int idioma) {
+public IEnumerator Define_textos (int idioma) {
 	
 	// The wait gives 1_Textos a chance to exist before the lookup; without it Find may return null
 	// and no language is set.
@@ -890,14 +890,14 @@ IEnumerator Define_textos (int idioma) {
 		
 			// The component is picked by name from the language index; values of 1 or less use the
 			// English one. Texto needs strings set, so menu labels depend on this running first.
-			if(idioma<=1)strings=textos.GetComponent("BText-ENG");
-			if(idioma==2)strings=textos.GetComponent("BText-BRA");
-			if(idioma==3)strings=textos.GetComponent("BText-GER");
-			if(idioma==4)strings=textos.GetComponent("BText-POL");
-			if(idioma==5)strings=textos.GetComponent("BText-RUS");
-			if(idioma==6)strings=textos.GetComponent("BText-FRA");
-			if(idioma==7)strings=textos.GetComponent("BText-SPA");
-			if(idioma==8)strings=textos.GetComponent("BText-ITA");
+			if(idioma<=1)strings=textos.GetComponent("LocalizedStrings");
+			if(idioma==2)strings=textos.GetComponent("LocalizationStrings");
+			if(idioma==3)strings=textos.GetComponent("GameTexts");
+			if(idioma==4)strings=textos.GetComponent("GameStrings");
+			if(idioma==5)strings=textos.GetComponent("LocalizedStrings3");
+			if(idioma==6)strings=textos.GetComponent("LocalizedStrings2");
+			if(idioma==7)strings=textos.GetComponent("GameTexts2");
+			if(idioma==8)strings=textos.GetComponent("BridgeTextStrings");
 			
 			Debug.Log(Texto("versao"));
 			Debug.Log(" IDIOMA "+idioma+"  SCRIPT : Definido");

@@ -252,7 +252,7 @@ public class GameStrings : MonoBehaviour {
 	public string MaterialPiston = "Tłok";
 	public string MaterialIron = "Żelazo";
 	public string MaterialConcrete = "Beton";
-	public string MaterialSuspensionRope = "Lina nośna";
+	public string MaterialSuspension = "Lina nośna";
 	
 	public string MarkerAnchor = "Złączenie";
 	public string AnchorOpenLabel = "Otwórz złączenie";
@@ -464,12 +464,12 @@ public class GameStrings : MonoBehaviour {
 	
 	public string total = "Suma";
 	public string ToolTestBridge = "Przetestuj most";
-	public string ToolCenterCamera = "Wyśrodkuj kamerę";
+	public string PanelCenterCamera = "Wyśrodkuj kamerę";
 	public string ToolCamerasMenu = "Kamery";
 	public string ToolInfoMenu = "Informacje";
 	public string ToolOptionsMenu = "Opcje";
 	public string ToolMenu = "Menu";
-	public string ToolUndoKey = "Cofnij (u)";
+	public string PanelUndo = "Cofnij (u)";
 	public string ToolSelectPrefix = "Wybierz ";
 	public string ToolBuildOptionsTitle = "Opcje budowania";
 	public string ToolAvailableMaterialsTitle = "Dostępne materiały";
@@ -490,29 +490,29 @@ public class GameStrings : MonoBehaviour {
 	public string StressNoneOption = "Nie pokazuj";
 	public string StressNoneDesc = "Nie pokazuj naprężeń";
 	
-	public string CarsTestOption = "Samochody";
+	public string CarsTest = "Samochody";
 	/// <summary>
 	/// Each test description ends with an open parenthesis so that a value can be appended inline.
 	/// Whatever is joined after it has to supply the closing ")".
 	/// </summary>
 	public string CarsTestDesc = "Testuj z samochodami (";
 	
-	public string BusesTestOption = "Autobusy";
+	public string TrucksTest = "Autobusy";
 	public string BusesTestDesc = "Testuj z autobusami (";
 	
-	public string TrainTestOption = "Pociąg";
+	public string TrainTest = "Pociąg";
 	public string TrainTestDesc = "Testuj z pociągiem (";
 	
-	public string ShipTestOption = "Okręt";
+	public string ShipTest = "Okręt";
 	public string ShipTestDesc = "Testuj z okrętem (";
 	
-	public string StormTestOption = "Nawałnica";
+	public string WindStormTest = "Nawałnica";
 	/// <summary>
 	/// This string has two spaces before the parenthesis, unlike the other test descriptions.
 	/// </summary>
 	public string StormTestDesc = "Testuj przy silnym wietrze  (";
 	
-	public string EarthquakeTestOption = "Trzęsienie";
+	public string EarthquakeTest = "Trzęsienie";
 	public string EarthquakeTestDesc = "Testuj podczas trzęsienia ziemi (";
 	
 	public string OpenBridgeOption = "Otwórz most";
@@ -521,7 +521,7 @@ public class GameStrings : MonoBehaviour {
 	public string RaiseBridgeOption = "Podnieś most";
 	public string LowerBridgeOption = "Opuść most";
 	
-	public string TanksTestOption = "Czołgi";
+	public string TanksTest = "Czołgi";
 	public string TanksTestDesc = "Testuj z czołgami (";
 	public string slower = "Wolniej";
 	public string faster = "Szybciej";
@@ -609,7 +609,7 @@ public class GameStrings : MonoBehaviour {
 	public string screenshot = "Zrzut ekranu";
 	public string AnchorLeftSide = "Lewa strona";
 	public string AnchorRightSide = "Prawa strona";
-	public string AnchorTop = "Z góry";
+	public string TopView = "Z góry";
 	public string AnchorCenter = "Środek";
 	public string MoveSelectionMessage = "Przenoszenie wybranych elementów \n (kliknij, aby zakończyć)";
 	/// <summary>
@@ -652,7 +652,7 @@ public class GameStrings : MonoBehaviour {
 	/// </summary>
 	public string LevelForwardOption = "Poziom naprzód (pgdn)";
 	public string LevelBackOption = "Poziom wstecz (pgup)";
-	public string ConfirmTitle = "Potwierdź";
+	public string ConfirmButton = "Potwierdź";
 	public string InfoTitle = "Informacje";
 	/// <summary>
 	/// The "\n\n" leaves a blank line between the warning and the question in the confirm dialog.
@@ -677,58 +677,58 @@ public class GameStrings : MonoBehaviour {
 	public string DeleteProfileOption = "Usuń profil";
 	public string LoadProfileOption = "Wczytaj profil";
 	
-	public string StartOption = "Rozpocznij";
-	public string ResolutionTitle = "Wybierz rozdzielczość";
+	public string st00 = "Rozpocznij";
+	public string st01 = "Wybierz rozdzielczość";
 	
 	
-	public string GraphicsQualityTitle = "Jakość grafiki";
-	public string QualityFastest = "Najszybsza";
-	public string QualityGood = "Dobra";
-	public string QualityGreat = "Świetna";
+	public string st02 = "Jakość grafiki";
+	public string stq1 = "Najszybsza";
+	public string stq2 = "Dobra";
+	public string stq3 = "Świetna";
 	
-	public string LanguageTitle = "Język";
+	public string st03 = "Język";
 	/// <summary>
 	/// Each language name is written in its own language, not in Polish, so that a player can find
 	/// it whatever language is active.
 	/// </summary>
-	public string LanguageEnglish = "English";
-	public string LanguagePortuguese = "Português";
-	public string LanguageGerman = "Deutsch";
-	public string LanguagePolish = "Polski";
-	public string LanguageRussian = "Русский";
-	public string LanguageFrench = "Français";
-	public string LanguageSpanish = "Español";
-	public string LanguageItalian = "Italiano";
-	public string WindowedOption = "Wyświetlanie w oknie";
+	public string id1 = "English";
+	public string id2 = "Português";
+	public string id3 = "Deutsch";
+	public string id4 = "Polski";
+	public string id5 = "Русский";
+	public string id6 = "Français";
+	public string id7 = "Español";
+	public string id8 = "Italiano";
+	public string st04 = "Wyświetlanie w oknie";
 	
-	public string EditorTestMapOption = "Przetestuj swoją mapę";
-	public string EditorCloseOption = "Zamknij edytor map";
-	public string EditorRestartOption = "Rozpocznij od nowa";
+	public string EditorTestMap = "Przetestuj swoją mapę";
+	public string EditorExitMap = "Zamknij edytor map";
+	public string EditorRestartMap = "Rozpocznij od nowa";
 	public string EditorPickTextureOption = "Wybierz teksturę";
-	public string EditorPaintTextureOption = "Maluj teksturę";
-	public string EditorEditHeightsOption = "Edytuj wzniesienia";
-	public string EditorPlaceTreesOption = "Umieść drzewa";
+	public string EditorPaintTexture = "Maluj teksturę";
+	public string EditorEditHeights = "Edytuj wzniesienia";
+	public string EditorPlaceTrees = "Umieść drzewa";
 	public string EditorPlaceBuildingsOption = "Umieść budynki";
-	public string EditorMaterialListOption = "Lista materiałów (rozgrywka)";
-	public string EditorTestListOption = "Lista testów (rozgrywka)";
-	public string EditorSkySunOption = "Niebo i słońce";
-	public string EditorFixedAnchorsOption = "Umieść stałe zakotwienia";
-	public string EditorSaveMapOption = "Zapisz swoją mapę";
-	public string EditorLoadMapOption = "Wczytaj własną mapę";
+	public string EditorMaterialList = "Lista materiałów (rozgrywka)";
+	public string EditorTestsList = "Lista testów (rozgrywka)";
+	public string EditorSkyAndSun = "Niebo i słońce";
+	public string EditorPlaceAnchors = "Umieść stałe zakotwienia";
+	public string EditorSaveMap = "Zapisz swoją mapę";
+	public string EditorLoadCustomMap = "Wczytaj własną mapę";
 	
 	public string NewMapConfigTitle = "Nowa konfiguracja mapy";
-	public string GroundLevelLabel = "Poziom gruntu: ";
-	public string WaterLevelLabel = "Poziom wody: ";
-	public string RiverWidthLabel = "Szerokość rzeki: ";
+	public string RoadHeightLabel = "Poziom gruntu: ";
+	public string WaterHeightLabel = "Poziom wody: ";
+	public string RiverSizeLabel = "Szerokość rzeki: ";
 	public string BaseTextureLabel = "Tekstura podstawowa ";
 	
-	public string AvailableMaterialsOption = "Wybierz dostępne materiały (rozgrywka)";
-	public string PickBridgeTestsOption = "Dobierz testy mostu (rozgrywka)";
+	public string SelectMaterialsHint = "Wybierz dostępne materiały (rozgrywka)";
+	public string DefineTestsHint = "Dobierz testy mostu (rozgrywka)";
 	
-	public string SkyTitle = "Niebo";
+	public string SkylineLabel = "Niebo";
 	public string FogDistanceLabel = "Mgła w oddali";
 	public string FogColorLabel = "Kolor mgły";
-	public string BackgroundColorLabel = "Kolor tła";
+	public string AmbientColorLabel = "Kolor tła";
 	
 	public string SaveMapTitle = "Zapisz mapę";
 	public string FileNameLabel = "Nazwa pliku:";
@@ -755,26 +755,26 @@ public class GameStrings : MonoBehaviour {
 	public string ProfileInUseMessage = "Ten profil jest w użyciu. \n" +
 "Aby usunąć ten profil, należy najpierw wczytać inny.";
 	
-	public string EditMapTitle = "Edytuj mapę";
-	public string SavingTitle = "Zapisywanie";
-	public string PleaseWaitMessage = "Proszę czekać...";
-	public string LoadingMapTitle = "Wczytywanie mapy";
-	public string EditHeightsTitle = "Edycja wzniesień";
-	public string EditHeightsHint = "(LPM – w górę, LPM + shift – w dół)";
-	public string PaintTerrainTitle = "Malowanie terenu";
-	public string PlaceTreesTitle = "Umieszczanie drzew";
-	public string PlaceTreesHint = "(LPM – aby umieścić, LPM + shift – aby usunąć)";
-	public string EditBuildingsTitle = "Edycja budynków";
-	public string EditBuildingsHint = "(LPM – aby obrócić, PPM – aby usunąć)";
-	public string FixedHeightLabel = "Stała wysokość";
-	public string FixedAnchorLabel = "Stałe zakotwienie";
-	public string RemoveAnchorHint = "(LPM – aby usunąć zakotwienie)";
-	public string SelectObjectLabel = "Wybierz obiekt ";
-	public string SelectTreeLabel = "Wybierz drzewo ";
-	public string SelectMaterialLabel = "Wybierz materiał ";
-	public string ThicknessLabel = "Grubość: ";
-	public string StrengthLabel = "Siła: ";
-	public string FixedHeightValueLabel = "Stała wysokość: ";
+	public string ed51 = "Edytuj mapę";
+	public string ed52 = "Zapisywanie";
+	public string ed53 = "Proszę czekać...";
+	public string ed54 = "Wczytywanie mapy";
+	public string ed55 = "Edycja wzniesień";
+	public string ed56 = "(LPM – w górę, LPM + shift – w dół)";
+	public string ed57 = "Malowanie terenu";
+	public string ed58 = "Umieszczanie drzew";
+	public string ed59 = "(LPM – aby umieścić, LPM + shift – aby usunąć)";
+	public string ed60 = "Edycja budynków";
+	public string ed61 = "(LPM – aby obrócić, PPM – aby usunąć)";
+	public string ed62 = "Stała wysokość";
+	public string ed63 = "Stałe zakotwienie";
+	public string ed64 = "(LPM – aby usunąć zakotwienie)";
+	public string ed65 = "Wybierz obiekt ";
+	public string ed66 = "Wybierz drzewo ";
+	public string ed67 = "Wybierz materiał ";
+	public string ed68 = "Grubość: ";
+	public string ed69 = "Siła: ";
+	public string ed70 = "Stała wysokość: ";
 	public string PlayCustomMapsOption = "Zagraj na własnych mapach";
 	public string WorldRecordsOption = "Rekordy świata";
 	public string LevelScoreLabel = "Wynik poziomu";
@@ -801,13 +801,13 @@ public class GameStrings : MonoBehaviour {
 	/// </summary>
 	public string moeda = "£";
 	public string sem_recorde = "(brak rekordu)";
-	public string EditorCloseConfirmMessage = "Zamknięcie edytora spowoduje utratę niezapisanych zmian. \n\n"+
+	public string q08 = "Zamknięcie edytora spowoduje utratę niezapisanych zmian. \n\n"+
 "Czy chcesz zamknąć?";
 	
-	public string EditorRestartConfirmMessage = "Ponowne rozpoczęcie mapy spowoduje utratę niezapisanych zmian. \n\n"+
+	public string q09 = "Ponowne rozpoczęcie mapy spowoduje utratę niezapisanych zmian. \n\n"+
 "Czy chcesz rozpocząć od nowa?";
 	
-	public string EditorLoadConfirmMessage = "Wczytanie mapy spowoduje utratę niezapisanych zmian. \n\n"+
+	public string q10 = "Wczytanie mapy spowoduje utratę niezapisanych zmian. \n\n"+
 "Czy chcesz wczytać mapę?";
 	
 	public string efeitos = "Efekty kamery";
@@ -823,15 +823,15 @@ public class GameStrings : MonoBehaviour {
 	public string mensagem99 = "Nie znaleziono lustrzanego zakotwienia";
 	public string mensagem100 = "Materiał niedostępny. ";
 	public string ComplexStructureOption = "Struktura złożona";
-	public string FileExistsMessage = "Istnieje już plik o tej nazwie. \n"+
+	public string q11 = "Istnieje już plik o tej nazwie. \n"+
 "Czy zastąpić ten plik?";
 	public string pausa2 = "Kontynuuj";
 	
 	public string LoadMapTitle = "Wczytaj mapę";
-	public string EditHeightAbsoluteHint = "Edytuj wysokość: stała wysokość od poziomu morza";
-	public string DeleteFileOption = "Usuń plik";
+	public string ed72 = "Edytuj wysokość: stała wysokość od poziomu morza";
+	public string ed73 = "Usuń plik";
 	
-	public string DeleteMapsWarningMessage = "Nie można korzystać z usuniętych map. \n"+
+	public string q12 = "Nie można korzystać z usuniętych map. \n"+
 "Potwierdź usunięcie map:\n";
 	public string ProfileExistsMessage = "Istnieje już profil o tej nazwie. \n"+
 "Wprowadź inną nazwę profilu.";

@@ -109,14 +109,14 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string MapPrefix = "Mapa: ";
         public string tests = "Pruebas";
         public string materiais = "Materiales:";
-        public string WoodMaterial = "Madera";
-        public string SteelMaterial = "Acero ";
-        public string CableMaterial = "Cables";
+        public string MaterialWood = "Madera";
+        public string MaterialSteel = "Acero ";
+        public string MaterialCables = "Cables";
         public string DeckMaterial = "Calzada";
-        public string HydraulicMaterial = "Hidráulica";
-        public string IronMaterial = "Hierro";
-        public string ConcreteMaterial = "Hormigón";
-        public string SuspensionMaterial = "Suspensión";
+        public string MaterialPiston = "Hidráulica";
+        public string MaterialIron = "Hierro";
+        public string MaterialConcrete = "Hormigón";
+        public string MaterialSuspension = "Suspensión";
         public string AnchorLabel = "Empalme";
         public string OpenAnchorLabel = "Empalme abierto";
         public string DeckVariantA = "Calzadaa";
@@ -327,12 +327,12 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string KilogramUnit = " kg";
         public string total = "Total";
         public string TestBridgeButton = "Probar puente";
-        public string CenterCameraButton = "Centrar cámara";
+        public string PanelCenterCamera = "Centrar cámara";
         public string CamerasButton = "Cámaras";
         public string InfoButton = "Información";
         public string OptionsButton = "Opciones";
         public string MenuButton = "Menú";
-        public string UndoButton = "Deshacer (u)";
+        public string PanelUndo = "Deshacer (u)";
         public string ChooseButton = "Escoge";
         public string BuildOptionsButton = "Opciones de construcción";
         public string AvailableMaterialsButton = "Materiales disponibles";
@@ -347,28 +347,28 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string TotalStressDescription = "Mostrar la resistencia total de los materiales.";
         public string NoStressOption = "No mostrar";
         public string NoStressDescription = "No mostrar la resistencia de los materiales.";
-        public string CarsTestOption = "Coches";
+        public string CarsTest = "Coches";
         /// <summary>
         /// Like the other *TestDescription entries ending in "(", this is an open prefix. The value
         /// and closing parenthesis come from elsewhere, so the text must end with the parenthesis
         /// and no trailing space.
         /// </summary>
         public string CarsTestDescription = "Prueba con coches (";
-        public string BusesTestOption = "Autobuses";
+        public string TrucksTest = "Autobuses";
         public string BusesTestDescription = "Prueba con autobuses (";
-        public string LocomotiveTestOption = "Locomotora";
+        public string TrainTest = "Locomotora";
         public string LocomotiveTestDescription = "Prueba con locomotora (";
-        public string BoatTestOption = "Barco";
+        public string ShipTest = "Barco";
         public string BoatTestDescription = "Prueba con barco (";
-        public string StormTestOption = "Tempestad";
+        public string WindStormTest = "Tempestad";
         public string StormTestDescription = "Prueba con tempestad (";
-        public string EarthquakeTestOption = "Terremoto";
+        public string EarthquakeTest = "Terremoto";
         public string EarthquakeTestDescription = "Prueba con terremoto (";
         public string OpenBridgeOption = "Abrir puente";
         public string CloseBridgeOption = "Cerrar puente";
         public string OpenBridgeTestDescription = "Prueba con puente abierto";
         public string ClosedBridgeTestDescription = "Prueba con puente cerrado";
-        public string ArmoredTestOption = "Blindados";
+        public string TanksTest = "Blindados";
         public string ArmoredTestDescription = "Prueba con blindados (";
         public string slower = "Más despacio";
         public string faster = "Más rápido";
@@ -439,7 +439,7 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string screenshot = "Captura de pantalla";
         public string LeftViewLabel = "Izquierda";
         public string RightViewLabel = "Derecha";
-        public string TopViewLabel = "Cenital";
+        public string TopView = "Cenital";
         public string CenteredViewLabel = "Centrada";
         public string MoveSelectionHint = "Mover selección \n (clic para fijar)";
         /// <summary>
@@ -479,7 +479,7 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         /// </summary>
         public string ForwardPatternOption = "Patrón hacia delante (Retroceder Página)";
         public string BackwardPatternOption = "Patrón hacia atrás (Avanzar Página)";
-        public string ConfirmLabel = "Confirmar";
+        public string ConfirmButton = "Confirmar";
         public string InformationLabel = "Información";
         public string ResetMapWarning = "Al reiniciar el mapa, perderás la construcción actual. \n\n¿Seguro que quieres reiniciar el mapa?";
         public string LoadMapWarning = "Al cargar un mapa guardado, perderás la construcción actual. \n\n¿Seguro que quieres cargar?";
@@ -495,68 +495,68 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string exit = "Salir del juego";
         public string DeleteProfileLabel = "Eliminar perfil";
         public string LoadProfileLabel = "Cargar perfil";
-        public string StartGameLabel = "Empezar partida";
-        public string ChangeResolutionLabel = "Cambiar resolución";
-        public string GraphicsQualityMenuLabel = "Calidad de los gráficos";
-        public string QualitySimple = "Sencilla";
-        public string QualityMedium = "Media";
-        public string QualityHigh = "Superior";
-        public string LanguageLabel = "Idioma";
+        public string st00 = "Empezar partida";
+        public string st01 = "Cambiar resolución";
+        public string st02 = "Calidad de los gráficos";
+        public string stq1 = "Sencilla";
+        public string stq2 = "Media";
+        public string stq3 = "Superior";
+        public string st03 = "Idioma";
         /// <summary>
         /// Each language name is written in its own language, so it stays readable whichever
         /// language is active. Do not translate these into Spanish.
         /// </summary>
-        public string LanguageEnglish = "English";
-        public string LanguagePortuguese = "Português";
-        public string LanguageGerman = "Deutsch";
-        public string LanguagePolish = "Polski";
-        public string LanguageRussian = "Русский";
-        public string LanguageFrench = "Français";
-        public string LanguageSpanish = "Español";
-        public string LanguageItalian = "Italiano";
-        public string WindowModeLabel = "Modo Ventana";
+        public string id1 = "English";
+        public string id2 = "Português";
+        public string id3 = "Deutsch";
+        public string id4 = "Polski";
+        public string id5 = "Русский";
+        public string id6 = "Français";
+        public string id7 = "Español";
+        public string id8 = "Italiano";
+        public string st04 = "Modo Ventana";
         public string EditorTestMap = "Probar el mapa";
-        public string EditorExitEditor = "Salir del editor de mapas";
-        public string EditorResetMap = "Reiniciar mapa";
+        public string EditorExitMap = "Salir del editor de mapas";
+        public string EditorRestartMap = "Reiniciar mapa";
         public string EditorChooseTexture = "Elegir textura";
         public string EditorPaintTexture = "Pintar textura";
-        public string EditorEditHeight = "Editar altura";
+        public string EditorEditHeights = "Editar altura";
         public string EditorPlaceTrees = "Colocar árboles";
         public string EditorPlaceBuildings = "Colocar edificios";
-        public string EditorMaterialListInGame = "Lista de materiales (en juego)";
-        public string EditorTestListInGame = "Lista de pruebas (en juego)";
+        public string EditorMaterialList = "Lista de materiales (en juego)";
+        public string EditorTestsList = "Lista de pruebas (en juego)";
         public string EditorSkyAndSun = "Cielo y sol";
-        public string EditorPlaceFixedAnchors = "Colocar anclajes fijos";
+        public string EditorPlaceAnchors = "Colocar anclajes fijos";
         public string EditorSaveMap = "Guardar mapa";
-        public string EditorLoadGenerated = "Cargar mapa generado";
-        public string NewMapSettingsTitle = "Nueva configuración de mapa";
+        public string EditorLoadCustomMap = "Cargar mapa generado";
+        public string NewMapConfigTitle = "Nueva configuración de mapa";
         /// <summary>
         /// These editor labels end in ": " so the current value reads directly after them.
         /// </summary>
-        public string DeckHeightLabel = "Altura de cubierta: ";
-        public string WaterLevelLabel = "Nivel del agua: ";
-        public string RiverWidthLabel = "Ancho del río: ";
-        public string BasicTextureLabel = "Textura básica ";
-        public string SelectMaterialsInGameLabel = "Seleccionar materiales disponibles (en juego)";
-        public string SetBridgeTestsInGameLabel = "Fijar pruebas de puente (en juego)";
-        public string SkyLabel = "Cielo";
-        public string FogAmplitudeLabel = "Amplitud de niebla";
+        public string RoadHeightLabel = "Altura de cubierta: ";
+        public string WaterHeightLabel = "Nivel del agua: ";
+        public string RiverSizeLabel = "Ancho del río: ";
+        public string BaseTextureLabel = "Textura básica ";
+        public string SelectMaterialsHint = "Seleccionar materiales disponibles (en juego)";
+        public string DefineTestsHint = "Fijar pruebas de puente (en juego)";
+        public string SkylineLabel = "Cielo";
+        public string FogDistanceLabel = "Amplitud de niebla";
         public string FogColorLabel = "Color de niebla";
-        public string EnvironmentColorLabel = "Color de entorno";
+        public string AmbientColorLabel = "Color de entorno";
         public string SaveMapTitle = "Guardar mapa";
         public string FileNameLabel = "Nombre de archivo:";
-        public string LoadGeneratedTitle = "Cargar mapa generado";
+        public string LoadCustomMapTitle = "Cargar mapa generado";
         /// <summary>
         /// The file name follows the trailing space directly.
         /// </summary>
-        public string SelectedFilePrefix = "Archivo seleccionado: ";
+        public string SelectedFileLabel = "Archivo seleccionado: ";
         /// <summary>
         /// The doubled backslash is the C# escape for a single backslash, so the player sees
         /// "\Custom".
         /// </summary>
         public string GeneratedMapFolderNote = "(Los mapas generados deben guardarse en esta carpeta: \\Custom)";
-        public string GeneratedMapsTitle = "Mapas generados";
-        public string GenerateNewMapOption = "Generar nuevo mapa";
+        public string CustomMapsTitle = "Mapas generados";
+        public string CreateNewMapOption = "Generar nuevo mapa";
         public string LoadSavedMapOption = "Cargar mapa guardado";
         public string custom = "Mapa generado";
         /// <summary>
@@ -570,29 +570,29 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string mensagem95 = "Obstáculo detectado.";
         public string mensagem96 = "No se ha seleccionado nada.";
         public string ProfileInUseWarning = "Este perfil ya está en uso. \nCarga otro para poder eliminar este perfil.";
-        public string EditMapTitle = "Editar mapa";
-        public string SavedLabel = "Guardado";
-        public string WaitLabel = "Espera...";
-        public string LoadMapLabel = "Cargar mapa";
-        public string EditHeightsLabel = "Editar alturas";
-        public string EditHeightsHint = "(Clic izquierdo para subir, clic y Bloq. Mayús para bajar)";
-        public string ColorEnvironmentLabel = "Colorear entorno";
-        public string PlaceTreesLabel = "Colocar árboles";
-        public string PlaceTreesHint = "(Clic izquierdo para colocar; clic y Bloq. Mayús para eliminar)";
-        public string EditBuildingsLabel = "Editar edificios";
-        public string EditBuildingsHint = "(Clic izquierdo para rotar; clic derecho para eliminar)";
-        public string FixedHeightLabel = "Altura fija";
-        public string FixedAnchorsLabel = "Anclajes fijos";
-        public string FixedAnchorsHint = "(Clic derecho para eliminar anclaje)";
-        public string SelectObjectLabel = "Seleccionar objeto ";
-        public string SelectTreeLabel = "Seleccionar árbol ";
-        public string SelectMaterialLabel = "Seleccionar material ";
+        public string ed51 = "Editar mapa";
+        public string ed52 = "Guardado";
+        public string ed53 = "Espera...";
+        public string ed54 = "Cargar mapa";
+        public string ed55 = "Editar alturas";
+        public string ed56 = "(Clic izquierdo para subir, clic y Bloq. Mayús para bajar)";
+        public string ed57 = "Colorear entorno";
+        public string ed58 = "Colocar árboles";
+        public string ed59 = "(Clic izquierdo para colocar; clic y Bloq. Mayús para eliminar)";
+        public string ed60 = "Editar edificios";
+        public string ed61 = "(Clic izquierdo para rotar; clic derecho para eliminar)";
+        public string ed62 = "Altura fija";
+        public string ed63 = "Anclajes fijos";
+        public string ed64 = "(Clic derecho para eliminar anclaje)";
+        public string ed65 = "Seleccionar objeto ";
+        public string ed66 = "Seleccionar árbol ";
+        public string ed67 = "Seleccionar material ";
         /// <summary>
         /// The brush size value is placed right after the trailing space.
         /// </summary>
-        public string BrushSizeLabel = "Tamaño pincel: ";
-        public string IntensityLabel = "Intensidad: ";
-        public string FixedHeightValueLabel = "Altura fija: ";
+        public string ed68 = "Tamaño pincel: ";
+        public string ed69 = "Intensidad: ";
+        public string ed70 = "Altura fija: ";
         public string PlayGeneratedMapsLabel = "Jugar en mapas generados";
         public string WorldRecordsOption = "Récords mundiales";
         public string LevelPointsLabel = "Puntos en nivel";
@@ -625,9 +625,9 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         /// </summary>
         public string moeda = "€";
         public string sem_recorde = "(No hay récords disponibles)";
-        public string ExitEditorWarning = "Al salir del editor, perderás todos los cambios que no hayas guardado. \n\n¿Seguro que quieres salir?";
-        public string ResetEditorWarning = "Al reiniciar el nuevo mapa, perderás todos los cambios que no hayas guardado. \n\n¿Seguro que quieres reiniciar?";
-        public string LoadEditorWarning = "Al cargar un nuevo mapa, perderás todos los cambios que no hayas guardado. \n\n¿Seguro que quieres cargar?";
+        public string q08 = "Al salir del editor, perderás todos los cambios que no hayas guardado. \n\n¿Seguro que quieres salir?";
+        public string q09 = "Al reiniciar el nuevo mapa, perderás todos los cambios que no hayas guardado. \n\n¿Seguro que quieres reiniciar?";
+        public string q10 = "Al cargar un nuevo mapa, perderás todos los cambios que no hayas guardado. \n\n¿Seguro que quieres cargar?";
         public string efeitos = "Efectos de cámara";
         public string sombra = "Usar sombras";
 
@@ -639,18 +639,18 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string mensagem100 = "Material no disponible. ";
 
         public string ComplexStructureOption = "Estructura compleja";
-        public string OverwriteFileWarning = "Ya existe un archivo con ese nombre. \n¿Sobreescribir el archivo?";
+        public string q11 = "Ya existe un archivo con ese nombre. \n¿Sobreescribir el archivo?";
         /// <summary>
         /// This is the text the pause control shows once paused, alternating with pausa.
         /// </summary>
         public string pausa2 = "Continuar";
         public string LoadMapSubtitle = "Cargar mapa";
-        public string EditHeightFixedHint = "Editar altura: valor fijo de altitud cero";
-        public string DeleteDataLabel = "Eliminar datos";
+        public string ed72 = "Editar altura: valor fijo de altitud cero";
+        public string ed73 = "Eliminar datos";
         /// <summary>
         /// The trailing "\n" leaves the map name that follows on its own line.
         /// </summary>
-        public string DeleteMapWarning = "Los mapas eliminados no pueden volver a usarse. \nConfirma que deseas eliminar el mapa editado:\n";
+        public string q12 = "Los mapas eliminados no pueden volver a usarse. \nConfirma que deseas eliminar el mapa editado:\n";
 
         public string ProfileExistsWarning = "Ya existe un perfil con ese nombre.\nElige un nombre distinto.";
         public string mapa_custom = "Mapa ";

@@ -86,14 +86,14 @@ public class LocalizedStrings : MonoBehaviour {
   public string MapLabel = "Map: ";
   public string tests = "Tests";
   public string materiais = "Materials:";
-  public string WoodMaterial = "Wood";
-  public string SteelMaterial = "Steel";
-  public string CablesMaterial = "Cables";
+  public string MaterialWood = "Wood";
+  public string MaterialSteel = "Steel";
+  public string MaterialCables = "Cables";
   public string RoadwayMaterial = "Roadway";
-  public string PistonMaterial = "Piston";
-  public string IronMaterial = "Iron";
-  public string ConcreteMaterial = "Concrete";
-  public string SuspensionMaterial = "Suspension";
+  public string MaterialPiston = "Piston";
+  public string MaterialIron = "Iron";
+  public string MaterialConcrete = "Concrete";
+  public string MaterialSuspension = "Suspension";
   public string JointAnchor = "Joint";
   public string OpenJointAnchor = "Open Joint";
   public string WoodDeckLabel = "Wood Deck";
@@ -268,12 +268,12 @@ public class LocalizedStrings : MonoBehaviour {
   public string KgLabel = " Kg";
   public string total = "Total";
   public string TestBridgeButton = "Test Bridge";
-  public string CenterCameraButton = "Center camera";
+  public string PanelCenterCamera = "Center camera";
   public string CamerasButton = "Cameras";
   public string InfoButton = "Info";
   public string OptionsButton = "Options";
   public string MenuButton = "Menu";
-  public string UndoButton = "Undo (u)";
+  public string PanelUndo = "Undo (u)";
   public string SelectButton = "Select ";
   public string BuildingOptionsButton = "Building Options";
   public string AvailableMaterialsButton = "Materials Available";
@@ -288,27 +288,27 @@ public class LocalizedStrings : MonoBehaviour {
   public string TotalStressDescription = "Show Stress Total";
   public string NoStressOption = "Don't Show";
   public string NoStressDescription = "Don't Present Stress";
-  public string CarsTestOption = "Cars";
+  public string CarsTest = "Cars";
   /// <summary>
   /// The test descriptions end with an open "(" because more text, such as a value and the closing
   /// bracket, is added after them. They are not complete sentences on their own.
   /// </summary>
   public string CarsTestDescription = "Test with Cars (";
-  public string BusTestOption = "Trucks";
+  public string TrucksTest = "Trucks";
   public string BusTestDescription = "Test with Bus (";
-  public string TrainTestOption = "Train";
+  public string TrainTest = "Train";
   public string TrainTestDescription = "Test with Train (";
-  public string ShipTestOption = "Ship";
+  public string ShipTest = "Ship";
   public string ShipTestDescription = "Test with Ship (";
-  public string WindTestOption = "Wind storm";
+  public string WindStormTest = "Wind storm";
   public string WindTestDescription = "Test with Strong Wind  (";
-  public string EarthquakeTestOption = "Earthquake";
+  public string EarthquakeTest = "Earthquake";
   public string EarthquakeTestDescription = "Test with an Earthquake (";
   public string OpenBridgeOption = "Open Your Bridge";
   public string CloseBridgeOption = "Close Your Bridge";
   public string UpBridgeTestOption = "Up bridge Test";
   public string DownBridgeOption = "Down Bridge";
-  public string TankTestOption = "Tanks";
+  public string TanksTest = "Tanks";
   public string TankTestDescription = "Test with Tanks (";
   public string slower = "Slower";
   public string faster = "Faster";
@@ -419,7 +419,7 @@ public class LocalizedStrings : MonoBehaviour {
   public string SimpleStructureOption = "Simple structure";
   public string GridForwardOption = "Grid forward (pgup)";
   public string GridBackwardOption = "Grid backward (pgdn)";
-  public string ConfirmLabel = "Confirm";
+  public string ConfirmButton = "Confirm";
   public string InfoLabel = "Info";
   public string RestartConfirmMessage = "Restarting the map will lose your current construction. \n\nConfirm restart?";
   public string LoadConfirmMessage = "Loading a saved map will lose your current construction. \n\nConfirm loading?";
@@ -432,47 +432,47 @@ public class LocalizedStrings : MonoBehaviour {
   public string exit = "Exit game";
   public string DeleteProfileOption = "Delete profile";
   public string LoadProfileOption = "Load profile";
-  public string StartPlayingOption = "Start playing";
-  public string ChooseResolutionOption = "Choose resolution";
-  public string GraphicsQualityHeader = "Graphics quality";
-  public string FastestQualityOption = "Fastest";
-  public string GoodQualityOption = "Good";
-  public string FantasticQualityOption = "Fantastic";
-  public string LanguageOption = "Language";
-  public string EnglishLanguage = "English";
+  public string st00 = "Start playing";
+  public string st01 = "Choose resolution";
+  public string st02 = "Graphics quality";
+  public string stq1 = "Fastest";
+  public string stq2 = "Good";
+  public string stq3 = "Fantastic";
+  public string st03 = "Language";
+  public string id1 = "English";
   /// <summary>
   /// The language names keep their own accented and Cyrillic characters, so this file has to stay
   /// saved in an encoding that holds them, such as UTF-8.
   /// </summary>
-  public string PortugueseLanguage = "Português";
-  public string GermanLanguage = "Deutsch";
-  public string PolishLanguage = "Polski";
-  public string RussianLanguage = "Русский";
-  public string FrenchLanguage = "Français";
-  public string SpanishLanguage = "Español";
-  public string ItalianLanguage = "Italiano";
-  public string WindowModeOption = "Window mode";
-  public string TestMapOption = "Test your map";
-  public string ExitEditorOption = "Exit map editor";
-  public string RestartEditorOption = "Restart map";
+  public string id2 = "Português";
+  public string id3 = "Deutsch";
+  public string id4 = "Polski";
+  public string id5 = "Русский";
+  public string id6 = "Français";
+  public string id7 = "Español";
+  public string id8 = "Italiano";
+  public string st04 = "Window mode";
+  public string EditorTestMap = "Test your map";
+  public string EditorExitMap = "Exit map editor";
+  public string EditorRestartMap = "Restart map";
   public string ChooseTextureOption = "Choose texture";
-  public string PaintTextureOption = "Paint texture";
-  public string EditHeightsOption = "Edit heights";
-  public string PlaceTreesOption = "Place trees";
+  public string EditorPaintTexture = "Paint texture";
+  public string EditorEditHeights = "Edit heights";
+  public string EditorPlaceTrees = "Place trees";
   public string PlaceBuildingsOption = "Place buildings";
-  public string MaterialListOption = "Material list (playing)";
-  public string TestsListOption = "Tests list (playing)";
-  public string SkyAndSunOption = "Sky and sun";
-  public string PlaceFixedAnchorsOption = "Place fixed anchors";
-  public string SaveEditorMapOption = "Save your map";
-  public string LoadCustomMapOption = "Load a custom map";
+  public string EditorMaterialList = "Material list (playing)";
+  public string EditorTestsList = "Tests list (playing)";
+  public string EditorSkyAndSun = "Sky and sun";
+  public string EditorPlaceAnchors = "Place fixed anchors";
+  public string EditorSaveMap = "Save your map";
+  public string EditorLoadCustomMap = "Load a custom map";
   public string NewMapConfigTitle = "New map configuration";
-  public string GroundHeightLabel = "Ground height:  ";
+  public string RoadHeightLabel = "Ground height:  ";
   public string WaterHeightLabel = "Water height: ";
-  public string RiverWidthLabel = "River width: ";
+  public string RiverSizeLabel = "River width: ";
   public string BaseTextureLabel = "Base texture ";
-  public string SelectMaterialsOption = "Select available materials (playing)";
-  public string DefineTestsOption = "Define bridge tests (playing)";
+  public string SelectMaterialsHint = "Select available materials (playing)";
+  public string DefineTestsHint = "Define bridge tests (playing)";
   public string SkylineLabel = "Skyline";
   public string FogDistanceLabel = "Fog distance";
   public string FogColorLabel = "Fog color";
@@ -485,7 +485,7 @@ public class LocalizedStrings : MonoBehaviour {
   /// The doubled backslash is a C# escape, so the text shows a single backslash before "custom".
   /// </summary>
   public string CustomFolderNote = "(Custom maps should be saved in \\custom folder)";
-  public string CustomMapsOption = "Custom maps";
+  public string CustomMapsTitle = "Custom maps";
   public string CreateNewMapOption = "Create a new map";
   public string LoadSavedMapOption = "Load a saved map";
   public string custom = "Custom map";
@@ -500,26 +500,26 @@ public class LocalizedStrings : MonoBehaviour {
   public string mensagem95 = "Obstacle detected";
   public string mensagem96 = "None selected";
   public string ProfileInUseMessage = "This profile is being used. \nLoad another profile, so you can delete this one.";
-  public string EditMapTitle = "Edit map";
-  public string SavingLabel = "Saving";
-  public string PleaseWaitLabel = "Please wait...";
-  public string LoadingMapLabel = "Loading map";
-  public string EditingHeightsHint = "Editing heights";
-  public string HeightsControlsHint = "(Left click up, click and shift to down)";
-  public string PaintingTerrainHint = "Painting terrain";
-  public string PlacingTreesHint = "Placing trees";
-  public string TreesControlsHint = "(Left click to place, click and shift to remove)";
-  public string EditingBuildingsHint = "Editing buildings";
-  public string BuildingsControlsHint = "(Left click to rotate, right click to delete)";
-  public string FixedHeightLabel = "Fixed height";
-  public string FixedAnchorsLabel = "Fixed anchors";
-  public string AnchorRemoveHint = "(Left click to remove this anchor)";
-  public string SelectObjectLabel = "Select Object ";
-  public string SelectTreeLabel = "Select Tree ";
-  public string SelectMaterialLabel = "Select Material ";
-  public string BrushSizeLabel = "Brush Size: ";
-  public string StrengthLabel = "Strength:  ";
-  public string FixedHeightValueLabel = "Fixed height: ";
+  public string ed51 = "Edit map";
+  public string ed52 = "Saving";
+  public string ed53 = "Please wait...";
+  public string ed54 = "Loading map";
+  public string ed55 = "Editing heights";
+  public string ed56 = "(Left click up, click and shift to down)";
+  public string ed57 = "Painting terrain";
+  public string ed58 = "Placing trees";
+  public string ed59 = "(Left click to place, click and shift to remove)";
+  public string ed60 = "Editing buildings";
+  public string ed61 = "(Left click to rotate, right click to delete)";
+  public string ed62 = "Fixed height";
+  public string ed63 = "Fixed anchors";
+  public string ed64 = "(Left click to remove this anchor)";
+  public string ed65 = "Select Object ";
+  public string ed66 = "Select Tree ";
+  public string ed67 = "Select Material ";
+  public string ed68 = "Brush Size: ";
+  public string ed69 = "Strength:  ";
+  public string ed70 = "Fixed height: ";
   public string PlayCustomMapsOption = "Play custom Maps";
   public string WorldRecordsOption = "World records";
   public string LevelScoreOption = "Level score";
@@ -546,9 +546,9 @@ public class LocalizedStrings : MonoBehaviour {
   /// </summary>
   public string moeda = "£";
   public string sem_recorde = "(No record)";
-  public string ExitEditorConfirm = "Exiting the editor will lose any unsaved changes. \n\nConfirm exit?";
-  public string RestartNewMapConfirm = "Restarting the new map will lose any unsaved changes. \n\nConfirm restart?";
-  public string LoadMapConfirm = "Loading a map will lose any unsaved changes. \n\nConfirm load?";
+  public string q08 = "Exiting the editor will lose any unsaved changes. \n\nConfirm exit?";
+  public string q09 = "Restarting the new map will lose any unsaved changes. \n\nConfirm restart?";
+  public string q10 = "Loading a map will lose any unsaved changes. \n\nConfirm load?";
   public string efeitos = "Camera effects";
   public string sombra = "Draw shadows";
   public string copy1 = "Activation is not possible again. Please contact customer support. Error 42 ";
@@ -558,18 +558,18 @@ public class LocalizedStrings : MonoBehaviour {
   public string mensagem99 = "Mirror anchor not found";
   public string mensagem100 = "Material not available. ";
   public string ComplexStructureOption = "Complex structure";
-  public string OverwriteFileConfirm = "There is already a file with the same name. \nDo you want to overwrite the file?";
+  public string q11 = "There is already a file with the same name. \nDo you want to overwrite the file?";
   public string pausa2 = "Resume";
   public string LoadEditorMapOption = "Load map";
   /// <summary>
   /// This text is shown as it stands, and the wording is not split into parts.
   /// </summary>
-  public string EditHeightValueLabel = "Edit height: fix value normal zero";
-  public string DeleteFileOption = "Delete file";
+  public string ed72 = "Edit height: fix value normal zero";
+  public string ed73 = "Delete file";
   /// <summary>
   /// The trailing "\n" leaves the last line free for the map name that is added after this text.
   /// </summary>
-  public string DeleteCustomMapConfirm = "Deleted maps can not be used anymore. \nConfirm custom map deletion:\n";
+  public string q12 = "Deleted maps can not be used anymore. \nConfirm custom map deletion:\n";
   public string DuplicateProfileNameMessage = "There is a profile with this name already. \nPlease type another name for your profile.";
   public string mapa_custom = "Map";
   public string ColorModeOption = "Colormode";

@@ -106,7 +106,7 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string MaterialSteel = "Сталь";
     public string MaterialCables = "Тросы";
     public string MaterialRoad = "Дорожное";
-    public string MaterialHydraulics = "Гидравлика";
+    public string MaterialPiston = "Гидравлика";
     public string MaterialIron = "Железо";
     public string MaterialConcrete = "Бетон";
     public string MaterialSuspension = "Подвеска";
@@ -287,12 +287,12 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string KgUnit = " кг";
     public string total = "Всего";
     public string ButtonTestBridge = "Испытать мост";
-    public string ButtonCenterCamera = "Центрировать камеру";
+    public string PanelCenterCamera = "Центрировать камеру";
     public string ButtonCameras = "Камеры";
     public string ButtonInfo = "Информация";
     public string ButtonSettings = "Параметры";
     public string ButtonMenu = "Меню";
-    public string ButtonUndo = "Отменить (u)";
+    public string PanelUndo = "Отменить (u)";
     public string ButtonSelect = "Выбрать ";
     public string BuildOptionsLabel = "Параметры строительства";
     public string AvailableMaterialsLabel = "Доступные материалы";
@@ -307,27 +307,27 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string TotalLoadDescription = "Показать общую нагрузку";
     public string NoLoadTitle = "Не показывать";
     public string NoLoadDescription = "Не показывать нагрузку";
-    public string CarsTitle = "Автомобили";
+    public string CarsTest = "Автомобили";
     /// <summary>
     /// Each TestDescription ends with an open "(" and no closing bracket. The text that follows it
     /// has to supply the value and the ")".
     /// </summary>
     public string CarsTestDescription = "Испытание автомобилями (";
-    public string BusesTitle = "Автобусы";
+    public string TrucksTest = "Автобусы";
     public string BusesTestDescription = "Испытание автобусами (";
-    public string TrainTitle = "Поезд";
+    public string TrainTest = "Поезд";
     public string TrainTestDescription = "Испытание поездом (";
-    public string ShipTitle = "Корабль";
+    public string ShipTest = "Корабль";
     public string ShipTestDescription = "Испытание кораблем (";
-    public string HurricaneTitle = "Ураган";
+    public string WindStormTest = "Ураган";
     public string HurricaneTestDescription = "Испытание сильным ветром (";
-    public string EarthquakeTitle = "Землетрясение";
+    public string EarthquakeTest = "Землетрясение";
     public string EarthquakeTestDescription = "Испытание землетрясением (";
     public string RaiseBridgeLabel = "Откройте свой мост";
     public string LowerBridgeLabel = "Закройте свой мост";
     public string RaisedBridgeTestTitle = "Испытания поднятого моста";
     public string LoweredBridgeTestTitle = "Испытания опущенного моста";
-    public string TanksTitle = "Танки";
+    public string TanksTest = "Танки";
     public string TanksTestDescription = "Испытание танками (";
     public string slower = "Медленнее";
     public string faster = "Быстрее";
@@ -409,7 +409,7 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string screenshot = "Скриншот";
     public string LeftBoundaryLabel = "Левая граница";
     public string RightBoundaryLabel = "Правая граница";
-    public string TopViewLabel = "Вид сверху";
+    public string TopView = "Вид сверху";
     public string CenterViewLabel = "Вид от центра";
     /// <summary>
     /// The embedded "\n" splits this hint over two lines, with the click instruction on the second
@@ -427,7 +427,7 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string MoveSelectedLabel = "Передвинуть выбранное";
     public string MapMenuTitle = "Меню карт";
     public string MapMenuDescription = "Сыграть на другой карте";
-    public string SaveMapTitle = "Сохранить карту";
+    public string SaveMapTitleEditor = "Сохранить карту";
     public string SaveMapDescription = "Сохранить сооружение";
     public string LoadMapTitle = "Загрузить карту";
     public string LoadMapDescription = "Загрузить сохраненный проект";
@@ -450,7 +450,7 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     /// </summary>
     public string GridForwardLabel = "Сетку вперед (PgDn)";
     public string GridBackLabel = "Сетку назад (PgUp)";
-    public string ConfirmLabel = "Подтвердить";
+    public string ConfirmButton = "Подтвердить";
     public string InfoLabel = "Информация";
     public string RestartWarningMessage = "Перезапустив карту, вы потеряете возведенное сооружение. \n\nТочно перезапустить?";
     public string LoadWarningMessage = "Загрузив сохраненную карту, вы потеряете возведенное сооружение. \n\nТочно загрузить?";
@@ -463,58 +463,58 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string exit = "Выйти из игры";
     public string DeleteProfileLabel = "Удалить профиль";
     public string LoadProfileLabel = "Загрузить профиль";
-    public string StartPlayLabel = "Начать играть";
-    public string SelectResolutionLabel = "Выбрать разрешение";
-    public string ImageQualityOption = "Качество изображения";
-    public string QualityFast = "Быстро";
-    public string QualityGreat = "Отлично";
-    public string QualityAmazing = "Потрясающе";
-    public string LanguageLabel = "Язык";
-    public string LanguageEnglish = "English";
-    public string LanguagePortuguese = "Português";
-    public string LanguageGerman = "Deutsch";
-    public string LanguagePolish = "Polski";
-    public string LanguageRussian = "Русский";
-    public string LanguageFrench = "Français";
-    public string LanguageSpanish = "Español";
-    public string LanguageItalian = "Italiano";
-    public string WindowedModeLabel = "Оконный режим";
-    public string CheckMapLabel = "Проверить карту";
-    public string ExitEditorLabel = "Выйти из редактора карт";
-    public string RestartMapEditor = "Перезапустить карту";
+    public string st00 = "Начать играть";
+    public string st01 = "Выбрать разрешение";
+    public string st02 = "Качество изображения";
+    public string stq1 = "Быстро";
+    public string stq2 = "Отлично";
+    public string stq3 = "Потрясающе";
+    public string st03 = "Язык";
+    public string id1 = "English";
+    public string id2 = "Português";
+    public string id3 = "Deutsch";
+    public string id4 = "Polski";
+    public string id5 = "Русский";
+    public string id6 = "Français";
+    public string id7 = "Español";
+    public string id8 = "Italiano";
+    public string st04 = "Оконный режим";
+    public string EditorTestMap = "Проверить карту";
+    public string EditorExitMap = "Выйти из редактора карт";
+    public string EditorRestartMap = "Перезапустить карту";
     public string SelectTextureLabel = "Выбрать текстуру";
-    public string ApplyTextureLabel = "Наложить текстуру";
-    public string ChangeHeightsLabel = "Изменить высоты";
-    public string PlaceTreesLabel = "Разместить деревья";
+    public string EditorPaintTexture = "Наложить текстуру";
+    public string EditorEditHeights = "Изменить высоты";
+    public string EditorPlaceTrees = "Разместить деревья";
     public string PlaceBuildingsLabel = "Разместить здания";
-    public string GameMaterialListLabel = "Список материалов (для игры)";
-    public string GameTestListLabel = "Список испытаний (для игры)";
-    public string SkyAndSunLabel = "Небо и солнце";
-    public string SetFixedAnchorsLabel = "Установить фиксированные якоря";
-    public string SaveMapEditorLabel = "Сохранить карту";
-    public string LoadCustomMapLabel = "Загрузить пользовательскую карту";
-    public string NewMapSettingsTitle = "Параметры новой карты";
-    public string GroundHeightLabel = "Высота земли: ";
+    public string EditorMaterialList = "Список материалов (для игры)";
+    public string EditorTestsList = "Список испытаний (для игры)";
+    public string EditorSkyAndSun = "Небо и солнце";
+    public string EditorPlaceAnchors = "Установить фиксированные якоря";
+    public string EditorSaveMap = "Сохранить карту";
+    public string EditorLoadCustomMap = "Загрузить пользовательскую карту";
+    public string NewMapConfigTitle = "Параметры новой карты";
+    public string RoadHeightLabel = "Высота земли: ";
     public string WaterHeightLabel = "Высота воды: ";
-    public string RiverWidthLabel = "Ширина реки: ";
+    public string RiverSizeLabel = "Ширина реки: ";
     public string BaseTextureLabel = "Базовая текстура ";
-    public string SelectAvailableMaterialsLabel = "Выбрать доступные материалы (для игры)";
-    public string DefineGameTestsLabel = "Определить испытания моста (для игры)";
-    public string HorizonLabel = "Линия горизонта";
+    public string SelectMaterialsHint = "Выбрать доступные материалы (для игры)";
+    public string DefineTestsHint = "Определить испытания моста (для игры)";
+    public string SkylineLabel = "Линия горизонта";
     public string FogDistanceLabel = "Расстояние до тумана";
     public string FogColorLabel = "Цвет тумана";
-    public string OverallColorLabel = "Общий цвет";
-    public string SaveMapTitleEditor = "Сохранить карту";
+    public string AmbientColorLabel = "Общий цвет";
+    public string SaveMapTitle = "Сохранить карту";
     public string FileNameLabel = "Имя файла:";
-    public string LoadSavedMapTitle = "Загрузить сохраненную карту";
+    public string LoadCustomMapTitle = "Загрузить сохраненную карту";
     public string SelectedFileLabel = "Выбранный файл: ";
     /// <summary>
     /// The "\\" is a C# escape that shows as a single backslash, so the player sees "\custom".
     /// </summary>
     public string CustomMapsFolderNote = "(Пользовательские карты должны храниться в папке \\custom)";
     public string CustomMapsTitle = "Пользовательские карты";
-    public string CreateNewMapLabel = "Создать новую карту";
-    public string LoadSavedMapLabel = "Загрузить сохраненную карту";
+    public string CreateNewMapOption = "Создать новую карту";
+    public string LoadSavedMapOption = "Загрузить сохраненную карту";
     public string custom = "Пользовательская карта";
     /// <summary>
     /// vento_nivel and terremoto_nivel are prefixes with a trailing space, ready for a level
@@ -527,26 +527,26 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string mensagem95 = "Обнаружено препятствие";
     public string mensagem96 = "Ничего не выбрано";
     public string ProfileInUseMessage = "Этот профиль используется. \nЧтобы удалить этот профиль, загрузите другой.";
-    public string EditMapTitle = "Изменить карту";
-    public string MapSavingEditor = "Сохранение карты...";
-    public string PleaseWaitLabel = "Пожалуйста, подождите...";
-    public string MapLoadingEditor = "Загрузка карты";
-    public string ChangeHeightsTitle = "Изменение высот";
-    public string ChangeHeightsHint = "(Левая кнопка мыши - вверх, одновременно с Shift - вниз)";
-    public string LandscapePaintingLabel = "Раскраска ландшафта";
-    public string TreePlacementLabel = "Размещение деревьев";
-    public string TreePlacementHint = "(Левая кнопка мыши - поставить, одновременно с Shift - убрать)";
-    public string ChangeBuildingsLabel = "Изменение зданий";
-    public string ChangeBuildingsHint = "(Левая кнопка мыши - повернуть, правая - удалить)";
-    public string FixedHeightsTitle = "Фиксированные высоты";
-    public string FixedAnchorsTitle = "Фиксированные якоря";
-    public string FixedAnchorsHint = "(Левая кнопка мыши, чтобы убрать якорь)";
-    public string SelectObjectLabel = "Выбрать объект ";
-    public string SelectTreeLabel = "Выбрать дерево ";
-    public string SelectMaterialLabel = "Выбрать материал ";
-    public string BrushSizeLabel = "Размер кисти: ";
-    public string StrengthLabel = "Сила: ";
-    public string FixedHeightsLabel = "Фиксированные высоты: ";
+    public string ed51 = "Изменить карту";
+    public string ed52 = "Сохранение карты...";
+    public string ed53 = "Пожалуйста, подождите...";
+    public string ed54 = "Загрузка карты";
+    public string ed55 = "Изменение высот";
+    public string ed56 = "(Левая кнопка мыши - вверх, одновременно с Shift - вниз)";
+    public string ed57 = "Раскраска ландшафта";
+    public string ed58 = "Размещение деревьев";
+    public string ed59 = "(Левая кнопка мыши - поставить, одновременно с Shift - убрать)";
+    public string ed60 = "Изменение зданий";
+    public string ed61 = "(Левая кнопка мыши - повернуть, правая - удалить)";
+    public string ed62 = "Фиксированные высоты";
+    public string ed63 = "Фиксированные якоря";
+    public string ed64 = "(Левая кнопка мыши, чтобы убрать якорь)";
+    public string ed65 = "Выбрать объект ";
+    public string ed66 = "Выбрать дерево ";
+    public string ed67 = "Выбрать материал ";
+    public string ed68 = "Размер кисти: ";
+    public string ed69 = "Сила: ";
+    public string ed70 = "Фиксированные высоты: ";
     public string PlayCustomMapsOption = "Играть на пользовательских картах";
     public string WorldRecordsOption = "Мировые рекорды";
     public string LevelScoreLabel = "Счет на этом уровне";
@@ -577,9 +577,9 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     /// </summary>
     public string moeda = "$";
     public string sem_recorde = "(Нет рекорда)";
-    public string ExitEditorWarning = "Выйдя из редактора, вы потеряете все несохраненные изменения. \n\nТочно выйти?";
-    public string RestartEditorWarning = "Перезапустив карту, вы потеряете все несохраненные изменения. \n\nТочно перезапустить?";
-    public string LoadEditorWarning = "Загрузив карту, вы потеряете все несохраненные изменения. \n\nТочно загрузить?";
+    public string q08 = "Выйдя из редактора, вы потеряете все несохраненные изменения. \n\nТочно выйти?";
+    public string q09 = "Перезапустив карту, вы потеряете все несохраненные изменения. \n\nТочно перезапустить?";
+    public string q10 = "Загрузив карту, вы потеряете все несохраненные изменения. \n\nТочно загрузить?";
     public string efeitos = "Эффекты камеры";
     public string sombra = "Прорисовывать тени";
     public string copy1 = "Повторная активация невозможна. Пожалуйста, обратитесь в службу поддержки. Error 42 ";
@@ -589,15 +589,15 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string mensagem99 = "Симметричный режим не найден";
     public string mensagem100 = "Материал недоступен. ";
     public string ComplexStructureLabel = "Сложное сооружение";
-    public string FileOverwriteWarning = "Файл с таким именем уже существует. \nВы хотите заменить файл?";
+    public string q11 = "Файл с таким именем уже существует. \nВы хотите заменить файл?";
     public string pausa2 = "Продолжить";
     public string LoadMapLabel = "Загрузить карту";
-    public string ConstantZeroHeightLabel = "Изменить высоту: постоянный нулевой уровень";
-    public string DeleteFileLabel = "Удалить файл";
+    public string ed72 = "Изменить высоту: постоянный нулевой уровень";
+    public string ed73 = "Удалить файл";
     /// <summary>
     /// This ends with "\n" so that the map name appended afterwards starts on its own line.
     /// </summary>
-    public string DeleteCustomMapWarning = "Удаленные карты использовать невозможно. \nПодтвердите удаление пользовательской карты:\n";
+    public string q12 = "Удаленные карты использовать невозможно. \nПодтвердите удаление пользовательской карты:\n";
     public string DuplicateProfileWarning = "Профиль с таким именем уже существует. \nПожалуйста, введите другое имя для своего профиля.";
     public string mapa_custom = "Карта";
     public string ColorModeTitle = "Цветной режим";

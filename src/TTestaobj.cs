@@ -31,7 +31,7 @@ public class TTestaobj : UnityEngine.MonoBehaviour
         string nome = quem.gameObject.name;
         if ((nome == "Area_estrada"))
         {
-            Debug.Log((object)"OBJETO AREA ESTRADA - REMOVIDO");
+            UnityEngine.Debug.Log((object)"OBJETO AREA ESTRADA - REMOVIDO");
             UnityEngine.Object.Destroy((UnityEngine.Object)gameObject);
         }
     }

@@ -257,14 +257,14 @@ public partial class Terrenos : UnityEngine.MonoBehaviour
         textos = UnityEngine.GameObject.Find("1_Textos");
         if (textos != null)
         {
-            if (idioma <= 1) strings = textos.GetComponent("BText-ENG");
-            if (idioma == 2) strings = textos.GetComponent("BText-BRA");
-            if (idioma == 3) strings = textos.GetComponent("BText-GER");
-            if (idioma == 4) strings = textos.GetComponent("BText-POL");
-            if (idioma == 5) strings = textos.GetComponent("BText-RUS");
-            if (idioma == 6) strings = textos.GetComponent("BText-FRA");
-            if (idioma == 7) strings = textos.GetComponent("BText-SPA");
-            if (idioma == 8) strings = textos.GetComponent("BText-ITA");
+            if (idioma <= 1) strings = textos.GetComponent("LocalizedStrings");
+            if (idioma == 2) strings = textos.GetComponent("LocalizationStrings");
+            if (idioma == 3) strings = textos.GetComponent("GameTexts");
+            if (idioma == 4) strings = textos.GetComponent("GameStrings");
+            if (idioma == 5) strings = textos.GetComponent("LocalizedStrings3");
+            if (idioma == 6) strings = textos.GetComponent("LocalizedStrings2");
+            if (idioma == 7) strings = textos.GetComponent("GameTexts2");
+            if (idioma == 8) strings = textos.GetComponent("BridgeTextStrings");
             UnityEngine.Debug.Log(Boo.Lang.Runtime.RuntimeServices.InvokeBinaryOperator("op_Addition",
                     UnityScript.Lang.UnityRuntimeServices.GetProperty(strings, "versao"), "  (IDIOMA DEFINIDO)"));
         }
