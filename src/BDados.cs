@@ -182,36 +182,36 @@ public class BDados : MonoBehaviour
     else
     {
       this.dir_base = ".";
-      str1 = ".//Profile1";
+      str1 = ".//PROFILE1";
     }
     // The whole tree is created only when the checked path is missing. A folder deleted later on
     // its own is not recreated here. CreateDirectory on a folder that already exists does nothing.
     if (!System.IO.Directory.Exists(str1))
     {
       System.IO.Directory.CreateDirectory(this.dir_base);
-      string str2 = this.dir_base + "//Profile1";
+      string str2 = this.dir_base + "//PROFILE1";
       System.IO.Directory.CreateDirectory(str2);
-      string str3 = this.dir_base + "//Profile2";
+      string str3 = this.dir_base + "//PROFILE2";
       System.IO.Directory.CreateDirectory(str3);
-      string str4 = this.dir_base + "//Profile3";
+      string str4 = this.dir_base + "//PROFILE3";
       System.IO.Directory.CreateDirectory(str4);
-      string str5 = this.dir_base + "//Profile4";
+      string str5 = this.dir_base + "//PROFILE4";
       System.IO.Directory.CreateDirectory(str5);
-      string str6 = this.dir_base + "//Profile5";
+      string str6 = this.dir_base + "//PROFILE5";
       System.IO.Directory.CreateDirectory(str6);
-      string str7 = this.dir_base + "//Profile6";
+      string str7 = this.dir_base + "//PROFILE6";
       System.IO.Directory.CreateDirectory(str7);
-      string str8 = this.dir_base + "//Profile7";
+      string str8 = this.dir_base + "//PROFILE7";
       System.IO.Directory.CreateDirectory(str8);
-      string str9 = this.dir_base + "//Profile8";
+      string str9 = this.dir_base + "//PROFILE8";
       System.IO.Directory.CreateDirectory(str9);
-      string str10 = this.dir_base + "//Records";
+      string str10 = this.dir_base + "//RECORDS";
       System.IO.Directory.CreateDirectory(str10);
-      string str11 = this.dir_base + "//Screenshots";
+      string str11 = this.dir_base + "//SCREENSHOTS";
       System.IO.Directory.CreateDirectory(str11);
-      string str12 = this.dir_base + "//Custom";
+      string str12 = this.dir_base + "//CUSTOM";
       System.IO.Directory.CreateDirectory(str12);
-      string str13 = this.dir_base + "/Profile1";
+      string str13 = this.dir_base + "/PROFILE1";
       System.IO.Directory.CreateDirectory(str13);
       Debug.Log((object) ("***  CRIEI DIR dir Teste PC/MAC folder: " + str13));
     }
@@ -265,21 +265,21 @@ public class BDados : MonoBehaviour
     // perfil_numero 0 or below maps to Profile1. Values above 8 leave diretorio at whatever it
     // held before.
     if (bdados.perfil_numero <= 1)
-      bdados.diretorio = bdados.dir_base + "//Profile1//";
+      bdados.diretorio = bdados.dir_base + "//PROFILE1//";
     if (bdados.perfil_numero == 2)
-      bdados.diretorio = bdados.dir_base + "//Profile2//";
+      bdados.diretorio = bdados.dir_base + "//PROFILE2//";
     if (bdados.perfil_numero == 3)
-      bdados.diretorio = bdados.dir_base + "//Profile3//";
+      bdados.diretorio = bdados.dir_base + "//PROFILE3//";
     if (bdados.perfil_numero == 4)
-      bdados.diretorio = bdados.dir_base + "//Profile4//";
+      bdados.diretorio = bdados.dir_base + "//PROFILE4//";
     if (bdados.perfil_numero == 5)
-      bdados.diretorio = bdados.dir_base + "//Profile5//";
+      bdados.diretorio = bdados.dir_base + "//PROFILE5//";
     if (bdados.perfil_numero == 6)
-      bdados.diretorio = bdados.dir_base + "//Profile6//";
+      bdados.diretorio = bdados.dir_base + "//PROFILE6//";
     if (bdados.perfil_numero == 7)
-      bdados.diretorio = bdados.dir_base + "//Profile7//";
+      bdados.diretorio = bdados.dir_base + "//PROFILE7//";
     if (bdados.perfil_numero == 8)
-      bdados.diretorio = bdados.dir_base + "//Profile8//";
+      bdados.diretorio = bdados.dir_base + "//PROFILE8//";
     string str2 = bdados.diretorio + bdados.nome_arquivo_perfil;
     string str3 = str2 + ".txt";
     Debug.Log((object) ("Loading PERFIL...  " + str3));
@@ -463,21 +463,21 @@ public class BDados : MonoBehaviour
         this.mapa_atual = 1;
       }
       if (this.perfil_numero <= 1)
-        this.diretorio = this.dir_base + "//Profile1//";
+        this.diretorio = this.dir_base + "//PROFILE1//";
       if (this.perfil_numero == 2)
-        this.diretorio = this.dir_base + "//Profile2//";
+        this.diretorio = this.dir_base + "//PROFILE2//";
       if (this.perfil_numero == 3)
-        this.diretorio = this.dir_base + "//Profile3//";
+        this.diretorio = this.dir_base + "//PROFILE3//";
       if (this.perfil_numero == 4)
-        this.diretorio = this.dir_base + "//Profile4//";
+        this.diretorio = this.dir_base + "//PROFILE4//";
       if (this.perfil_numero == 5)
-        this.diretorio = this.dir_base + "//Profile5//";
+        this.diretorio = this.dir_base + "//PROFILE5//";
       if (this.perfil_numero == 6)
-        this.diretorio = this.dir_base + "//Profile6//";
+        this.diretorio = this.dir_base + "//PROFILE6//";
       if (this.perfil_numero == 7)
-        this.diretorio = this.dir_base + "//Profile7//";
+        this.diretorio = this.dir_base + "//PROFILE7//";
       if (this.perfil_numero == 8)
-        this.diretorio = this.dir_base + "//Profile8//";
+        this.diretorio = this.dir_base + "//PROFILE8//";
       string str3 = this.diretorio + this.nome_arquivo_perfil;
       string str4 = str3 + ".txt";
       // StreamWriter overwrites any existing file. Values are written with the current culture's
@@ -690,7 +690,7 @@ public class BDados : MonoBehaviour
     {
       Debug.Log((object) ("NAO EXISTE = CRIA DIR : " + this.dir_base));
       System.IO.Directory.CreateDirectory(this.dir_base);
-      string str2 = this.dir_base + "/Profile1";
+      string str2 = this.dir_base + "/PROFILE1";
       System.IO.Directory.CreateDirectory(str2);
       Debug.Log((object) ("NAO EXISTE = CRIA DIR 2 : " + str2));
     }

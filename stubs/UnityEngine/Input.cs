@@ -132,7 +132,7 @@ namespace UnityEngine
             var at = new Rect(r.x + scroll.x, r.y + scroll.y, r.width, r.height);
             drawn.Add(new Control { kind = kind, rect = at, text = text ?? "", image = image ? image.name : "", tooltip = tip ?? "", value = value });
             if (!string.IsNullOrEmpty(tip) && at.Contains(Mouse)) hoverTip = tip;
-            if (click is Vector2 c && enabled && at.Contains(c)) { click = null; return true; }
+            if (kind != "label" && kind != "box" && kind != "image" && click is Vector2 c && enabled && at.Contains(c)) { click = null; return true; }
             return false;
         }
         static bool Record(string kind, Rect r, GUIContent c) => Record(kind, r, c?.text, c?.image, c?.tooltip);

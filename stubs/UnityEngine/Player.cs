@@ -26,6 +26,15 @@ namespace UnityEngine
         public static Action<string> log = Console.WriteLine;
 
         internal static void Register(GameObject g) => scene.Add(g);
+        // An object outside the scene (a prefab), or a child of one: found by nothing, cloned by Instantiate.
+        public static GameObject Prefab(string name) => new GameObject(name, true);
+        public static GameObject Child(GameObject parent, string name)
+        {
+            var g = new GameObject(name, parent.prefab);
+            g.transform.parent = parent.transform;
+            g.transform.localPosition = Vector3.zero;
+            return g;
+        }
 
         public static void Reset()
         {
