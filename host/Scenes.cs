@@ -7,7 +7,7 @@ using System.Linq;
 using System.Reflection;
 using UnityEngine;
 
-public static class Scenes
+public static partial class Scenes
 {
     public static void Start(int level)
     {
@@ -103,7 +103,7 @@ public static class Scenes
 
         var globais = Obj("BGlobais", typeof(AudioSource));
         var g = Fill(globais.AddComponent<BGlobais>());
-        Fill(globais.AddComponent<BWeb>());
+        Web(Fill(globais.AddComponent<BWeb>()));
         g.textos_ingles = Texts(Player.Prefab("1_Textos"));
         g.camerabw = Prefab("camerabw", typeof(Camera));
         g.ondas = new int[10];
@@ -141,7 +141,7 @@ public static class Scenes
             Box(side < 0 ? "Margem1" : "Margem2", new Vector3(side * (half + 100), road / 2, width / 2), new Vector3(200, road, width + 40));
             foreach (float z in new[] { 0f, width })
             {
-                var a = At(Obj("Fixo", typeof(SphereCollider)), side * half, road, z);
+                var a = At(Obj("Fixo", typeof(SphereCollider), typeof(MeshRenderer)), side * half, road, z);
                 a.tag = "Fixo";
                 a.layer = 12;
                 a.AddComponent<BAncora>().fixo = 1;
@@ -155,7 +155,17 @@ public static class Scenes
         var falso = Obj("Falso", typeof(LineRenderer));
         falso.layer = 17;
         Fill(falso.AddComponent<BFalso>());
+        Vehicles(g);
+        Scenery(level);
+        if (level == 49) Editor();
     }
+
+    // The prefabs the test waves instantiate (Vehicles.cs), the scenery scripts (Scenery.cs), the editor's objects (Editor.cs).
+    static partial void Vehicles(BGlobais g);
+    // The scores server's addresses from the setting (Web.cs).
+    static partial void Web(BWeb web);
+    static partial void Scenery(int level);
+    static partial void Editor();
 
     static bool Visual(string n) => System.Text.RegularExpressions.Regex.IsMatch(n, @"^(wood|iron|steel|roadw|roads|road|pistao|piston|arm)\d+x?$|^(cabo1|concreto8|trilho32|trilho1|trilho2|junta_steel1|junta_dupla|pedra1|pedra2|efeito_\w+|quebra1|tela_load)$");
 
