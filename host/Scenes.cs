@@ -98,7 +98,7 @@ public static partial class Scenes
         start.tela_fim_prefab = Prefab("tela_fim", typeof(GUITexture));
         start.tela_fim_demo = Prefab("tela_fim_demo", typeof(GUITexture));
         start.arvores_cena = new GameObject[0];
-        start.efeitos_usados = new float[10];
+        start.efeitos_usados = new float[20];
         start.arquivos = new string[100];
 
         var globais = Obj("BGlobais", typeof(AudioSource));

@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityScript.Lang;
 
 [Serializable]
-public class BStart : MonoBehaviour
+public partial class BStart : MonoBehaviour
 {
     public string dir_base = string.Empty;
     public int mac_test;
@@ -948,9 +948,8 @@ public class BStart : MonoBehaviour
     {
         arquivos_total = 0;
         string atual = Application.dataPath;
-        // The listing reads dir_base plus "\\Custom\\", which is a different string from the
-        // diretorio set in Start.
-        atual = RuntimeServices.op_Addition(dir_base, "\\Custom\\");
+        // The listing reads the CUSTOM folder under BDados' dir_base, where the map editor saves.
+        atual = RuntimeServices.op_Addition((string) UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "dir_base"), "//CUSTOM//");
         path_list = atual;
         System.IO.DirectoryInfo oi = new System.IO.DirectoryInfo(atual);
         System.IO.FileInfo[] olle = oi.GetFiles();
@@ -978,14 +977,14 @@ public class BStart : MonoBehaviour
                     ccc = 0;
                     rrr = 0;
                     n = string.Empty;
-                    // Scans backwards to the last backslash so only the file name is stored, e.g.
-                    // "C:\\x\\Custom\\a.BLD" gives "a.BLD". With no backslash the full string is
-                    // used.
+                    // Scans backwards to the last backslash or slash so only the file name is
+                    // stored, e.g. "C:\\x\\Custom\\a.BLD" gives "a.BLD". With neither the full
+                    // string is used.
                     for (parte = 1; parte < tam; parte = checked(parte + 1))
                     {
                         letra = checked(tam - parte);
                         aaa = tudo.Substring(letra, 1);
-                        if (aaa == "\\")
+                        if (aaa == "\\" || aaa == "/")
                         {
                             ccc = checked(letra + 1);
                             n = tudo.Substring(ccc, checked(tam - ccc));
