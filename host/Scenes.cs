@@ -20,6 +20,7 @@ public static partial class Scenes
     public static void Build(int level)
     {
         if (level == 0) Launcher();
+        else if (level == 50) Preloader();
         else Map(level);
     }
 
@@ -87,8 +88,8 @@ public static partial class Scenes
         info.ondas = new int[10];
         info.mapa_numero = level <= 12 ? level : level <= 24 ? level + 8 : level <= 36 ? level + 16 : level + 24;
         float road = info.altura_pista, half = 16, width = info.largura_ponte;
-        info.margem_esquerda = new Vector3(-half - 8, road, 0);
-        info.margem_direita = new Vector3(half + 8, road, 0);
+        info.margem_esquerda = new Vector3(-80, road, 0);
+        info.margem_direita = new Vector3(80, road, 0);
 
         var menu = Obj("Menu", typeof(AudioSource));
         var start = Fill(menu.AddComponent<BStart>());
@@ -124,7 +125,7 @@ public static partial class Scenes
         cursor.rigidbody.isKinematic = true;
         var bc = Fill(cursor.AddComponent<BCursor>());
         bc.layer_cursor = 1 << 20;
-        bc.RaycastMask = ~0;
+        bc.RaycastMask = 1 << 0 | 1 << 1;
         foreach (var n in new[] { "undo1", "undo2", "undo3", "undo4", "undo5", "redo1", "redo2", "redo3", "redo4", "redo5" })
             typeof(BCursor).GetField(n).SetValue(bc, new GameObject[301]);
         bc.undo_acoes = new int[6]; bc.redo_acoes = new int[5];

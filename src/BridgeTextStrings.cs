@@ -27,34 +27,34 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string hint_continue;
     public string hint_resetoptions;
     public string close;
-    public string SoundToggle;
+    public string som;
     public string NewGameLabel;
     public string MoreOptionsLabel;
     public string FewerOptionsLabel;
     public string ContinueLabel;
-    public string CreateMapsLabel;
-    public string GuideWelcomeTitle;
-    public string GuideWelcomeBody;
-    public string GuideControlsTitle;
-    public string MouseKeyboardControls;
-    public string MouseKeyboardControlsActions;
-    public string GuideControls2Title;
-    public string ShortcutKeysF1ToF12;
-    public string ShortcutKeyActions;
-    public string MaterialKeys;
-    public string MaterialKeyActions;
-    public string GuideControls3Title;
-    public string ExpertModeKeys;
-    public string ExpertModeKeyActions;
-    public string EditKeys;
-    public string EditKeyActions;
-    public string ChooseMapTypeTitle;
+    public string CreateMapsOption;
+    public string HelpWelcomeTitle;
+    public string WelcomeHelpText;
+    public string HelpControlsTitle;
+    public string HelpMouseControls;
+    public string HelpMouseControlsDetails;
+    public string HelpControlsIITitle;
+    public string HelpFunctionKeys;
+    public string KeyShortcutsActions;
+    public string HelpMaterialKeys;
+    public string HelpMaterialActions;
+    public string HelpControlsIIITitle;
+    public string HelpExpertKeys;
+    public string HelpExpertActions;
+    public string HelpExpertKeysExtra;
+    public string ViewKeysActions;
+    public string ChooseMapGroupTitle;
     public string grupo1;
     public string grupo2;
     public string grupo3;
     public string grupo4;
     public string ChooseLevelTitle;
-    public string MapPrefix;
+    public string MapLabel;
     public string tests;
     public string materiais;
     public string MaterialWood;
@@ -87,12 +87,12 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string GraphicsQualityLabel;
     public string GraphicsQualityLevels;
     public string VegetationLabel;
-    public string VegetationLevels;
+    public string VegetationRange;
     public string MusicVolumeLabel;
     public string MasterVolumeLabel;
-    public string GridOpacityLabel;
-    public string ViewShakeLabel;
-    public string AutoViewLabel;
+    public string GridTransparencyLabel;
+    public string CameraShakeLabel;
+    public string AutoCamerasLabel;
     public string HighlightBrokenLabel;
     public string DaySimulationLabel;
     public string horas;
@@ -200,7 +200,7 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string mensagem509;
     public string pecas;
     public string TonnesUnit;
-    public string KilogramsUnit;
+    public string KgUnit;
     public string total;
     public string TestBridgeButton;
     public string PanelCenterCamera;
@@ -213,26 +213,26 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string BuildOptionsButton;
     public string AvailableMaterialsButton;
     public string next;
-    public string StressMovementOption;
+    public string MovementStressOption;
     public string StressMovementDescription;
     public string StressJointsOption;
     public string StressJointsDescription;
-    public string StressAngularOption;
+    public string AngularStressOption;
     public string StressAngularDescription;
-    public string StressTotalOption;
+    public string TotalStressOption;
     public string StressTotalDescription;
-    public string StressHiddenOption;
+    public string NoStressOption;
     public string StressHiddenDescription;
     public string CarsTest;
     public string CarsTestDescription;
     public string TrucksTest;
-    public string BusTestDescription;
+    public string BusesTestDescription;
     public string TrainTest;
     public string TrainTestDescription;
     public string ShipTest;
     public string ShipTestDescription;
     public string WindStormTest;
-    public string StrongWindTestDescription;
+    public string WindTestDescription;
     public string EarthquakeTest;
     public string EarthquakeTestDescription;
     public string OpenBridgeDescription;
@@ -250,21 +250,21 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string CenterViewSetting;
     public string ViewsSetting;
     public string ShowStressSetting;
-    public string AutoViewSetting;
-    public string OfficialTestsSetting;
-    public string SimulationSpeedSetting;
-    public string ManualTestsSetting;
+    public string AutoActionCameraOption;
+    public string RunOfficialTestsOption;
+    public string SimulationSpeedOption;
+    public string ManualTestsOption;
     public string BridgeInfoTitle;
     public string TotalCostLabel;
     public string TotalWeightLabel;
     public string TotalStructureLabel;
-    public string CheapestBridgeRecordLabel;
+    public string RecordLabel;
     public string NoRecordLabel;
     public string BridgeLengthLabel;
     public string BudgetLabel;
     public string BuildInfoTitle;
     public string JointsUsedLabel;
-    public string RepairedLabel;
+    public string FixedLabel;
     public string TotalRingsLabel;
     public string BreaksLabel;
     public string metros;
@@ -274,19 +274,19 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string AutoFocusDescription;
     public string PresentationOption;
     public string PresentationDescription;
-    public string Car1ViewOption;
+    public string VehicleCamera1Option;
     public string Car1ViewDescription;
-    public string Car2ViewOption;
+    public string VehicleCamera2Option;
     public string Car2ViewDescription;
-    public string Car3ViewOption;
+    public string VehicleCamera3Option;
     public string Car3ViewDescription;
     public string ChangeCarOption;
     public string ChangeCarDescription;
     public string NewRecordTitle;
     public string NewRecordBody;
-    public string RecordBeatenTitle;
+    public string OldRecordLabel;
     public string YourBridgeCostLabel;
-    public string EnterNamePrompt;
+    public string TypeYourNameLabel;
     public string FinishedPrefix;
     public string NextLevelOption;
     public string ContinueLevelOption;
@@ -310,10 +310,10 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string CenterViewLabel;
     public string MoveSelectionHint;
     public string SelectionPrefix;
-    public string NoSelectionLabel;
-    public string DeleteSelectionLabel;
-    public string DuplicateSelectionLabel;
-    public string MoveSelectedItemLabel;
+    public string SelectNothingOption;
+    public string DeleteSelectedOption;
+    public string DuplicateSelectedOption;
+    public string MoveSelectedOption;
     public string MapMenuOption;
     public string MapMenuDescription;
     public string SaveMapOption;
@@ -333,16 +333,16 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string NormalModeOption;
     public string NormalModeDescription;
     public string SimpleStructureHint;
-    public string GridForwardHint;
-    public string GridBackHint;
+    public string GridForwardOption;
+    public string GridBackwardOption;
     public string ConfirmButton;
     public string InfoLabel;
-    public string RestartConfirmText;
-    public string LoadConfirmText;
+    public string RestartConfirmMessage;
+    public string LoadConfirmMessage;
     public string ProfileNamePrompt;
-    public string ProfileSlotsFullText;
-    public string DeleteProfileConfirmText;
-    public string ExitConfirmText;
+    public string ProfileSlotsFullMessage;
+    public string DeleteProfileConfirm;
+    public string ExitGameConfirm;
     public string sim;
     public string cancel;
     public string exit;
@@ -404,7 +404,7 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string mensagem94;
     public string mensagem95;
     public string mensagem96;
-    public string ProfileInUseText;
+    public string ProfileInUseMessage;
     public string ed51;
     public string ed52;
     public string ed53;
@@ -425,14 +425,14 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string ed68;
     public string ed69;
     public string ed70;
-    public string UseCustomMapsOption;
-    public string WorldRecordsLabel;
+    public string PlayCustomMapsOption;
+    public string WorldRecordsOption;
     public string LevelScoreLabel;
     public string TotalScoreLabel;
     public string WorldRecordsTitle;
-    public string CheapestBridgesCategory;
-    public string FewestPiecesCategory;
-    public string LightestBridgesCategory;
+    public string CheapestBridgesOption;
+    public string FewestPartsLabel;
+    public string LightestBridgesOption;
     public string pagina;
     public string records;
     public string ante_page;
@@ -442,9 +442,9 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string lista_rank3;
     public string EndTitle;
     public string CongratulationsTitle;
-    public string GameCompletedText;
-    public string FinalScorePrefix;
-    public string WorldRankPrefix;
+    public string GameCompletedMessage;
+    public string FinalScoreLabel;
+    public string WorldRankingPositionLabel;
     public string moeda;
     public string sem_recorde;
     public string q08;
@@ -465,7 +465,7 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string ed72;
     public string ed73;
     public string q12;
-    public string ProfileNameExistsText;
+    public string DuplicateProfileNameMessage;
     public string mapa_custom;
     public string ColorModeOption;
     public string ColorModeDescription;
@@ -508,68 +508,68 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         hint_continue = "Continua";
         hint_resetoptions = "Azzera opzioni";
         close = "Chiudi";
-        SoundToggle = "Attiva/Disattiva suoni";
+        som = "Attiva/Disattiva suoni";
         NewGameLabel = "Nuova partita";
         MoreOptionsLabel = "Altre opzioni";
         FewerOptionsLabel = "Meno opzioni";
         ContinueLabel = "Continua";
-        CreateMapsLabel = "Crea mappe";
-        GuideWelcomeTitle = "Guida: Benvenuto";
+        CreateMapsOption = "Crea mappe";
+        HelpWelcomeTitle = "Guida: Benvenuto";
         // Long guide text. "\n\n" makes paragraph gaps and single "\n" breaks lines, so the page
         // layout lives in these escapes.
-        GuideWelcomeBody = "Benvenuto a Bridge Project! \n\nLo scopo del gioco è costruire ponti utilizzando vari materiali.\nLa tua costruzione verrà poi messa alla prova in vari modi e dovrà essere in grado di sostenere veicoli di pesi diversi.\n\nScegli i materiali e progetta il tuo ponte in ogni livello.\nLe soluzioni possibili sono infinite.\n\nBuon divertimento con Bridge Project!";
-        GuideControlsTitle = "Guida: comandi";
+        WelcomeHelpText = "Benvenuto a Bridge Project! \n\nLo scopo del gioco è costruire ponti utilizzando vari materiali.\nLa tua costruzione verrà poi messa alla prova in vari modi e dovrà essere in grado di sostenere veicoli di pesi diversi.\n\nScegli i materiali e progetta il tuo ponte in ogni livello.\nLe soluzioni possibili sono infinite.\n\nBuon divertimento con Bridge Project!";
+        HelpControlsTitle = "Guida: comandi";
         // Left column of the controls page. It pairs line by line with
-        // MouseKeyboardControlsActions, so both must keep the same number of "\n" breaks. Here a
+        // HelpMouseControlsDetails, so both must keep the same number of "\n" breaks. Here a
         // two-line heading ("Navigazione mouse" plus a blank line) matches the leading "\n\n" of
         // the actions. The five mouse lines and the blank plus keyboard heading match five actions
         // and two empty lines. Adding or removing a line in only one of the two shifts every later
         // action onto the wrong key.
-        MouseKeyboardControls = "Navigazione mouse\n\nTasto 1 \nTasto 2\nTasto 2 + movimento\nTasto 3 + movimento \nRotellina \n\nNavigazione tastiera\n\nW-A-S-D\nW-A-S-D + maiusc \nW-A-S-D + ctrl \nFrecce \nFrecce + ctrl\nK - Z";
-        // Right column for MouseKeyboardControls. It starts with "\n\n" so its first action sits
+        HelpMouseControls = "Navigazione mouse\n\nTasto 1 \nTasto 2\nTasto 2 + movimento\nTasto 3 + movimento \nRotellina \n\nNavigazione tastiera\n\nW-A-S-D\nW-A-S-D + maiusc \nW-A-S-D + ctrl \nFrecce \nFrecce + ctrl\nK - Z";
+        // Right column for HelpMouseControls. It starts with "\n\n" so its first action sits
         // level with "Tasto 1", below the heading. It holds "\n\n\n\n" where the key column has a
         // blank line, the keyboard heading and another blank line. The counts must stay equal line
         // for line.
-        MouseKeyboardControlsActions = "\n\nCrea Struttura \nSeleziona oggetto \nRuota visuale \nSposta visuale \nZoom avanti/indietro \n\n\n\nSposta visuale \nRuota visuale \nSposta visuale più veloce \nRuota visuale \nRuota visuale più veloce \nZoom avanti/indietro";
-        GuideControls2Title = "Guida: comandi II";
-        // Key column for the F-key page, paired line by line with ShortcutKeyActions. A two-line
+        HelpMouseControlsDetails = "\n\nCrea Struttura \nSeleziona oggetto \nRuota visuale \nSposta visuale \nZoom avanti/indietro \n\n\n\nSposta visuale \nRuota visuale \nSposta visuale più veloce \nRuota visuale \nRuota visuale più veloce \nZoom avanti/indietro";
+        HelpControlsIITitle = "Guida: comandi II";
+        // Key column for the F-key page, paired line by line with KeyShortcutsActions. A two-line
         // heading, then four groups of keys split by blank lines: f1–f4, f5–f8, f9–f12. The blank
         // lines must fall at the same places in both strings.
-        ShortcutKeysF1ToF12 = "Tasti di scelta rapida\n\n f1 \n f2 \n f3 \n f4 \n\n f5 \n f6 \n f7 \n f8 \n\n f9 \n f10 \n f11 \n f12 ";
+        HelpFunctionKeys = "Tasti di scelta rapida\n\n f1 \n f2 \n f3 \n f4 \n\n f5 \n f6 \n f7 \n f8 \n\n f9 \n f10 \n f11 \n f12 ";
         // Action column for the F-key keys. The leading "\n\n" lines up with the heading of
-        // ShortcutKeysF1ToF12. Groups of four are split by empty lines, so the twelve actions
+        // HelpFunctionKeys. Groups of four are split by empty lines, so the twelve actions
         // match f1..f12 in order.
-        ShortcutKeyActions = "\n\n Visuale #1 - predefinita \n Visuale dall'alto \n Visuale lato sinistro \n Visuale lato destro \n\n Visuale veicolo #1 \n Visuale veicolo #2 \n Visuale veicolo #3 \n Visuale veicolo #4 \n\n Salva mappa \n Carica mappa \n Menu opzioni \n Immagine";
-        // Heading plus eight number keys. It pairs with MaterialKeyActions, whose leading "\n\n"
+        KeyShortcutsActions = "\n\n Visuale #1 - predefinita \n Visuale dall'alto \n Visuale lato sinistro \n Visuale lato destro \n\n Visuale veicolo #1 \n Visuale veicolo #2 \n Visuale veicolo #3 \n Visuale veicolo #4 \n\n Salva mappa \n Carica mappa \n Menu opzioni \n Immagine";
+        // Heading plus eight number keys. It pairs with HelpMaterialActions, whose leading "\n\n"
         // skips this heading, so key N lines up with action N.
-        MaterialKeys = "Materiali\n\n 1 \n 2 \n 3 \n 4 \n 5 \n 6 \n 7 \n 8";
-        // Eight actions in the same order as keys 1 to 8 in MaterialKeys. This order is not the
+        HelpMaterialKeys = "Materiali\n\n 1 \n 2 \n 3 \n 4 \n 5 \n 6 \n 7 \n 8";
+        // Eight actions in the same order as keys 1 to 8 in HelpMaterialKeys. This order is not the
         // order of the hint_mat fields or the Material name fields (for example, iron is second
         // here but sixth in hint_mat6), so it cannot be reused for those.
-        MaterialKeyActions = "\n\n Usa legno \n Usa ferro \n Usa acciaio \n Usa cavi \n Usa pistoni \n Cavi di sospensione \n Basi di calcestruzzo \n Usa carreggiata";
-        GuideControls3Title = "Guida: Comandi III";
+        HelpMaterialActions = "\n\n Usa legno \n Usa ferro \n Usa acciaio \n Usa cavi \n Usa pistoni \n Cavi di sospensione \n Basi di calcestruzzo \n Usa carreggiata";
+        HelpControlsIIITitle = "Guida: Comandi III";
         // The first line is the heading and holds no key. Then come seven keys, a blank line and
-        // six more. ExpertModeKeyActions opens with a single "\n" to skip the heading and puts its
+        // six more. HelpExpertActions opens with a single "\n" to skip the heading and puts its
         // blank line at the same place, so the two strings must keep the same line count.
-        ExpertModeKeys = "Modalità esperto \n x \n l \n b \n n \n m \n r \n f \n\n u \n o \n + \n - \n t \n p";
-        // Fourteen actions in key order from ExpertModeKeys: seven, an empty line, then six.
+        HelpExpertKeys = "Modalità esperto \n x \n l \n b \n n \n m \n r \n f \n\n u \n o \n + \n - \n t \n p";
+        // Fourteen actions in key order from HelpExpertKeys: seven, an empty line, then six.
         // Example: line 2 after the heading is "x" in the keys and "Modalità esperto/normale"
         // here.
-        ExpertModeKeyActions = "\n Modalità esperto/normale \n Struttura semplice \n Costruisci barre trasversali \n Costruisci impalcato  \n Costruisci a specchio \n Griglia livello superiore  \n Griglia livello inferiore \n\n Annulla \n Ripeti \n Aumenta giorno \n Diminuisci giorno \n Avvia/Arresta Simulazione \n Pausa Simulazione";
-        // Four keys with no heading, paired with the four lines of EditKeyActions. m208c_mac has
+        HelpExpertActions = "\n Modalità esperto/normale \n Struttura semplice \n Costruisci barre trasversali \n Costruisci impalcato  \n Costruisci a specchio \n Griglia livello superiore  \n Griglia livello inferiore \n\n Annulla \n Ripeti \n Aumenta giorno \n Diminuisci giorno \n Avvia/Arresta Simulazione \n Pausa Simulazione";
+        // Four keys with no heading, paired with the four lines of ViewKeysActions. m208c_mac has
         // the same four-line shape, so it can stand in for this column.
-        EditKeys = " Invio \n Spazio \n Ins \n Home ";
-        // Four actions matching EditKeys (or m208c_mac) line for line. Neither string has a
+        HelpExpertKeysExtra = " Invio \n Spazio \n Ins \n Home ";
+        // Four actions matching HelpExpertKeysExtra (or m208c_mac) line for line. Neither string has a
         // heading, so neither starts with a newline.
-        EditKeyActions = "Riavvia mappa \n Modalità selezione \n Informazioni ponte \n Centra visuale";
-        ChooseMapTypeTitle = "Scegli tipologia mappa";
+        ViewKeysActions = "Riavvia mappa \n Modalità selezione \n Informazioni ponte \n Centra visuale";
+        ChooseMapGroupTitle = "Scegli tipologia mappa";
         grupo1 = "Campagna";
         grupo2 = "Città";
         grupo3 = "Canyon";
         grupo4 = "Mista";
         ChooseLevelTitle = "Scegli livello";
         // Trailing space so the map name appended after it is separated from the colon.
-        MapPrefix = "Mappa: ";
+        MapLabel = "Mappa: ";
         tests = "Collaudi";
         materiais = "Materiali:";
         MaterialWood = "Legno";
@@ -589,7 +589,7 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         DeckLabel3 = "Carreggiata";
         // hint_mat1 to hint_mat8 follow wood, steel, cables, deck, piston, iron, concrete,
         // suspension. That is the order of the Material name fields above, not the order of
-        // MaterialKeyActions.
+        // HelpMaterialActions.
         hint_mat1 = "Usa legno";
         hint_mat2 = "Usa acciaio";
         hint_mat3 = "Usa cavi";
@@ -607,7 +607,7 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         EnterNameTitle = "Digita il tuo nome";
         OptionsTitle = "Opzioni";
         // The leading space on this and the following slider labels is part of the displayed text.
-        // ViewShakeLabel and the labels after it have none.
+        // CameraShakeLabel and the labels after it have none.
         GraphicsQualityLabel = " Qualità grafica";
         // The three quality level names share one string. The runs of spaces set where each word
         // falls, so the gaps are part of the layout rather than separators code can split on.
@@ -615,12 +615,12 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         VegetationLabel = " Vegetazione";
         // Three vegetation levels in one string, spaced like GraphicsQualityLevels. Keep the
         // padding when changing a word's length.
-        VegetationLevels = "Nessuna      Media          Ottima";
+        VegetationRange = "Nessuna      Media          Ottima";
         MusicVolumeLabel = " Volume musica";
         MasterVolumeLabel = " Volume generale";
-        GridOpacityLabel = " Trasparenza griglia";
-        ViewShakeLabel = "Vibrazione visuale";
-        AutoViewLabel = "Visuali automatiche";
+        GridTransparencyLabel = " Trasparenza griglia";
+        CameraShakeLabel = "Vibrazione visuale";
+        AutoCamerasLabel = "Visuali automatiche";
         HighlightBrokenLabel = "Evidenzia pezzi rotti";
         DaySimulationLabel = "Simulazione diurna";
         horas = "Ore";
@@ -755,7 +755,7 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         // because they follow a number directly, for example 12 + " Pezzi" gives "12 Pezzi".
         pecas = " Pezzi";
         TonnesUnit = " Tonnellate";
-        KilogramsUnit = " Kg";
+        KgUnit = " Kg";
         total = "Totale";
         TestBridgeButton = "Collauda ponte";
         PanelCenterCamera = "Centra visuale";
@@ -763,29 +763,29 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         InfoButton = "Info";
         OptionsButton = "Opzioni";
         MenuButton = "Menu";
-        // The "(u)" names the undo key, the same one listed in ExpertModeKeys, so keep them in
+        // The "(u)" names the undo key, the same one listed in HelpExpertKeys, so keep them in
         // step if the key changes.
         PanelUndo = "Annulla (u)";
         SelectButton = "Seleziona";
         BuildOptionsButton = "Opzioni costruzione";
         AvailableMaterialsButton = "Materiali disponibili";
         next = "Livello successivo";
-        StressMovementOption = "Sollecitazione movimento";
+        MovementStressOption = "Sollecitazione movimento";
         StressMovementDescription = "Sollecitazione in base al movimento";
         StressJointsOption = "Sollecitazione giunti";
         StressJointsDescription = "Sollecitazione sui giunti";
-        StressAngularOption = "Sollecitazione angolare";
+        AngularStressOption = "Sollecitazione angolare";
         StressAngularDescription = "Sollecitazione in base al movimento angolare";
-        StressTotalOption = "Sollecitazione totale";
+        TotalStressOption = "Sollecitazione totale";
         StressTotalDescription = "Mostra sollecitazione totale";
-        StressHiddenOption = "Non mostrare";
+        NoStressOption = "Non mostrare";
         StressHiddenDescription = "Non mostrare sollecitazione";
         CarsTest = "Automobili";
         // Like the other test descriptions below, this one ends with an open parenthesis and no
         // closing one. The finished text depends on what is joined after it, so the "(" must stay.
         CarsTestDescription = "Collaudo con automobili (";
         TrucksTest = "Bus";
-        BusTestDescription = "Collaudo con bus (";
+        BusesTestDescription = "Collaudo con bus (";
         TrainTest = "Treno";
         TrainTestDescription = "Collaudo con treno (";
         ShipTest = "Nave";
@@ -793,7 +793,7 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         WindStormTest = "Vento forte";
         // Note the double space before "(". It is part of the stored text, unlike the single space
         // in the other test descriptions.
-        StrongWindTestDescription = "Collaudo con vento forte  (";
+        WindTestDescription = "Collaudo con vento forte  (";
         EarthquakeTest = "Terremoto";
         EarthquakeTestDescription = "Collaudo con un terremoto (";
         OpenBridgeDescription = "Apri il ponte";
@@ -815,15 +815,15 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         CenterViewSetting = "Centra visuale";
         ViewsSetting = "Visuali";
         ShowStressSetting = "Mostra sollecitazione";
-        AutoViewSetting = "Visuale automatica";
-        OfficialTestsSetting = "Effettua collaudi ufficiali";
-        SimulationSpeedSetting = "Velocità simulazione";
-        ManualTestsSetting = "Test manuali";
+        AutoActionCameraOption = "Visuale automatica";
+        RunOfficialTestsOption = "Effettua collaudi ufficiali";
+        SimulationSpeedOption = "Velocità simulazione";
+        ManualTestsOption = "Test manuali";
         BridgeInfoTitle = "Informazioni ponte";
         TotalCostLabel = "Costo totale:";
         TotalWeightLabel = "Peso totale:";
         TotalStructureLabel = "Struttura totale:";
-        CheapestBridgeRecordLabel = "Record (ponte più economico)";
+        RecordLabel = "Record (ponte più economico)";
         NoRecordLabel = "(Nessun record disponibile)";
         // Starts with " m" and is meant to follow a bare length number, for example 120 + " m
         // (Lunghezza ponte) ". It differs from BridgeLengthSuffix only by the trailing space.
@@ -831,7 +831,7 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         BudgetLabel = "Budget ";
         BuildInfoTitle = "Informazioni costruzione";
         JointsUsedLabel = "Giunti usati";
-        RepairedLabel = " Riparato";
+        FixedLabel = " Riparato";
         TotalRingsLabel = "Anelli totali";
         BreaksLabel = "Rotture";
         metros = " Metri";
@@ -841,19 +841,19 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         AutoFocusDescription = "Visuale che segue il cursore";
         PresentationOption = "Presentazione";
         PresentationDescription = "Visuale panoramica della mappa";
-        Car1ViewOption = "Automobile #1";
+        VehicleCamera1Option = "Automobile #1";
         Car1ViewDescription = "Visuale posteriore automobile";
-        Car2ViewOption = "Automobile #2";
+        VehicleCamera2Option = "Automobile #2";
         Car2ViewDescription = "Visuale laterale";
-        Car3ViewOption = "Automobile #3";
+        VehicleCamera3Option = "Automobile #3";
         Car3ViewDescription = "Visuale anteriore";
         ChangeCarOption = "Cambia automobile";
         ChangeCarDescription = "Inquadra altra automobile";
         NewRecordTitle = "Nuovo record";
         NewRecordBody = "Congratulazioni! \nHai ottenuto un nuovo record per questa mappa. \nPonti più economici:";
-        RecordBeatenTitle = "Record battuto";
+        OldRecordLabel = "Record battuto";
         YourBridgeCostLabel = "Costo del tuo ponte";
-        EnterNamePrompt = "Digita il tuo nome: ";
+        TypeYourNameLabel = "Digita il tuo nome: ";
         FinishedPrefix = "Finito: ";
         NextLevelOption = "Livello successivo";
         ContinueLevelOption = "Continua questo livello";
@@ -883,10 +883,10 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         // Ends in "\n (" with no closing parenthesis. The selection detail is joined after it on a
         // second line.
         SelectionPrefix = "Selezione \n (";
-        NoSelectionLabel = "Nessuna selezione";
-        DeleteSelectionLabel = "Elimina selezione";
-        DuplicateSelectionLabel = "Duplica selezione";
-        MoveSelectedItemLabel = "Sposta elemento selezionato";
+        SelectNothingOption = "Nessuna selezione";
+        DeleteSelectedOption = "Elimina selezione";
+        DuplicateSelectedOption = "Duplica selezione";
+        MoveSelectedOption = "Sposta elemento selezionato";
         MapMenuOption = "Menu mappe";
         MapMenuDescription = "Usa altra mappa";
         SaveMapOption = "Salva mappa";
@@ -902,24 +902,24 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         MirrorBuildOption = "Costruisci a specchio";
         MirrorBuildDescription = "Costruzione automatica struttura a specchio";
         ExpertModeOption = "Modalità esperto";
-        // The "(x)" matches the x key for expert/normal mode in ExpertModeKeys.
+        // The "(x)" matches the x key for expert/normal mode in HelpExpertKeys.
         // NormalModeDescription uses the same key.
         ExpertModeDescription = "Passa a modalità esperto (x)";
         NormalModeOption = "Modalità normale";
         NormalModeDescription = "Passa a modalità normale (x)";
         SimpleStructureHint = "Struttura semplice";
-        // Names the page keys in Italian key labels (PgGiù, PgSu). GridBackHint uses the opposite
+        // Names the page keys in Italian key labels (PgGiù, PgSu). GridBackwardOption uses the opposite
         // one.
-        GridForwardHint = "Griglia avanti (PgGiù)";
-        GridBackHint = "Griglia indietro (PgSu)";
+        GridForwardOption = "Griglia avanti (PgGiù)";
+        GridBackwardOption = "Griglia indietro (PgSu)";
         ConfirmButton = "Conferma";
         InfoLabel = "Info";
-        RestartConfirmText = "Riavviando la mappa perderai la tua costruzione attuale. \n\nRiavviare?";
-        LoadConfirmText = "Caricando una mappa salvata perderai la tua costruzione attuale. \n\nCaricare?";
+        RestartConfirmMessage = "Riavviando la mappa perderai la tua costruzione attuale. \n\nRiavviare?";
+        LoadConfirmMessage = "Caricando una mappa salvata perderai la tua costruzione attuale. \n\nCaricare?";
         ProfileNamePrompt = "Digita un nome per il tuo profilo.";
-        ProfileSlotsFullText = "Tutti gli slot dei profili sono stati usati.\n\nPer poter creare un nuovo profilo, devi eliminarne uno di quelli già esistenti. ";
-        DeleteProfileConfirmText = "I profili eliminati non possono essere recuperati. \n\nVuoi eliminare il profilo selezionato? ";
-        ExitConfirmText = "Vuoi uscire dal gioco?";
+        ProfileSlotsFullMessage = "Tutti gli slot dei profili sono stati usati.\n\nPer poter creare un nuovo profilo, devi eliminarne uno di quelli già esistenti. ";
+        DeleteProfileConfirm = "I profili eliminati non possono essere recuperati. \n\nVuoi eliminare il profilo selezionato? ";
+        ExitGameConfirm = "Vuoi uscire dal gioco?";
         sim = "Sì";
         cancel = "Annulla";
         exit = "Esci dal gioco";
@@ -986,7 +986,7 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         mensagem94 = "Dimensione minima richiesta";
         mensagem95 = "Ostacolo rilevato";
         mensagem96 = "Nessuna selezione";
-        ProfileInUseText = "Questo profilo è attualmente in uso. \nPer eliminarlo devi prima caricare un altro profilo.";
+        ProfileInUseMessage = "Questo profilo è attualmente in uso. \nPer eliminarlo devi prima caricare un altro profilo.";
         ed51 = "Modifica mappa";
         ed52 = "Salvataggio...";
         ed53 = "Attendere prego...";
@@ -1007,14 +1007,14 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         ed68 = "Dimensione: ";
         ed69 = "Forza: ";
         ed70 = "Altezza fissa: ";
-        UseCustomMapsOption = "Usa mappe personalizzate";
-        WorldRecordsLabel = "Record mondiali";
+        PlayCustomMapsOption = "Usa mappe personalizzate";
+        WorldRecordsOption = "Record mondiali";
         LevelScoreLabel = "Punteggio livello";
         TotalScoreLabel = "Punteggio totale";
         WorldRecordsTitle = "Record mondiali";
-        CheapestBridgesCategory = "Ponti più economici";
-        FewestPiecesCategory = "Minor numero pezzi usati";
-        LightestBridgesCategory = "Ponti più leggeri";
+        CheapestBridgesOption = "Ponti più economici";
+        FewestPartsLabel = "Minor numero pezzi usati";
+        LightestBridgesOption = "Ponti più leggeri";
         // Trailing space for the page number that follows. records has a leading space because it
         // follows a count.
         pagina = "Pagina ";
@@ -1026,9 +1026,9 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         lista_rank3 = "Classifica mondiale: peso";
         EndTitle = "Fine";
         CongratulationsTitle = "Congratulazioni";
-        GameCompletedText = "Hai terminato il gioco!";
-        FinalScorePrefix = "Il tuo punteggio finale: ";
-        WorldRankPrefix = "Posizione classifica mondiale: ";
+        GameCompletedMessage = "Hai terminato il gioco!";
+        FinalScoreLabel = "Il tuo punteggio finale: ";
+        WorldRankingPositionLabel = "Posizione classifica mondiale: ";
         // Currency symbol shown beside money values. It is a bare symbol with no spaces, so
         // spacing around amounts comes from the code that joins it.
         moeda = "€";
@@ -1051,7 +1051,7 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         ed72 = "Modifica altezze: fissa valore normale a zero";
         ed73 = "Elimina file";
         q12 = "Le mappe eliminate non potranno più essere usate. \nEliminare mappa personalizzata?\n";
-        ProfileNameExistsText = "Un profilo con questo nome esiste già. \nDigita un altro nome per il profilo.";
+        DuplicateProfileNameMessage = "Un profilo con questo nome esiste già. \nDigita un altro nome per il profilo.";
         mapa_custom = "Mappa";
         ColorModeOption = "Modalità colore";
         ColorModeDescription = "Modalità colore normale";
@@ -1069,15 +1069,15 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         instala01 = "Contiene versioni nelle seguenti lingue";
         demo02 = "Versione demo";
         copy3 = "Internal Error 7394";
-        // Same line layout as MouseKeyboardControls and shown next to the same
-        // MouseKeyboardControlsActions column, so its line count must not differ. Only the fourth
+        // Same line layout as HelpMouseControls and shown next to the same
+        // HelpMouseControlsDetails column, so its line count must not differ. Only the fourth
         // mouse line differs ("Tasto 2 + ctrl" instead of "Tasto 3 + movimento").
         MacMouseKeyboardControls = "Navigazione mouse\n\nTasto 1 \nTasto 2\nTasto 2 + movimento\nTasto 2 + ctrl \nRotellina \n\nNavigazione tastiera\n\nW-A-S-D\nW-A-S-D + maiusc \nW-A-S-D + ctrl \nFrecce \nFrecce + ctrl\nK - Z";
-        // Same layout as ShortcutKeysF1ToF12 (heading, then three groups of four split by blank
+        // Same layout as HelpFunctionKeys (heading, then three groups of four split by blank
         // lines), with each key written as "fn+fN". It must keep the same line count so
-        // ShortcutKeyActions still lines up.
+        // KeyShortcutsActions still lines up.
         MacShortcutKeys = "Tasti di scelta rapida\n\n fn+f1 \n fn+f2 \n fn+f3 \n fn+f4 \n\n fn+f5 \n fn+f6 \n fn+f7 \n fn+f8 \n\n fn+f9 \n fn+f10 \n fn+f11 \n fn+f12 ";
-        // Four-line alternative to EditKeys. Its line count must match EditKeyActions for the
+        // Four-line alternative to HelpExpertKeysExtra. Its line count must match ViewKeysActions for the
         // actions to stay on the right key.
         m208c_mac = " Invio \n Spazio \n Y \n H ";
     }

@@ -33,14 +33,14 @@ public class GameStrings : MonoBehaviour {
 	public string close = "Zamknij";
 	public string som = "Dźwięk wł./wył.";
 	
-	public string MenuNewGame = "Nowa gra";
+	public string NewGameLabel = "Nowa gra";
 	public string MenuMoreOptions = "Więcej opcji";
 	public string MenuFewerOptions = "Mniej opcji";
-	public string MenuContinue = "Kontynuuj";
-	public string MenuCreateMaps = "Twórz mapy";
+	public string ContinueLabel = "Kontynuuj";
+	public string CreateMapsOption = "Twórz mapy";
 	
 	public string HelpWelcomeTitle = "Pomoc: Witaj";
-	public string HelpWelcomeBody = "Witaj w Bridge Project! \n\n" +
+	public string WelcomeHelpText = "Witaj w Bridge Project! \n\n" +
 "Twoim zadaniem jest zbudować mosty, korzystając z różnych materiałów." + "\n" +
 "Konstrukcje będą testowane na kilka sposobów i muszą utrzymać ciężar pojazdów o różnej masie." + "\n" +
 "\n" +
@@ -52,11 +52,11 @@ public class GameStrings : MonoBehaviour {
 	public string HelpControlsTitle = "Pomoc: Sterowanie";
 	/// <summary>
 	/// The control and action texts are two columns drawn side by side, so line n here pairs with
-	/// line n of HelpMouseKeyboardActions. Both hold 16 lines: a title, a blank line, five mouse
+	/// line n of HelpMouseControlsDetails. Both hold 16 lines: a title, a blank line, five mouse
 	/// rows, a blank line, a keyboard title, a blank line and six keyboard rows. Adding or removing
 	/// a line in only one of them shifts every later pairing.
 	/// </summary>
-	public string HelpMouseKeyboardControls = "Nawigacja myszą\n\n" +
+	public string HelpMouseControls = "Nawigacja myszą\n\n" +
 "Przycisk 1 \n" +
 "Przycisk 2\n" +
 "Przycisk 2 + ruch\n" +
@@ -73,11 +73,11 @@ public class GameStrings : MonoBehaviour {
 "K – z";
 
 	/// <summary>
-	/// The leading "\n\n" stands in for the title and blank line of HelpMouseKeyboardControls. The
+	/// The leading "\n\n" stands in for the title and blank line of HelpMouseControls. The
 	/// three blank lines in the middle match that text's blank line, its keyboard title and the
 	/// blank line after it. For example, line 11 "Przesuń kamerę" pairs with line 11 "W-a-s-d".
 	/// </summary>
-	public string HelpMouseKeyboardActions = "\n\n" + 
+	public string HelpMouseControlsDetails = "\n\n" + 
 "Buduj \n" +
 "Wybierz obiekt \n" +
 "Obróć kamerę \n" +
@@ -93,13 +93,13 @@ public class GameStrings : MonoBehaviour {
 "Obróć szybciej kamerę \n" +
 "Przybliż / Oddal";
 
-	public string HelpControlsTwoTitle = "Pomoc: Sterowanie II";
+	public string HelpControlsIITitle = "Pomoc: Sterowanie II";
 	/// <summary>
-	/// This is the key column for HelpShortcutActions, 16 lines each: a title, a blank line, then
+	/// This is the key column for KeyShortcutsActions, 16 lines each: a title, a blank line, then
 	/// three groups of four keys separated by blank lines. Line 3 " f1 " pairs with line 3 " Kamera
 	/// #1 – domyślna ".
 	/// </summary>
-	public string HelpShortcutKeys = 
+	public string HelpFunctionKeys = 
 "Sterowanie / Skróty klawiszowe\n" +
 "\n" +
 " f1 \n" +
@@ -117,10 +117,10 @@ public class GameStrings : MonoBehaviour {
 " f11 \n" +
 " f12 ";
 	/// <summary>
-	/// The two leading "\n" fill the title and blank rows of HelpShortcutKeys. The blank lines
+	/// The two leading "\n" fill the title and blank rows of HelpFunctionKeys. The blank lines
 	/// between groups must stay where that text has them.
 	/// </summary>
-	public string HelpShortcutActions = 
+	public string KeyShortcutsActions = 
 "\n" +
 "\n" +
 " Kamera #1 – domyślna \n" +
@@ -170,12 +170,12 @@ public class GameStrings : MonoBehaviour {
 " Betonowe podstawy \n" +
 " Zastosuj jezdnię";
 	
-	public string HelpControlsThreeTitle = "Pomoc: Sterowanie III";
+	public string HelpControlsIIITitle = "Pomoc: Sterowanie III";
 	/// <summary>
-	/// This is the key column for HelpAdvancedActions, 15 lines: a title, seven keys, a blank line
+	/// This is the key column for HelpExpertActions, 15 lines: a title, seven keys, a blank line
 	/// and six keys. Here the title carries no blank line after it, unlike the other help pages.
 	/// </summary>
-	public string HelpAdvancedKeys = 
+	public string HelpExpertKeys = 
 "Tryb zaawansowany \n" +
 " x \n" +
 " l \n" +
@@ -193,10 +193,10 @@ public class GameStrings : MonoBehaviour {
 " p";
 	
 	/// <summary>
-	/// The single leading "\n" matches the one title line of HelpAdvancedKeys. For example, line 2
+	/// The single leading "\n" matches the one title line of HelpExpertKeys. For example, line 2
 	/// " x " pairs with " Tryb zaawansowany/normalny ".
 	/// </summary>
-	public string HelpAdvancedActions = 
+	public string HelpExpertActions = 
 "\n" +
 " Tryb zaawansowany/normalny \n" +
 " Struktura podstawowa \n" +
@@ -214,32 +214,32 @@ public class GameStrings : MonoBehaviour {
 " Wstrzymaj symulację";
 	
 	/// <summary>
-	/// This is a four-line key column set beside HelpMiscActions. The first row "Wróć" sits
+	/// This is a four-line key column set beside ViewKeysActions. The first row "Wróć" sits
 	/// opposite "Zacznij od nowa", so both texts must keep the same line count.
 	/// </summary>
-	public string HelpBackKeys = 
+	public string HelpExpertKeysExtra = 
 "Wróć \n" +
 " Spacja \n" +
 " Insert \n" +
 " Home ";
 	
 	/// <summary>
-	/// This is the action column for HelpBackKeys, and also for m208c_mac, which has the same
+	/// This is the action column for HelpExpertKeysExtra, and also for m208c_mac, which has the same
 	/// four-line shape.
 	/// </summary>
-	public string HelpMiscActions = 
+	public string ViewKeysActions = 
 "Zacznij od nowa \n" +
 " Tryb wybierania \n" +
 " Informacje o moście \n" +
 " Wyśrodkuj kamerę";
 	
-	public string MapTypeSelectTitle = "Wybierz rodzaj map";
+	public string ChooseMapGroupTitle = "Wybierz rodzaj map";
 	public string grupo1 = "Wiejskie";
 	public string grupo2 = "Miejskie";
 	public string grupo3 = "Kaniony";
 	public string grupo4 = "Zróżnicowane";
 	
-	public string LevelSelectTitle = "Wybierz poziom";
+	public string ChooseLevelTitle = "Wybierz poziom";
 	public string MapLabel = "Mapa: ";
 	
 	public string tests = "Testy";
@@ -285,19 +285,19 @@ public class GameStrings : MonoBehaviour {
 	/// The run of spaces sets how far apart the two end labels sit when drawn as one line. The gap
 	/// depends on the font, so changing the wording of either end also moves the other end.
 	/// </summary>
-	public string QualityRange = "Szybka                   Najlepsza";
+	public string GraphicsQualityLevels = "Szybka                   Najlepsza";
 	public string VegetationLabel = " Roślinność";
 	/// <summary>
-	/// The padding here works the same way as QualityRange. It was sized by hand for these two
+	/// The padding here works the same way as GraphicsQualityLevels. It was sized by hand for these two
 	/// words.
 	/// </summary>
 	public string VegetationRange = "Brak                       Najlepsza";
 	public string MusicVolumeLabel = " Głośność muzyki";
 	public string MasterVolumeLabel = " Głośność ogólna";
 	public string GridTransparencyLabel = " Przezroczystość siatki";
-	public string ShakeCameraLabel = "Potrząśnij kamerą";
+	public string CameraShakeLabel = "Potrząśnij kamerą";
 	public string AutoCamerasLabel = "Automatyczne kamery";
-	public string HighlightDamagedLabel = "Podświetl uszkodzone elementy";
+	public string HighlightBrokenLabel = "Podświetl uszkodzone elementy";
 	public string DayTimeSimLabel = "Symulacja pory dnia";
 	
 	public string horas = "Godz.";
@@ -466,7 +466,7 @@ public class GameStrings : MonoBehaviour {
 	public string ToolTestBridge = "Przetestuj most";
 	public string PanelCenterCamera = "Wyśrodkuj kamerę";
 	public string ToolCamerasMenu = "Kamery";
-	public string ToolInfoMenu = "Informacje";
+	public string InfoButton = "Informacje";
 	public string ToolOptionsMenu = "Opcje";
 	public string ToolMenu = "Menu";
 	public string PanelUndo = "Cofnij (u)";
@@ -475,19 +475,19 @@ public class GameStrings : MonoBehaviour {
 	public string ToolAvailableMaterialsTitle = "Dostępne materiały";
 	
 	public string next = "Następny poziom";
-	public string StressMovementOption = "Naprężenia ruchu";
+	public string MovementStressOption = "Naprężenia ruchu";
 	public string StressMovementDesc = "Naprężenia wywołane ruchem";
 	
 	public string StressJointsOption = "Naprężenia złączeń";
 	public string StressJointsDesc = "Naprężenia na złączeniach";
 	
-	public string StressAngularOption = "Naprężenia kątowe";
+	public string AngularStressOption = "Naprężenia kątowe";
 	public string StressAngularDesc = "Naprężenia wywołane ruchem kątowym";
 	
-	public string StressTotalOption = "Suma naprężeń";
+	public string TotalStressOption = "Suma naprężeń";
 	public string StressTotalDesc = "Pokaż sumę naprężeń";
 	
-	public string StressNoneOption = "Nie pokazuj";
+	public string NoStressOption = "Nie pokazuj";
 	public string StressNoneDesc = "Nie pokazuj naprężeń";
 	
 	public string CarsTest = "Samochody";
@@ -495,25 +495,25 @@ public class GameStrings : MonoBehaviour {
 	/// Each test description ends with an open parenthesis so that a value can be appended inline.
 	/// Whatever is joined after it has to supply the closing ")".
 	/// </summary>
-	public string CarsTestDesc = "Testuj z samochodami (";
+	public string CarsTestDescription = "Testuj z samochodami (";
 	
 	public string TrucksTest = "Autobusy";
-	public string BusesTestDesc = "Testuj z autobusami (";
+	public string BusesTestDescription = "Testuj z autobusami (";
 	
 	public string TrainTest = "Pociąg";
-	public string TrainTestDesc = "Testuj z pociągiem (";
+	public string TrainTestDescription = "Testuj z pociągiem (";
 	
 	public string ShipTest = "Okręt";
-	public string ShipTestDesc = "Testuj z okrętem (";
+	public string ShipTestDescription = "Testuj z okrętem (";
 	
 	public string WindStormTest = "Nawałnica";
 	/// <summary>
 	/// This string has two spaces before the parenthesis, unlike the other test descriptions.
 	/// </summary>
-	public string StormTestDesc = "Testuj przy silnym wietrze  (";
+	public string WindTestDescription = "Testuj przy silnym wietrze  (";
 	
 	public string EarthquakeTest = "Trzęsienie";
-	public string EarthquakeTestDesc = "Testuj podczas trzęsienia ziemi (";
+	public string EarthquakeTestDescription = "Testuj podczas trzęsienia ziemi (";
 	
 	public string OpenBridgeOption = "Otwórz most";
 	public string CloseBridgeOption = "Zamknij most";
@@ -522,7 +522,7 @@ public class GameStrings : MonoBehaviour {
 	public string LowerBridgeOption = "Opuść most";
 	
 	public string TanksTest = "Czołgi";
-	public string TanksTestDesc = "Testuj z czołgami (";
+	public string TanksTestDescription = "Testuj z czołgami (";
 	public string slower = "Wolniej";
 	public string faster = "Szybciej";
 	
@@ -540,20 +540,20 @@ public class GameStrings : MonoBehaviour {
 	public string SettingCenterCamera = "Wyśrodkuj kamerę";
 	public string SettingCameras = "Kamery";
 	public string SettingShowStress = "Pokaż naprężenia";
-	public string SettingAutoCamera = "Automatyczna kamera ";
-	public string SettingOfficialTest = "Przeprowadź test oficjalny ";
-	public string SettingSimSpeed = "Prędkość symulacji";
-	public string SettingManualTests = "Testy ręczne";
+	public string AutoActionCameraOption = "Automatyczna kamera ";
+	public string RunOfficialTestsOption = "Przeprowadź test oficjalny ";
+	public string SimulationSpeedOption = "Prędkość symulacji";
+	public string ManualTestsOption = "Testy ręczne";
 	public string BridgeInfoTitle = "Informacje o moście";
-	public string CostLabel = "Koszt:";
-	public string MassLabel = "Masa: ";
+	public string TotalCostLabel = "Koszt:";
+	public string TotalWeightLabel = "Masa: ";
 	public string StructureLabel = "Struktura: ";
 	public string RecordLabel = "Rekord (najtańszy most)";
 	public string NoRecordLabel = "(brak rekordu)";
 	public string BridgeLengthLabel = " Długość mostu (m)";
 	public string BudgetLabel = "Budżet ";
 	public string StructureInfoTitle = "Informacje o budowli";
-	public string JointsInfoLabel = "Złączenia";
+	public string JointsUsedLabel = "Złączenia";
 	public string FixedLabel = " Stałe";
 	public string JointsTotalLabel = "Suma połączeń";
 	public string DamagedCountLabel = "Uszkodzone";
@@ -569,11 +569,11 @@ public class GameStrings : MonoBehaviour {
 	public string CameraTrackingDesc = "Kamera śledząca kursor";
 	public string PresentationOption = "Prezentacja";
 	public string PresentationDesc = "Ścieżka kamery pokazująca mapę";
-	public string CarOneCameraOption = "Samochodu #1";
+	public string VehicleCamera1Option = "Samochodu #1";
 	public string CarOneCameraDesc = "Kamera z tyłu";
-	public string CarTwoCameraOption = "Samochodu #2";
+	public string VehicleCamera2Option = "Samochodu #2";
 	public string CarTwoCameraDesc = "Kamera z boku";
-	public string CarThreeCameraOption = "Samochodu #3";
+	public string VehicleCamera3Option = "Samochodu #3";
 	public string CarThreeCameraDesc = "Kamera z przodu";
 	public string ChangeCarOption = "Zmień samochód";
 	public string ChangeCarDesc = "Śledź inny samochód";
@@ -582,9 +582,9 @@ public class GameStrings : MonoBehaviour {
 	public string RecordCongratsMessage = "Gratulacje! \n" +
 "Osiągnięto na tej mapie nowy rekordowy wynik." + "\n" +
 "Najtańsze mosty:";
-	public string OldRecordTitle = "Stary rekord";
+	public string OldRecordLabel = "Stary rekord";
 	public string YourBridgeCostLabel = "Koszt twojego mostu";
-	public string EnterNamePrompt = "Wpisz swoje imię: ";
+	public string TypeYourNameLabel = "Wpisz swoje imię: ";
 	
 	public string CompletedLabel = "Ukończono: ";
 	public string NextLevelOption = "Następny poziom";
@@ -611,34 +611,34 @@ public class GameStrings : MonoBehaviour {
 	public string AnchorRightSide = "Prawa strona";
 	public string TopView = "Z góry";
 	public string AnchorCenter = "Środek";
-	public string MoveSelectionMessage = "Przenoszenie wybranych elementów \n (kliknij, aby zakończyć)";
+	public string MoveSelectionHint = "Przenoszenie wybranych elementów \n (kliknij, aby zakończyć)";
 	/// <summary>
 	/// This string ends after an open parenthesis, so the count appended here needs its own closing
 	/// ")". The "\n" puts the count on a second line.
 	/// </summary>
-	public string SelectionCountMessage = "Wybrane elementy \n (";
+	public string SelectionPrefix = "Wybrane elementy \n (";
 	public string SelectNothingOption = "Nie wybieraj";
-	public string DeleteSelectionOption = "Usuń wybrane";
-	public string DuplicateSelectionOption = "Powiel wybrane";
-	public string MoveSelectionOption = "Przenieś wybrane";
-	public string MapMenuTitle = "Menu map";
+	public string DeleteSelectedOption = "Usuń wybrane";
+	public string DuplicateSelectedOption = "Powiel wybrane";
+	public string MoveSelectedOption = "Przenieś wybrane";
+	public string MapMenuOption = "Menu map";
 	public string MapMenuDesc = "Zagraj na innej mapie";
 	public string SaveMapOption = "Zapisz mapę";
 	public string SaveMapDesc = "Zapisz konstrukcję";
 	public string LoadMapOption = "Wczytaj mapę";
 	public string LoadMapDesc = "Wczytaj zapisany projekt";
-	public string RestartOption = "Rozpocznij od nowa";
+	public string RestartMapOption = "Rozpocznij od nowa";
 	public string RestartDesc = "Wyczyść mapę i rozpocznij od nowa";
 
 	public string DeckOption = "Pokrywanie jezdnią";
 	public string DeckDesc = "Automatyczne budowanie jezdni";
 	public string CrossbarsOption = "Poprzeczki";
 	public string CrossbarsDesc = "Automatyczne budowanie poprzeczek";
-	public string MirrorOption = "Buduj odbicie";
+	public string MirrorBuildOption = "Buduj odbicie";
 	public string MirrorDesc = "Automatyczne budowanie struktury będącej lustrzanym odbiciem";
-	public string AdvancedModeOption = "Tryb zaawansowany";
+	public string ExpertModeOption = "Tryb zaawansowany";
 	/// <summary>
-	/// The "(x)" in these two descriptions names the key listed first in HelpAdvancedKeys. Change
+	/// The "(x)" in these two descriptions names the key listed first in HelpExpertKeys. Change
 	/// them together if that binding text changes.
 	/// </summary>
 	public string AdvancedModeDesc = "Włącz tryb zaawansowany (x)";
@@ -650,8 +650,8 @@ public class GameStrings : MonoBehaviour {
 	/// The pgdn and pgup shown here are key names written into the label. They are not read by this
 	/// class.
 	/// </summary>
-	public string LevelForwardOption = "Poziom naprzód (pgdn)";
-	public string LevelBackOption = "Poziom wstecz (pgup)";
+	public string GridForwardOption = "Poziom naprzód (pgdn)";
+	public string GridBackwardOption = "Poziom wstecz (pgup)";
 	public string ConfirmButton = "Potwierdź";
 	public string InfoTitle = "Informacje";
 	/// <summary>
@@ -662,14 +662,14 @@ public class GameStrings : MonoBehaviour {
 "Czy chcesz rozpocząć od nowa?";
 	public string LoadConfirmMessage = "Wczytanie zapisanej mapy spowoduje utratę obecnej konstrukcji. \n\n"+
 "Czy chcesz wczytać mapę?";
-	public string EnterProfileNameMessage = "Wprowadź nazwę profilu.";
-	public string ProfilesFullMessage = "Wykorzystano wszystkie dostępne miejsca na profile."+ "\n\n"+
+	public string ProfileNamePrompt = "Wprowadź nazwę profilu.";
+	public string ProfileSlotsFullMessage = "Wykorzystano wszystkie dostępne miejsca na profile."+ "\n\n"+
 "Przed utworzeniem nowego profilu należy skasować jeden ze starych.";
 	
-	public string DeleteProfileConfirmMessage = "Usuniętych profili nie można odzyskać.\n\n"+
+	public string DeleteProfileConfirm = "Usuniętych profili nie można odzyskać.\n\n"+
 "Czy chcesz usunąć wybrany profil?";
 	
-	public string ExitConfirmMessage = "Czy chcesz wyjść z gry?";
+	public string ExitGameConfirm = "Czy chcesz wyjść z gry?";
 	public string sim = "Tak";
 	public string cancel = "Anuluj";
 	public string exit = "Wyjdź z gry";
@@ -780,9 +780,9 @@ public class GameStrings : MonoBehaviour {
 	public string LevelScoreLabel = "Wynik poziomu";
 	public string TotalScoreLabel = "Łączny wynik";
 	public string WorldRecordsTitle = "Rekordy świata";
-	public string CheapestBridgesTab = "Najtańsze mosty";
-	public string FewestPartsTab = "Najmniej elementów";
-	public string LightestBridgesTab = "Najlżejsze mosty";
+	public string CheapestBridgesOption = "Najtańsze mosty";
+	public string FewestPartsLabel = "Najmniej elementów";
+	public string LightestBridgesOption = "Najlżejsze mosty";
 	public string pagina = "Strona ";
 	public string records = " Rekordy";
 	public string ante_page = "Poprzednia strona";
@@ -792,9 +792,9 @@ public class GameStrings : MonoBehaviour {
 	public string lista_rank3 = "Światowy ranking: Masa";
 	public string FinalCompletedTitle = "Ukończono";
 	public string FinalCongratsTitle = "Gratulacje!";
-	public string FinalGameCompleteMessage = "Udało ci się ukończyć grę! ";
+	public string GameCompletedMessage = "Udało ci się ukończyć grę! ";
 	public string FinalScoreLabel = "Twój wynik końcowy: ";
-	public string FinalWorldRankLabel = "Pozycja w światowym rankingu: ";
+	public string WorldRankingPositionLabel = "Pozycja w światowym rankingu: ";
 	/// <summary>
 	/// This currency symbol is a separate field, so prices are composed from a number and this text
 	/// rather than fixed inside the labels.
@@ -833,7 +833,7 @@ public class GameStrings : MonoBehaviour {
 	
 	public string q12 = "Nie można korzystać z usuniętych map. \n"+
 "Potwierdź usunięcie map:\n";
-	public string ProfileExistsMessage = "Istnieje już profil o tej nazwie. \n"+
+	public string DuplicateProfileNameMessage = "Istnieje już profil o tej nazwie. \n"+
 "Wprowadź inną nazwę profilu.";
 	
 	public string mapa_custom = "Mapa";
@@ -867,7 +867,7 @@ public class GameStrings : MonoBehaviour {
 	public string copy3 = "Internal Error 7394";
 	
 	/// <summary>
-	/// This is a Mac variant of HelpMouseKeyboardControls with the same 16-line layout. Only the
+	/// This is a Mac variant of HelpMouseControls with the same 16-line layout. Only the
 	/// fourth row differs, "Przycisk 2 + ctrl", so it lines up with an actions column of the same
 	/// shape.
 	/// </summary>
@@ -888,9 +888,9 @@ public class GameStrings : MonoBehaviour {
 "K – z";
 
 	/// <summary>
-	/// This is a Mac variant of HelpShortcutKeys in which every function key is written with an
+	/// This is a Mac variant of HelpFunctionKeys in which every function key is written with an
 	/// "fn+" prefix. Its 16-line layout is unchanged, so it still pairs row by row with
-	/// HelpShortcutActions.
+	/// KeyShortcutsActions.
 	/// </summary>
 	public string HelpMacShortcutKeysText = 
 "Sterowanie / Skróty klawiszowe\n" +
@@ -912,8 +912,8 @@ public class GameStrings : MonoBehaviour {
 
 	
 	/// <summary>
-	/// This is a Mac variant of HelpBackKeys. It has four lines, with Y and H in place of Insert
-	/// and Home, so it still lines up with HelpMiscActions.
+	/// This is a Mac variant of HelpExpertKeysExtra. It has four lines, with Y and H in place of Insert
+	/// and Home, so it still lines up with ViewKeysActions.
 	/// </summary>
 	public string m208c_mac = 
 "Wróć \n" +

@@ -35,33 +35,33 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string hint_continue;
 	public string hint_resetoptions;
 	public string close;
-	public string SoundToggleOption;
-	public string NewGameMenu;
+	public string som;
+	public string NewGameLabel;
 	public string MoreOptionsMenu;
 	public string FewerOptionsMenu;
-	public string ContinueMenu;
-	public string CreateMapMenu;
+	public string ContinueLabel;
+	public string CreateMapsOption;
 	public string HelpWelcomeTitle;
-	public string HelpWelcomeText;
+	public string WelcomeHelpText;
 	public string HelpControlsTitle;
 	public string HelpMouseControls;
 	public string HelpMouseControlsDetails;
 	public string HelpControlsIITitle;
 	public string HelpFunctionKeys;
-	public string HelpFunctionKeyActions;
+	public string KeyShortcutsActions;
 	public string HelpMaterialKeys;
-	public string HelpMaterialKeyActions;
+	public string HelpMaterialActions;
 	public string HelpControlsIIITitle;
 	public string HelpExpertKeys;
-	public string HelpExpertKeyActions;
+	public string HelpExpertActions;
 	public string HelpExpertKeysExtra;
-	public string HelpExpertKeyActionsExtra;
-	public string MapGroupSelection;
+	public string ViewKeysActions;
+	public string ChooseMapGroupTitle;
 	public string grupo1;
 	public string grupo2;
 	public string grupo3;
 	public string grupo4;
-	public string LevelSelectionTitle;
+	public string ChooseLevelTitle;
 	public string MapLabel;
 	public string tests;
 	public string materiais;
@@ -90,18 +90,18 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string t_anchor2;
 	public string MarkerLetter;
 	public string NewGameTitle;
-	public string PlayerNameEntry;
+	public string EnterNameTitle;
 	public string OptionsTitle;
 	public string GraphicsQualityLabel;
-	public string GraphicsQualityChoices;
-	public string VegetationModeLabel;
-	public string VegetationModeChoices;
+	public string GraphicsQualityLevels;
+	public string VegetationLabel;
+	public string VegetationRange;
 	public string MusicVolumeLabel;
 	public string MasterVolumeLabel;
 	public string GridTransparencyLabel;
 	public string CameraShakeLabel;
 	public string AutoCamerasLabel;
-	public string BrokenPartsLabel;
+	public string HighlightBrokenLabel;
 	public string DaylightSimulationLabel;
 	public string horas;
 	public string ProfilesTitle;
@@ -208,12 +208,12 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string mensagem509;
 	public string pecas;
 	public string TonsUnit;
-	public string KilogramUnit;
+	public string KgUnit;
 	public string total;
 	public string TestBridgeButton;
 	public string PanelCenterCamera;
 	public string CamerasButton;
-	public string InformationButton;
+	public string InfoButton;
 	public string OptionsButton;
 	public string MenuButton;
 	public string PanelUndo;
@@ -223,24 +223,24 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string next;
 	public string MovementStressOption;
 	public string MovementStressDescription;
-	public string ConnectionStressOption;
+	public string StressJointsOption;
 	public string ConnectionStressDescription;
-	public string AngleStressOption;
+	public string AngularStressOption;
 	public string AngleStressDescription;
 	public string TotalStressOption;
 	public string TotalStressDescription;
-	public string HideStressOption;
+	public string NoStressOption;
 	public string HideStressDescription;
 	public string CarsTest;
 	public string CarsTestDescription;
 	public string TrucksTest;
 	public string BusesTestDescription;
 	public string TrainTest;
-	public string LocomotiveTestDescription;
+	public string TrainTestDescription;
 	public string ShipTest;
 	public string ShipTestDescription;
 	public string WindStormTest;
-	public string WindstormTestDescription;
+	public string WindTestDescription;
 	public string EarthquakeTest;
 	public string EarthquakeTestDescription;
 	public string OpenBridgeTestDescription;
@@ -258,7 +258,7 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string CenterCameraOption;
 	public string CamerasOption;
 	public string ShowStressOption;
-	public string AutoActionCamerasOption;
+	public string AutoActionCameraOption;
 	public string RunOfficialTestsOption;
 	public string SimulationSpeedOption;
 	public string ManualTestsOption;
@@ -266,13 +266,13 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string TotalCostLabel;
 	public string TotalWeightLabel;
 	public string WholeStructureLabel;
-	public string LocalRecordLabel;
+	public string RecordLabel;
 	public string NoRecordAvailableLabel;
 	public string BridgeLengthUnit;
 	public string BudgetUnit;
 	public string ConstructionInfoTitle;
-	public string ConnectionsInfoLabel;
-	public string FixedUnit;
+	public string JointsUsedLabel;
+	public string FixedLabel;
 	public string LinksLabel;
 	public string BrokenUnit;
 	public string metros;
@@ -282,19 +282,19 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string AutoFocusDescription;
 	public string PresentationOption;
 	public string PresentationDescription;
-	public string AutoCamera1Option;
+	public string VehicleCamera1Option;
 	public string AutoCamera1Description;
-	public string AutoCamera2Option;
+	public string VehicleCamera2Option;
 	public string AutoCamera2Description;
-	public string AutoCamera3Option;
+	public string VehicleCamera3Option;
 	public string AutoCamera3Description;
-	public string SwitchCarOption;
+	public string ChangeCarOption;
 	public string SwitchCarDescription;
 	public string NewRecordTitle;
 	public string NewRecordMessage;
-	public string OldRecordTitle;
-	public string BridgeCostLabel;
-	public string NameEntryLabel;
+	public string OldRecordLabel;
+	public string YourBridgeCostLabel;
+	public string TypeYourNameLabel;
 	public string FinishedLabel;
 	public string NextLevelOption;
 	public string ContinueLevelOption;
@@ -319,9 +319,9 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string MoveSelectionHint;
 	public string SelectionPrefix;
 	public string SelectNothingOption;
-	public string DeleteSelectionOption;
-	public string DuplicateSelectionOption;
-	public string MoveSelectionOption;
+	public string DeleteSelectedOption;
+	public string DuplicateSelectedOption;
+	public string MoveSelectedOption;
 	public string MapMenuOption;
 	public string MapMenuDescription;
 	public string SaveMapOption;
@@ -330,9 +330,9 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string LoadMapDescription;
 	public string RestartMapOption;
 	public string RestartMapDescription;
-	public string AutoRoadOption;
+	public string DeckOption;
 	public string AutoRoadDescription;
-	public string CrossbeamOption;
+	public string CrossbarsOption;
 	public string CrossbeamDescription;
 	public string MirrorBuildOption;
 	public string MirrorBuildDescription;
@@ -341,16 +341,16 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string NormalModeOption;
 	public string NormalModeDescription;
 	public string SimpleStructureOption;
-	public string GridLevelBackOption;
-	public string GridLevelFrontOption;
+	public string GridForwardOption;
+	public string GridBackwardOption;
 	public string ConfirmButton;
 	public string InformationTitle;
-	public string RestartMapConfirm;
-	public string LoadMapConfirm;
+	public string RestartConfirmMessage;
+	public string LoadConfirmMessage;
 	public string ProfileNamePrompt;
 	public string ProfileSlotsFullMessage;
 	public string DeleteProfileConfirm;
-	public string QuitGameConfirm;
+	public string ExitGameConfirm;
 	public string sim;
 	public string cancel;
 	public string exit;
@@ -412,7 +412,7 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string mensagem94;
 	public string mensagem95;
 	public string mensagem96;
-	public string q07;
+	public string ProfileInUseMessage;
 	public string ed51;
 	public string ed52;
 	public string ed53;
@@ -433,15 +433,15 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string ed68;
 	public string ed69;
 	public string ed70;
-	public string PlayCreatedMapsOption;
-	public string WorldRecordsTab;
-	public string LevelPointsLabel;
+	public string PlayCustomMapsOption;
+	public string WorldRecordsOption;
+	public string LevelScoreLabel;
 	public string TotalPointsLabel;
 	
 	public string WorldRecordsTitle;
-	public string CheapestBridgesCategory;
-	public string FewestPartsCategory;
-	public string LightestBridgesCategory;
+	public string CheapestBridgesOption;
+	public string FewestPartsLabel;
+	public string LightestBridgesOption;
 	public string pagina;
 	public string records;
 	public string ante_page;
@@ -454,7 +454,7 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string CongratulationsTitle;
 	public string GameCompletedMessage;
 	public string FinalScoreLabel;
-	public string WorldRankPositionLabel;
+	public string WorldRankingPositionLabel;
 	
 	public string moeda;
 	
@@ -479,7 +479,7 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string LoadMapEditorOption,ed72,ed73;
 	
 	public string q12;
-	public string ProfileNameExistsMessage;
+	public string DuplicateProfileNameMessage;
 	
 	public string mapa_custom;
 	
@@ -526,16 +526,16 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    hint_continue = "Weiter";
 	    hint_resetoptions = "Zurücksetzen";
 	    close = "Schließen";
-	    SoundToggleOption = "Geräusche an/aus";
-	    NewGameMenu = "Neues Spiel";
+	    som = "Geräusche an/aus";
+	    NewGameLabel = "Neues Spiel";
 	    MoreOptionsMenu = "Mehr Optionen";
 	    FewerOptionsMenu = "Weniger Optionen";
-	    ContinueMenu = "Weiter";
-	    CreateMapMenu = "Karte erstellen";
+	    ContinueLabel = "Weiter";
+	    CreateMapsOption = "Karte erstellen";
 	    HelpWelcomeTitle = "Hilfe: Herzlich Willkommen";
 	    // Line breaks inside are part of the layout of the help page; adding or removing a "\n"
 	    // shifts the text against the other panels.
-	    HelpWelcomeText = "Herzlich Willkommen zu  Bridge Project! \nSie können die unterschiedlichsten Brücken mit verschiedenen Materialien konstruieren.\nIhre Konstruktionen werden weiterhin auf unterschiedliche Weise getestet werden und müssen Fahrzeugen verschiedener Gewichtsklassen standhalten.\n\nWählen Sie das Baumaterial und die Konstruktionsweise Ihrer eigenen Brücke in jedem Level aus.\n Es gibt in jedem Level nahezu unendlich viele Möglichkeiten eine tragfähige Brücke zu bauen.\n\nViel Spaß mit Bridge Project !";
+	    WelcomeHelpText = "Herzlich Willkommen zu  Bridge Project! \nSie können die unterschiedlichsten Brücken mit verschiedenen Materialien konstruieren.\nIhre Konstruktionen werden weiterhin auf unterschiedliche Weise getestet werden und müssen Fahrzeugen verschiedener Gewichtsklassen standhalten.\n\nWählen Sie das Baumaterial und die Konstruktionsweise Ihrer eigenen Brücke in jedem Level aus.\n Es gibt in jedem Level nahezu unendlich viele Möglichkeiten eine tragfähige Brücke zu bauen.\n\nViel Spaß mit Bridge Project !";
 	    HelpControlsTitle = "Hilfe: Steuerung";
 	    // This column pairs line by line with HelpMouseControlsDetails; both strings must keep the
 	    // same number of "\n" separated rows or labels and actions drift apart.
@@ -544,31 +544,31 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	   	// heading rows of HelpMouseControls.
 	   	HelpMouseControlsDetails = "\n\nStruktur erstellen \nObjekt auswählen \nKamera rotieren \nKamera bewegen \nZoom herein / heraus \n\n\n\n     Kamera bewegen \n     Kamera rotieren \n     Kamera schneller bewegen \n     Kamera rotieren \n     Kamera schneller rotieren \n     Zoom herein / heraus";
 	    HelpControlsIITitle = "Hilfe: Steuerung II";
-	    // Pairs row for row with HelpFunctionKeyActions; the blank rows group the keys in fours
+	    // Pairs row for row with KeyShortcutsActions; the blank rows group the keys in fours
 	    // and must match in both strings.
 	    HelpFunctionKeys = "Tasten / Kurzwahl\n\n F1 \n F2 \n F3 \n F4 \n\n F5 \n F6 \n F7 \n F8 \n\n F9 \n F10 \n F11 \n F12 ";
 	    // Begins with two blank rows to sit beside the heading and blank line of HelpFunctionKeys.
-	    HelpFunctionKeyActions = "\n\n Kamera #1 - voreingestellt \n Kameraansicht von oben \n Kameraansicht von linker Ecke \n Kameraansicht von rechter Ecke \n\n Fahrzeugkamera #1 \n Fahrzeugkamera #2 \n Fahrzeugkamera #3 \n Fahrzeugkamera #4 \n\n Karte speichern \n Karte laden \n Optionsmenü \n Screenshot";
-	    // Pairs with HelpMaterialKeyActions; the digit order here is the hotkey order, while
+	    KeyShortcutsActions = "\n\n Kamera #1 - voreingestellt \n Kameraansicht von oben \n Kameraansicht von linker Ecke \n Kameraansicht von rechter Ecke \n\n Fahrzeugkamera #1 \n Fahrzeugkamera #2 \n Fahrzeugkamera #3 \n Fahrzeugkamera #4 \n\n Karte speichern \n Karte laden \n Optionsmenü \n Screenshot";
+	    // Pairs with HelpMaterialActions; the digit order here is the hotkey order, while
 	    // hint_mat1 to hint_mat8 follow a different material order, so the two lists are not
 	    // interchangeable by index.
 	    HelpMaterialKeys = "\n\nMaterialien\n 1 \n 2 \n 3 \n 4 \n 5 \n 6 \n 7 \n 8";
 	    // Three leading blank rows against two plus a heading in HelpMaterialKeys keep each action
 	    // on its digit's row.
-	    HelpMaterialKeyActions = "\n\n\n Benutze Holz \n Benutze Eisen \n Benutze Stahl \n Benutze Kabel \n Benutze Hydraulik \n Tragkabel \n Betonfundament \n Benutze Fahrbahn";
+	    HelpMaterialActions = "\n\n\n Benutze Holz \n Benutze Eisen \n Benutze Stahl \n Benutze Kabel \n Benutze Hydraulik \n Tragkabel \n Betonfundament \n Benutze Fahrbahn";
 	    HelpControlsIIITitle = "Hilfe: Steuerung III";
-	    // Pairs row for row with HelpExpertKeyActions, including the blank row before U.
+	    // Pairs row for row with HelpExpertActions, including the blank row before U.
 	    HelpExpertKeys = "Expertenmodus \n X \n L \n B \n N \n M \n R \n F \n\n U \n O \n + \n - \n T \n P";
-	    HelpExpertKeyActions = "\nExperte / Normaler Modus \nEinfache Struktur \nBaue Querriegel \nBaue Fahrbahn \nBaue Spiegelkonstruktion \n Gitterraster nach oben \n Gitterraster nach unten \n\n rückgängig \n Wiederherstellen \n Tageszeit erhöhen \n Tageszeit verringern \n Starte / Stoppe Simulation \n Pausiere Simulation";
-		// Pairs with HelpExpertKeyActionsExtra; both hold four rows.
+	    HelpExpertActions = "\nExperte / Normaler Modus \nEinfache Struktur \nBaue Querriegel \nBaue Fahrbahn \nBaue Spiegelkonstruktion \n Gitterraster nach oben \n Gitterraster nach unten \n\n rückgängig \n Wiederherstellen \n Tageszeit erhöhen \n Tageszeit verringern \n Starte / Stoppe Simulation \n Pausiere Simulation";
+		// Pairs with ViewKeysActions; both hold four rows.
 		HelpExpertKeysExtra = " EINGABE \n LEERTASTE \n EINFÜGEN \n POS 1 ";
-	    HelpExpertKeyActionsExtra = "   Karte neu starten \n   Auswahlmodus \n   Information zur Brücke \n   Kamera zentrieren";
-	    MapGroupSelection = "Auswahl einer Kartengruppe";
+	    ViewKeysActions = "   Karte neu starten \n   Auswahlmodus \n   Information zur Brücke \n   Kamera zentrieren";
+	    ChooseMapGroupTitle = "Auswahl einer Kartengruppe";
 	    grupo1 = "Ländlich";
 	    grupo2 = "Städtisch";
 	    grupo3 = "Schluchten";
 	    grupo4 = "Gemischt";
-	    LevelSelectionTitle = "Levelauswahl";
+	    ChooseLevelTitle = "Levelauswahl";
 	    MapLabel = "Karte: ";
 	    tests = "Tests";
 	 
@@ -603,21 +603,21 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    t_anchor2 = "Offene Verbindung";
 	    MarkerLetter = "M";
 	    NewGameTitle = "Neues Spiel";
-	    PlayerNameEntry = "      Namenseingabe";
+	    EnterNameTitle = "      Namenseingabe";
 	 
 	    OptionsTitle = "Optionen";
 	    GraphicsQualityLabel = " Grafikqualität";
 	    // Spaces place the three choice words under their slider stops; this string and
-	    // VegetationModeChoices use the same spacing so they align with each other.
-	    GraphicsQualityChoices = "Einfach        Mittel        Am besten";
-	    VegetationModeLabel = " Vegetationsmodus";
-	    VegetationModeChoices = "Keine          Mittel        Am besten";
+	    // VegetationRange use the same spacing so they align with each other.
+	    GraphicsQualityLevels = "Einfach        Mittel        Am besten";
+	    VegetationLabel = " Vegetationsmodus";
+	    VegetationRange = "Keine          Mittel        Am besten";
 	    MusicVolumeLabel = " Musiklautstärke";
 	    MasterVolumeLabel = " Allgemeine Lautstärke";
 	    GridTransparencyLabel = " Gittertransparenz";
 	    CameraShakeLabel = "Kameraerschütterung";
 	    AutoCamerasLabel = "Automatische Kameras";
-	    BrokenPartsLabel = "Zerbrochene Teile";
+	    HighlightBrokenLabel = "Zerbrochene Teile";
 	    DaylightSimulationLabel = "Tageszeitsimulation";
 	    horas = "Std.";
 	    ProfilesTitle = "Profile";
@@ -737,15 +737,15 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    mensagem508 = "Aktueller Test: 8 Panzer (240 t)";
 	    mensagem509 = "Aktueller Test: 9 Panzer (270 t)";
 	    // Leading space so a count can be prefixed directly, e.g. 12 + " Teile". The same holds
-	    // for TonsUnit, KilogramUnit, metros and the other unit strings that start with a space.
+	    // for TonsUnit, KgUnit, metros and the other unit strings that start with a space.
 	    pecas = " Teile";
 	    TonsUnit = " Tonnen";
-	    KilogramUnit = " kg";
+	    KgUnit = " kg";
 	    total = "Gesamt";
 	    TestBridgeButton = "Teste Brücke";
 	    PanelCenterCamera = "Kamera zentrieren";
 	    CamerasButton = "Kameras";
-	    InformationButton = "Information";
+	    InfoButton = "Information";
 	    OptionsButton = "Optionen";
 	    MenuButton = "Menü";
 	    PanelUndo = "Rückgängig (u)";
@@ -755,13 +755,13 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    next = "Nächster Level";
 	    MovementStressOption = "Bewegungsstress";
 	    MovementStressDescription = "Stress durch Bewegung";
-	    ConnectionStressOption = "Verbindungsstress";
+	    StressJointsOption = "Verbindungsstress";
 	    ConnectionStressDescription = "Materialstress an Verbindungen";
-	    AngleStressOption = "Winkelstress";
+	    AngularStressOption = "Winkelstress";
 	    AngleStressDescription = "Materialstress durch Winkelbewegungen";
 	    TotalStressOption = "Gesamtstress";
 	    TotalStressDescription = "Zeige gesamten Materialstress";
-	    HideStressOption = "Nicht anzeigen";
+	    NoStressOption = "Nicht anzeigen";
 	    HideStressDescription = "Materialstress nicht anzeigen";
 	    CarsTest = "Autos";
 	    // Ends with an open parenthesis; the caller is expected to append the detail and the
@@ -771,11 +771,11 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    TrucksTest = "Busse";
 	    BusesTestDescription = "Test mit Bussen (";
 	    TrainTest = "Lokomotive";
-	    LocomotiveTestDescription = "Test mit Lokomotive (";
+	    TrainTestDescription = "Test mit Lokomotive (";
 	    ShipTest = "Schiff";
 	    ShipTestDescription = "Test mit Schiff (";
 	    WindStormTest = "Windsturm";
-	    WindstormTestDescription = "Test mit Windsturm (";
+	    WindTestDescription = "Test mit Windsturm (";
 	    EarthquakeTest = "Erdbeben";
 	    EarthquakeTestDescription = "Test mit Erdbeben (";
 	    OpenBridgeTestDescription = "Test mit geöffneter Brücke";
@@ -795,7 +795,7 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    CenterCameraOption = "Kamera zentrieren";
 	    CamerasOption = "Kameras";
 	    ShowStressOption = "Materialstress anzeigen";
-	    AutoActionCamerasOption = "Auto-Aktionskameras ";
+	    AutoActionCameraOption = "Auto-Aktionskameras ";
 	    RunOfficialTestsOption = "Offizielle Tests ausführen ";
 	    SimulationSpeedOption = "Simulationsgeschwindigkeit";
 	    ManualTestsOption = "Manuelle Tests";
@@ -803,13 +803,13 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    TotalCostLabel = "Gesamtkosten:";
 	    TotalWeightLabel = "Gesamtgewicht: ";
 	    WholeStructureLabel = "Gesamte Struktur: ";
-	    LocalRecordLabel = "Lokaler Rekord (günstigste Brücke)";
+	    RecordLabel = "Lokaler Rekord (günstigste Brücke)";
 	    NoRecordAvailableLabel = "(Kein Rekord verfügbar)";
 	    BridgeLengthUnit = " Meter Brückenlänge";
 	    BudgetUnit = " Budget";
 	    ConstructionInfoTitle = "Bauinformationen";
-	    ConnectionsInfoLabel = "Verbindungen";
-	    FixedUnit = " Feste";
+	    JointsUsedLabel = "Verbindungen";
+	    FixedLabel = " Feste";
 	    LinksLabel = "Links";
 	    BrokenUnit = "Zerbrochene";
 	    metros = " Meter";
@@ -819,19 +819,19 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    AutoFocusDescription = "Die Kamera folgt dem Mauszeiger";
 	    PresentationOption = "Präsentation";
 	    PresentationDescription = "Kamerafahrt über die Karte ";
-	    AutoCamera1Option = "Autokamera #1";
+	    VehicleCamera1Option = "Autokamera #1";
 	    AutoCamera1Description = "Kamera von hinten";
-	    AutoCamera2Option = "Autokamera #2";
+	    VehicleCamera2Option = "Autokamera #2";
 	    AutoCamera2Description = "Kamera von der Seite";
-	    AutoCamera3Option = "Autokamera #3";
+	    VehicleCamera3Option = "Autokamera #3";
 	    AutoCamera3Description = "Kamera von vorne";
-	    SwitchCarOption = "Auto wechseln";
+	    ChangeCarOption = "Auto wechseln";
 	    SwitchCarDescription = "Anderes Auto fokussieren";
 	    NewRecordTitle = "Neuer Rekord";
 	    NewRecordMessage = "Herzlichen Glückwunsch! \nSie haben einen neuen lokalen Rekord für diese Karte aufgestellt: Günstigste Brücken!";
-	    OldRecordTitle = "Alter Rekord";
-	    BridgeCostLabel = "Kosten der Brücke";
-	    NameEntryLabel = "Namenseingabe: ";
+	    OldRecordLabel = "Alter Rekord";
+	    YourBridgeCostLabel = "Kosten der Brücke";
+	    TypeYourNameLabel = "Namenseingabe: ";
 	    FinishedLabel = "Beendet: ";
 	    NextLevelOption = "Nächster Level";
 	    ContinueLevelOption = "Diesen Level weiterspielen";
@@ -860,9 +860,9 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    // Left open after "(" so a selection count and closing bracket can follow.
 	    SelectionPrefix = "Auswahl \n (";
 	    SelectNothingOption = "Nichts auswählen";
-	    DeleteSelectionOption = "Auswahl löschen";
-	    DuplicateSelectionOption = "Auswahl duplizieren";
-	    MoveSelectionOption = "Auswahl bewegen";
+	    DeleteSelectedOption = "Auswahl löschen";
+	    DuplicateSelectedOption = "Auswahl duplizieren";
+	    MoveSelectedOption = "Auswahl bewegen";
 	    MapMenuOption = "Kartenmenü";
 	    MapMenuDescription = "Eine andere Karte spielen";
 	    SaveMapOption = "Karte speichern";
@@ -871,9 +871,9 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    LoadMapDescription = "Ein gespeichertes Projekt laden";
 	    RestartMapOption = "Karte neu starten";
 	    RestartMapDescription = "Karte leeren und neu starten";
-	    AutoRoadOption = "Auto-Fahrbahn";
+	    DeckOption = "Auto-Fahrbahn";
 	    AutoRoadDescription = "Automatisch die Fahrbahn bauen";
-	    CrossbeamOption = "Querriegel";
+	    CrossbarsOption = "Querriegel";
 	    CrossbeamDescription = "Automatisch die Querriegel bauen";
 	    MirrorBuildOption = "Spiegelkonstruktion";
 	    MirrorBuildDescription = "Automatisch mit Spiegelkonstruktion bauen";
@@ -882,16 +882,16 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    NormalModeOption = "Normaler Modus ";
 	    NormalModeDescription = "Zum normalen Modus wechseln (x)";
 	    SimpleStructureOption = "Einfache Struktur";
-	    GridLevelBackOption = "Rasterlevel nach hinten (Bild auf)";
-	    GridLevelFrontOption = "Rasterlevel nach vorn (Bild ab)";
+	    GridForwardOption = "Rasterlevel nach hinten (Bild auf)";
+	    GridBackwardOption = "Rasterlevel nach vorn (Bild ab)";
 	    ConfirmButton = "Bestätigen";
 	    InformationTitle = "Information";
-	    RestartMapConfirm = "Wenn die Karte neu gestartet wird, verlieren Sie Ihre aktuelle Konstruktion. \n\nBestätigen Sie den Neustart der Karte?";
-	    LoadMapConfirm = "Wenn Sie eine gespeicherte Karte laden, werden Sie Ihre aktuelle Konstruktion verlieren. \n\nBestätigen Sie den Ladevorgang?";
+	    RestartConfirmMessage = "Wenn die Karte neu gestartet wird, verlieren Sie Ihre aktuelle Konstruktion. \n\nBestätigen Sie den Neustart der Karte?";
+	    LoadConfirmMessage = "Wenn Sie eine gespeicherte Karte laden, werden Sie Ihre aktuelle Konstruktion verlieren. \n\nBestätigen Sie den Ladevorgang?";
 	    ProfileNamePrompt = "Bitte geben Sie Ihrem Profil einen Namen.";
 	    ProfileSlotsFullMessage = "Alle Profilfächer sind voll.\n\nUm ein neues Profil anzulegen, müssen Sie vorher ein bestehendes Profil löschen.";
 	    DeleteProfileConfirm = "Gelöschte Profile können nicht wieder hergestellt werden.\n\nGewähltes Profil wirklich löschen?";
-	    QuitGameConfirm = "Möchten Sie das Spiel verlassen?";
+	    ExitGameConfirm = "Möchten Sie das Spiel verlassen?";
 	    sim = "Ja";
 	    cancel = "Abbrechen";
 	    exit = "Spiel verlassen";
@@ -958,7 +958,7 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    mensagem94 = "Minimale Größe erforderlich";
 	    mensagem95 = "Hindernis entdeckt";
 	    mensagem96 = "Nichts ausgewählt";
-	    q07 = "Dieses Profil ist bereits in Benutzung. \nLade ein anderes profil, damit dieses gelöscht werden kann.";
+	    ProfileInUseMessage = "Dieses Profil ist bereits in Benutzung. \nLade ein anderes profil, damit dieses gelöscht werden kann.";
 	    ed51 = "Karte editieren";
 	    ed52 = "Speichert";
 	    ed53 = "Bitte warten...";
@@ -979,15 +979,15 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    ed68 = "Pinselgröße: ";
 	    ed69 = "Stärke: ";
 	    ed70 = "Feste Höhe: ";
-	    PlayCreatedMapsOption = "Spiele erstellte Karten";
-	    WorldRecordsTab = "Weltrekorde";
-	    LevelPointsLabel = "Levelpunkte";
+	    PlayCustomMapsOption = "Spiele erstellte Karten";
+	    WorldRecordsOption = "Weltrekorde";
+	    LevelScoreLabel = "Levelpunkte";
 	    TotalPointsLabel = "Gesamtpunkte";
 		
 	    WorldRecordsTitle = "Weltrekorde";
-	    CheapestBridgesCategory = "Günstigste Brücken";
-	    FewestPartsCategory = "Am wenigsten Teile";
-	    LightestBridgesCategory = "Leichteste Brücken";
+	    CheapestBridgesOption = "Günstigste Brücken";
+	    FewestPartsLabel = "Am wenigsten Teile";
+	    LightestBridgesOption = "Leichteste Brücken";
 	    pagina = "Seite ";
 	    records = " Rekorde";
 	    ante_page = "Vorige Seite";
@@ -1000,7 +1000,7 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    CongratulationsTitle = "Herzlichen Glückwunsch!";
 	    GameCompletedMessage = "Sie haben das Spiel abgeschlossen!";
 	    FinalScoreLabel = "Finaler Punktestand: ";
-	    WorldRankPositionLabel = "Weltrangposition:";
+	    WorldRankingPositionLabel = "Weltrangposition:";
 		
 	    // Currency symbol appended to or placed beside cost values; change it together with any
 	    // text that names a currency.
@@ -1035,7 +1035,7 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	 
 	    // Ends in a newline so the map name can be appended on its own line.
 	    q12 = "Gelöschte Karten können nicht mehr verwendet werden. \nBestätigen Sie das Löschen der editierten Karte:\n";
-	    ProfileNameExistsMessage = "Es existiert bereits ein Profil mit diesem Namen.\nBitte wählen Sie einen anderen Namen aus.";
+	    DuplicateProfileNameMessage = "Es existiert bereits ein Profil mit diesem Namen.\nBitte wählen Sie einen anderen Namen aus.";
 	    mapa_custom = "Karte";
 	    ColorModeOption = "Farbmodus";
 	    ColorModeDescription = "Den Hintergrund farbig darstellen";
@@ -1053,13 +1053,13 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    demo02 = "Demoversion";
 	    copy3 = "Internal Error 7394";
 	    // Mac variant of HelpFunctionKeys; it must keep the same row layout so
-	    // HelpFunctionKeyActions still lines up beside it.
+	    // KeyShortcutsActions still lines up beside it.
 	    HelpFunctionKeysMac = "Tasten / Kurzwahl\n\n FN+F1 \n FN+F2 \n FN+F3 \n FN+F4 \n\n FN+F5 \n FN+F6 \n FN+F7 \n FN+F8 \n\n FN+F9 \n FN+F10 \n FN+F11 \n FN+F12 ";
 		// Mac variant of HelpMouseControls with the same row count, so HelpMouseControlsDetails
 		// still pairs with it.
 		HelpMouseControlsMac = "Maussteuerung\n\nTaste 1 \nTaste 2 \nTaste 2 + bewegen\nTaste 2 + control \nMausrad \n\nTastatursteuerung\n\nW-A-S-D\nW-A-S-D + Umschalttaste \nW-A-S-D + STRG-Taste \nPfeiltasten \nPfeiltasten + STRG \nTaste Q - Z";
 
-		// Mac counterpart of HelpExpertKeysExtra; four rows to match HelpExpertKeyActionsExtra.
+		// Mac counterpart of HelpExpertKeysExtra; four rows to match ViewKeysActions.
 		m208c_mac = " EINGABE \n LEERTASTE \n Y \n H ";
 	    
 	}

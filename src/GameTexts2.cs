@@ -36,36 +36,36 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string hint_continue = "Continuar";
         public string hint_resetoptions = "Restablecer";
         public string close = "Cerrar";
-        public string SoundToggle = "Sonido sí/no";
+        public string som = "Sonido sí/no";
         public string NewGameLabel = "Nueva partida";
         public string MoreOptionsLabel = "Más opciones";
         public string FewerOptionsLabel = "Menos opciones";
         public string ContinueLabel = "Continuar";
-        public string GenerateMapLabel = "Generar mapa";
+        public string CreateMapsOption = "Generar mapa";
         public string HelpWelcomeTitle = "Ayuda: bienvenida";
         /// <summary>
         /// "\n" is a line break and "\n\n" leaves a blank line between paragraphs. The help panel
         /// shows the text exactly as broken here.
         /// </summary>
-        public string HelpWelcomeText = "¡Te damos la bienvenida a Bridge Project! \n\nPodrás construir distintos puentes con diferentes materiales.\nLas construcciones se probarán de distintos modos, para resistir el paso de diferentes tipos de vehículos.\n\nDeberás elegir los materiales y el tipo de construcción apropiados para cada nivel.\nExisten casi infinitas posibilidades de construcción en cada uno.\n\n¡Que te diviertas jugando a Bridge Project!";
-        public string HelpNavigationTitle = "Ayuda: navegación";
+        public string WelcomeHelpText = "¡Te damos la bienvenida a Bridge Project! \n\nPodrás construir distintos puentes con diferentes materiales.\nLas construcciones se probarán de distintos modos, para resistir el paso de diferentes tipos de vehículos.\n\nDeberás elegir los materiales y el tipo de construcción apropiados para cada nivel.\nExisten casi infinitas posibilidades de construcción en cada uno.\n\n¡Que te diviertas jugando a Bridge Project!";
+        public string HelpControlsTitle = "Ayuda: navegación";
         /// <summary>
-        /// This and HelpNavigationActions form two parallel columns, matched line by line. Line
+        /// This and HelpMouseControlsDetails form two parallel columns, matched line by line. Line
         /// breaks and trailing spaces are part of the layout, so change the line count only in step
         /// with the actions string.
         /// </summary>
-        public string HelpNavigationMouseKeys = "Navegación con mouse\n\nBotón 1 \nBotón 2\nBotón 2 + mover\nBotón 3 + mover \nRueda del mouse\n\nNavegación con teclado\n\nW-A-S-D\nW-A-S-D + Mayús. \nW-A-S-D + CTRL \nTeclas de dirección \nTeclas de dirección + CTRL \nK - Z";
+        public string HelpMouseControls = "Navegación con mouse\n\nBotón 1 \nBotón 2\nBotón 2 + mover\nBotón 3 + mover \nRueda del mouse\n\nNavegación con teclado\n\nW-A-S-D\nW-A-S-D + Mayús. \nW-A-S-D + CTRL \nTeclas de dirección \nTeclas de dirección + CTRL \nK - Z";
         /// <summary>
-        /// Each line here pairs with the same line of HelpNavigationMouseKeys, and the two leading
+        /// Each line here pairs with the same line of HelpMouseControls, and the two leading
         /// blank lines line up with that string's title and the blank line after it. Adding,
         /// removing or reordering a line in either string shifts every action beside the wrong key,
         /// so edit both together.
         /// </summary>
-        public string HelpNavigationActions= "\n\nGenerar estructura \nSeleccionar objetos \nRotar cámara \nMover cámara \nAcercar y alejar \n\n\n\n      Mover cámara \n      Rotar cámara \n      Mover cámara más rápido \n      Rotar cámara \n      Rotar cámara más rápido \n      Acercar y alejar";
-        public string HelpNavigation2Title = "Ayuda: navegación II";
+        public string HelpMouseControlsDetails= "\n\nGenerar estructura \nSeleccionar objetos \nRotar cámara \nMover cámara \nAcercar y alejar \n\n\n\n      Mover cámara \n      Rotar cámara \n      Mover cámara más rápido \n      Rotar cámara \n      Rotar cámara más rápido \n      Acercar y alejar";
+        public string HelpControlsIITitle = "Ayuda: navegación II";
         /// <summary>
         /// The key list is twelve entries in three groups of four, each group followed by a blank
-        /// line. HelpFunctionKeyActions must keep exactly the same line count for the pairing to
+        /// line. KeyShortcutsActions must keep exactly the same line count for the pairing to
         /// hold.
         /// </summary>
         public string HelpFunctionKeys = "Teclas / Teclas de método abreviado\n\n F1 \n F2 \n F3 \n F4 \n\n F5 \n F6 \n F7 \n F8 \n\n F9 \n F10 \n F11 \n F12 ";
@@ -75,15 +75,15 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         /// beside their actions. HelpFunctionKeysMac uses the same line structure and must keep the
         /// same count.
         /// </summary>
-        public string HelpFunctionKeyActions = "\n\n Cámara #1: predeterminada\n Vista cenital \n Vista desde la izquierda \n Vista desde la derecha \n\n Cámara de vehículo #1 \n Cámara de vehículo #2 \n Cámara de vehículo #3 \n Cámara de vehículo #4 \n\n Guardar mapa \n Cargar mapa \n Opciones \n Captura de pantalla";
+        public string KeyShortcutsActions = "\n\n Cámara #1: predeterminada\n Vista cenital \n Vista desde la izquierda \n Vista desde la derecha \n\n Cámara de vehículo #1 \n Cámara de vehículo #2 \n Cámara de vehículo #3 \n Cámara de vehículo #4 \n\n Guardar mapa \n Cargar mapa \n Opciones \n Captura de pantalla";
         public string HelpMaterialKeys= "Materiales\n\n 1 \n 2 \n 3 \n 4 \n 5 \n 6 \n 7 \n 8";
         /// <summary>
         /// This pairs with HelpMaterialKeys: the two leading breaks match its title and blank line,
         /// and then digit 1 maps to the first action, up to digit 8. The order here differs from
         /// hint_mat1..8, so reorder only together with the key list.
         /// </summary>
-        public string HelpMaterialKeyActions = "\n\n Usar madera \n Usar hierro \n Usar acero \n Usar cables \n Usar hidráulica \n Cables de suspensión \n Cimientos de hormigón \n Usar calzada";
-        public string HelpNavigation3Title = "Ayuda: navegación III";
+        public string HelpMaterialActions = "\n\n Usar madera \n Usar hierro \n Usar acero \n Usar cables \n Usar hidráulica \n Cables de suspensión \n Cimientos de hormigón \n Usar calzada";
+        public string HelpControlsIIITitle = "Ayuda: navegación III";
         public string HelpExpertKeys = "Modo Experto \n X \n L \n B \n N \n M \n R \n F \n\n U \n O \n + \n - \n T \n P";
         /// <summary>
         /// This pairs with HelpExpertKeys. The single leading break matches that string's one-line
@@ -91,22 +91,22 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         /// key and action therefore shares a row, X through P.
         /// </summary>
         public string HelpExpertActions = "\n Modo Experto / Normal \n Estructura simple \n Construir travesaños \n Construir calzada \n Construir estructura especular \n Patrón cuadriculado hacia delante \n Patrón cuadriculado hacia atrás \n\n Deshacer \n Rehacer \n Aumentar hora del día \n Reducir hora del día \n Iniciar y detener simulación \n Pausar simulación";
-        public string HelpExpertKeyNames= "\n\n Entrar \n Espaciadora \n Insertar \n Inicio ";
+        public string HelpExpertKeysExtra= "\n\n Entrar \n Espaciadora \n Insertar \n Inicio ";
         /// <summary>
-        /// This pairs with HelpExpertKeyNames, which has the same two leading breaks. m208c_mac has
+        /// This pairs with HelpExpertKeysExtra, which has the same two leading breaks. m208c_mac has
         /// the same four-row shape, so all three must keep four entries in this order.
         /// </summary>
-        public string HelpExpertKeyActions = "\n\n     Reiniciar mapa \n     Modo de selección \n     Información del puente \n     Centrar cámara";
-        public string MapTypeSelectionTitle = "Selección de tipo de mapa";
+        public string ViewKeysActions = "\n\n     Reiniciar mapa \n     Modo de selección \n     Información del puente \n     Centrar cámara";
+        public string ChooseMapGroupTitle = "Selección de tipo de mapa";
         public string grupo1 = "Rural";
         public string grupo2 = "Urbano";
         public string grupo3 = "Cañones";
         public string grupo4 = "Miscelánea";
-        public string LevelSelectionTitle = "Selección de nivel";
+        public string ChooseLevelTitle = "Selección de nivel";
         /// <summary>
         /// The trailing space lets the map name follow the colon directly.
         /// </summary>
-        public string MapPrefix = "Mapa: ";
+        public string MapLabel = "Mapa: ";
         public string tests = "Pruebas";
         public string materiais = "Materiales:";
         public string MaterialWood = "Madera";
@@ -123,7 +123,7 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string DeckVariantB = "Calzada";
         public string DeckVariantC = "Calzada";
         /// <summary>
-        /// hint_mat1..8 run in a different order from the number keys in HelpMaterialKeyActions.
+        /// hint_mat1..8 run in a different order from the number keys in HelpMaterialActions.
         /// Each label must match the material shown at its own slot, not the key order.
         /// </summary>
         public string hint_mat1 = "Usar madera";
@@ -141,7 +141,7 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         /// </summary>
         public string MeterMark = "M";
         public string NewGameTitle = "Nueva partida";
-        public string NameLabel = "Nombre";
+        public string EnterNameTitle = "Nombre";
         public string OptionsTitle = "Opciones";
         /// <summary>
         /// The leading space on this and the other option labels below is part of the layout, not
@@ -158,10 +158,10 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         /// This uses the same fixed-width spacing as GraphicsQualityLevels, so the three labels
         /// line up with the three settings.
         /// </summary>
-        public string VegetationLevels = "Ninguna          Media        Superior";
+        public string VegetationRange = "Ninguna          Media        Superior";
         public string MusicVolumeLabel = " Volumen de música";
         public string MasterVolumeLabel = " Volumen general";
-        public string PatternTransparencyLabel = " Transparencia de patrón";
+        public string GridTransparencyLabel = " Transparencia de patrón";
         public string CameraShakeLabel = "Vibración de la cámara";
         public string AutoCamerasLabel = "Cámaras automáticas";
         /// <summary>
@@ -169,14 +169,14 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         /// so 4 buses give 12 t, and the armored entries use 30 t each, so 9 give 270 t. Keep the
         /// count and the weight in step when editing a line.
         /// </summary>
-        public string BrokenPartsLabel = "Piezas rotas";
+        public string HighlightBrokenLabel = "Piezas rotas";
         public string HourlySimulationLabel= "Simulación horaria";
         /// <summary>
         /// This is a bare hour suffix with no leading space, so it attaches directly to the number.
         /// For example, "12h".
         /// </summary>
         public string horas = "h";
-        public string ProfileTitle = "Perfil";
+        public string ProfilesTitle = "Perfil";
         public string ChooseNextMapLabel = "Escoger próximo mapa";
         /// <summary>
         /// The "#" ends these prefixes so the map number follows directly. For example, "Rural #3".
@@ -320,11 +320,11 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string mensagem509 = "Prueba actual: 9 blindados (270 t).";
         public string pecas = " Piezas";
         /// <summary>
-        /// Unit suffixes such as this, pecas, metros and KilogramUnit start with a space because
+        /// Unit suffixes such as this, pecas, metros and KgUnit start with a space because
         /// they follow a number directly.
         /// </summary>
         public string TonnesUnit = " Toneladas";
-        public string KilogramUnit = " kg";
+        public string KgUnit = " kg";
         public string total = "Total";
         public string TestBridgeButton = "Probar puente";
         public string PanelCenterCamera = "Centrar cámara";
@@ -339,7 +339,7 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string next = "Siguiente nivel";
         public string MovementStressOption = "Estrés por movimiento";
         public string MovementStressDescription = "Estrés debido al movimiento.";
-        public string ConnectionStressOption = "Estrés de conexión";
+        public string StressJointsOption = "Estrés de conexión";
         public string ConnectionStressDescription = "Estrés de los materiales en los empalmes.";
         public string AngularStressOption = "Estrés angular";
         public string AngularStressDescription = "Estrés de los materiales debido a los movimientos angulares.";
@@ -357,11 +357,11 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string TrucksTest = "Autobuses";
         public string BusesTestDescription = "Prueba con autobuses (";
         public string TrainTest = "Locomotora";
-        public string LocomotiveTestDescription = "Prueba con locomotora (";
+        public string TrainTestDescription = "Prueba con locomotora (";
         public string ShipTest = "Barco";
-        public string BoatTestDescription = "Prueba con barco (";
+        public string ShipTestDescription = "Prueba con barco (";
         public string WindStormTest = "Tempestad";
-        public string StormTestDescription = "Prueba con tempestad (";
+        public string WindTestDescription = "Prueba con tempestad (";
         public string EarthquakeTest = "Terremoto";
         public string EarthquakeTestDescription = "Prueba con terremoto (";
         public string OpenBridgeOption = "Abrir puente";
@@ -369,7 +369,7 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string OpenBridgeTestDescription = "Prueba con puente abierto";
         public string ClosedBridgeTestDescription = "Prueba con puente cerrado";
         public string TanksTest = "Blindados";
-        public string ArmoredTestDescription = "Prueba con blindados (";
+        public string TanksTestDescription = "Prueba con blindados (";
         public string slower = "Más despacio";
         public string faster = "Más rápido";
         public string falhou = "Puente fracasado";
@@ -383,21 +383,21 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string CenterCameraSetting = "Centrar cámara";
         public string CamerasSetting = "Cámaras";
         public string ShowStressSetting = "Mostrar estrés de los materiales";
-        public string AutoCamerasSetting = "Cámaras automáticas";
-        public string OfficialTestsSetting = "Realizar pruebas oficiales";
-        public string SimulationSpeedSetting = "Velocidad de simulación";
-        public string ManualTestsSetting = "Pruebas manuales";
+        public string AutoActionCameraOption = "Cámaras automáticas";
+        public string RunOfficialTestsOption = "Realizar pruebas oficiales";
+        public string SimulationSpeedOption = "Velocidad de simulación";
+        public string ManualTestsOption = "Pruebas manuales";
         public string BridgeInfoTitle = "Información del puente";
         public string TotalCostLabel = "Coste total:";
         public string TotalWeightLabel = "Peso total:";
         public string TotalStructureLabel = "Estructura total:";
-        public string RecordCheapestLabel = "Récord (puente más barato)";
+        public string RecordLabel = "Récord (puente más barato)";
         public string NoRecordsLabel = "(No hay récords disponibles)";
         public string BridgeLengthLabel = "m (Longitud del puente)";
         public string BudgetLabel = "Presupuesto ";
         public string ConstructionInfoTitle = "Información de la construcción";
-        public string JointsInfoLabel = "Empalmes";
-        public string FixedSuffix = " Fijos";
+        public string JointsUsedLabel = "Empalmes";
+        public string FixedLabel = " Fijos";
         public string LinksLabel = "Enlaces";
         public string BrokenInfoLabel = "Rotos";
         public string metros = " Metros";
@@ -413,16 +413,16 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string VehicleCamera2Description = "Cámara lateral";
         public string VehicleCamera3Option = "Cámara de vehículo #3";
         public string VehicleCamera3Description = "Cámara delantera";
-        public string ChangeVehicleOption = "Cambiar vehículo";
+        public string ChangeCarOption = "Cambiar vehículo";
         public string ChangeVehicleDescription = "Enfocar otro vehículo";
         public string NewRecordTitle = "Nuevo récord";
         public string NewRecordMessage = "¡Enhorabuena! \nHas obtenido un nuevo récord en este mapa.\nMapa más barato:";
         public string OldRecordLabel = "Récord antiguo";
-        public string BridgeCostLabel = "Coste del puente";
-        public string RecordNameLabel = "Nombre: ";
+        public string YourBridgeCostLabel = "Coste del puente";
+        public string TypeYourNameLabel = "Nombre: ";
         public string FinishedPrefix = "Terminado: ";
         public string NextLevelOption = "Siguiente nivel";
-        public string ContinuePlayingOption = "Seguir jugando este nivel";
+        public string ContinueLevelOption = "Seguir jugando este nivel";
         public string TotalCostResult = "Coste total:";
         public string TotalWeightResult = "Peso total:";
         public string TotalStructureResult = "Estructura total:";
@@ -446,24 +446,24 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         /// This ends after an opening parenthesis on a new line, so whatever follows it continues
         /// inside that parenthesis.
         /// </summary>
-        public string SelectionLabel = "Selección \n (";
-        public string SelectNothingLabel = "No seleccionar nada";
-        public string DeleteSelectionLabel = "Borrar selección";
-        public string DuplicateSelectionLabel = "Duplicar selección";
-        public string MoveSelectionLabel = "Mover selección";
+        public string SelectionPrefix = "Selección \n (";
+        public string SelectNothingOption = "No seleccionar nada";
+        public string DeleteSelectedOption = "Borrar selección";
+        public string DuplicateSelectedOption = "Duplicar selección";
+        public string MoveSelectedOption = "Mover selección";
         public string MapMenuOption = "Menú de mapas";
         public string MapMenuDescription = "Jugar en otro mapa.";
         public string SaveMapOption = "Guardar mapa";
         public string SaveMapDescription = "Guardar la construcción.";
         public string LoadMapOption = "Cargar mapa";
         public string LoadMapDescription = "Cargar un proyecto guardado.";
-        public string ResetMapOption = "Reiniciar mapa";
+        public string RestartMapOption = "Reiniciar mapa";
         public string ResetMapDescription = "Vaciar el mapa y comenzar de nuevo.";
-        public string AutoDeckOption = "Calzada automática";
+        public string DeckOption = "Calzada automática";
         public string AutoDeckDescription = "Construir la calzada automáticamente.";
         public string CrossbarsOption = "Travesaños";
         public string CrossbarsDescription = "Construir los travesaños automáticamente.";
-        public string MirrorStructureOption = "Estructura especular ";
+        public string MirrorBuildOption = "Estructura especular ";
         public string MirrorStructureDescription = "Construir automáticamente una estructura especular.";
         public string ExpertModeOption = "Modo Experto";
         /// <summary>
@@ -477,16 +477,16 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         /// The key names in parentheses must match the keys the input code binds to these patterns.
         /// Rewording them does not change the binding.
         /// </summary>
-        public string ForwardPatternOption = "Patrón hacia delante (Retroceder Página)";
-        public string BackwardPatternOption = "Patrón hacia atrás (Avanzar Página)";
+        public string GridForwardOption = "Patrón hacia delante (Retroceder Página)";
+        public string GridBackwardOption = "Patrón hacia atrás (Avanzar Página)";
         public string ConfirmButton = "Confirmar";
         public string InformationLabel = "Información";
-        public string ResetMapWarning = "Al reiniciar el mapa, perderás la construcción actual. \n\n¿Seguro que quieres reiniciar el mapa?";
-        public string LoadMapWarning = "Al cargar un mapa guardado, perderás la construcción actual. \n\n¿Seguro que quieres cargar?";
+        public string RestartConfirmMessage = "Al reiniciar el mapa, perderás la construcción actual. \n\n¿Seguro que quieres reiniciar el mapa?";
+        public string LoadConfirmMessage = "Al cargar un mapa guardado, perderás la construcción actual. \n\n¿Seguro que quieres cargar?";
         public string ProfileNamePrompt = "Escribe un nombre para el perfil.";
-        public string NoProfileSlotsWarning = "No hay espacios disponibles para perfiles.\n\nPara crear uno nuevo, deberás eliminar un perfil existente.";
-        public string DeleteProfileWarning = "Los perfiles eliminados no pueden recuperarse.\n\n¿Seguro que quieres borrar el perfil seleccionado?";
-        public string QuitGameWarning = "¿Deseas salir del juego?";
+        public string ProfileSlotsFullMessage = "No hay espacios disponibles para perfiles.\n\nPara crear uno nuevo, deberás eliminar un perfil existente.";
+        public string DeleteProfileConfirm = "Los perfiles eliminados no pueden recuperarse.\n\n¿Seguro que quieres borrar el perfil seleccionado?";
+        public string ExitGameConfirm = "¿Deseas salir del juego?";
         /// <summary>
         /// This is the affirmative button paired with cancel in the confirmation dialogs above.
         /// </summary>
@@ -569,7 +569,7 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string mensagem94 = "Tamaño mínimo requerido.";
         public string mensagem95 = "Obstáculo detectado.";
         public string mensagem96 = "No se ha seleccionado nada.";
-        public string ProfileInUseWarning = "Este perfil ya está en uso. \nCarga otro para poder eliminar este perfil.";
+        public string ProfileInUseMessage = "Este perfil ya está en uso. \nCarga otro para poder eliminar este perfil.";
         public string ed51 = "Editar mapa";
         public string ed52 = "Guardado";
         public string ed53 = "Espera...";
@@ -593,14 +593,14 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string ed68 = "Tamaño pincel: ";
         public string ed69 = "Intensidad: ";
         public string ed70 = "Altura fija: ";
-        public string PlayGeneratedMapsLabel = "Jugar en mapas generados";
+        public string PlayCustomMapsOption = "Jugar en mapas generados";
         public string WorldRecordsOption = "Récords mundiales";
-        public string LevelPointsLabel = "Puntos en nivel";
+        public string LevelScoreLabel = "Puntos en nivel";
         public string TotalPointsLabel = "Puntos totales";
         public string WorldRecordsTitle = "Récords mundiales";
-        public string CheapestBridgesTab = "Puentes más baratos";
-        public string FewestPiecesTab = "Menor número de piezas";
-        public string LightestBridgesTab = "Puentes más ligeros";
+        public string CheapestBridgesOption = "Puentes más baratos";
+        public string FewestPartsLabel = "Menor número de piezas";
+        public string LightestBridgesOption = "Puentes más ligeros";
         /// <summary>
         /// Read as "Página " + page number, with the trailing space as the separator.
         /// </summary>
@@ -618,7 +618,7 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string FinalCongratulations = "¡Enhorabuena!";
         public string GameCompletedMessage = "¡Has terminado el juego! ";
         public string FinalScoreLabel = "Puntuación final: ";
-        public string FinalRankingLabel = "Clasificación mundial: ";
+        public string WorldRankingPositionLabel = "Clasificación mundial: ";
         /// <summary>
         /// The currency sign is a standalone string, so a price can be placed before or after it as
         /// this language expects.
@@ -652,7 +652,7 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         /// </summary>
         public string q12 = "Los mapas eliminados no pueden volver a usarse. \nConfirma que deseas eliminar el mapa editado:\n";
 
-        public string ProfileExistsWarning = "Ya existe un perfil con ese nombre.\nElige un nombre distinto.";
+        public string DuplicateProfileNameMessage = "Ya existe un perfil con ese nombre.\nElige un nombre distinto.";
         public string mapa_custom = "Mapa ";
         public string ChromaticModeOption = "Modo cromático";
         public string ChromaticModeDescription = "Representar el fondo en color.";
@@ -679,19 +679,19 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string demo02= "Demo";
         public string copy3 = "Internal Error 7394";
         /// <summary>
-        /// This must keep the same line count as HelpNavigationMouseKeys. HelpNavigationActions is
+        /// This must keep the same line count as HelpMouseControls. HelpMouseControlsDetails is
         /// a single column shared with it, so a line added here alone misaligns every action after
         /// it.
         /// </summary>
         public string HelpNavigationMouseKeysMac = "Navegación con mouse\n\nBotón 1 \nBotón 2\nBotón 2 + mover\nBotón 2 + ctrl \nRueda del mouse\n\nNavegación con teclado\n\nW-A-S-D\nW-A-S-D + Mayús. \nW-A-S-D + CTRL \nTeclas de dirección \nTeclas de dirección + CTRL \nK - Z";
         /// <summary>
         /// This has the same twelve-entry, three-group shape as HelpFunctionKeys, so the shared
-        /// HelpFunctionKeyActions column stays aligned.
+        /// KeyShortcutsActions column stays aligned.
         /// </summary>
         public string HelpFunctionKeysMac = "Teclas / Teclas de método abreviado\n\n FN+F1 \n FN+F2 \n FN+F3 \n FN+F4 \n\n FN+F5 \n FN+F6 \n FN+F7 \n FN+F8 \n\n FN+F9 \n FN+F10 \n FN+F11 \n FN+F12 ";
         /// <summary>
-        /// This is a four-row column with the same leading breaks as HelpExpertKeyNames. It keeps
-        /// the row count matched to HelpExpertKeyActions so each action stays beside its key.
+        /// This is a four-row column with the same leading breaks as HelpExpertKeysExtra. It keeps
+        /// the row count matched to ViewKeysActions so each action stays beside its key.
         /// </summary>
         public string m208c_mac = "\n\n Entrar \n Espaciadora \n Y \n H ";
 

@@ -35,28 +35,28 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string MoreOptionsLabel;
     public string FewerOptionsLabel;
     public string ContinueLabel;
-    public string CreateMapsLabel;
+    public string CreateMapsOption;
     public string HelpWelcomeTitle;
-    public string HelpWelcomeBody;
+    public string WelcomeHelpText;
     public string HelpControlsTitle;
-    public string HelpMouseKeys;
-    public string HelpMouseActions;
-    public string HelpControls2Title;
-    public string HelpShortcutKeys;
-    public string HelpShortcutActions;
-    public string HelpMaterialNumbers;
+    public string HelpMouseControls;
+    public string HelpMouseControlsDetails;
+    public string HelpControlsIITitle;
+    public string HelpFunctionKeys;
+    public string KeyShortcutsActions;
+    public string HelpMaterialKeys;
     public string HelpMaterialActions;
-    public string HelpControls3Title;
+    public string HelpControlsIIITitle;
     public string HelpExpertKeys;
     public string HelpExpertActions;
-    public string HelpTimeKeys;
-    public string HelpMapKeyActions;
-    public string MapGroupPrompt;
+    public string HelpExpertKeysExtra;
+    public string ViewKeysActions;
+    public string ChooseMapGroupTitle;
     public string grupo1;
     public string grupo2;
     public string grupo3;
     public string grupo4;
-    public string MapPrompt;
+    public string ChooseLevelTitle;
     public string MapLabel;
     public string tests;
     public string materiais;
@@ -85,18 +85,18 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string t_anchor2;
     public string MeterUnit;
     public string NewGameTitle;
-    public string EnterNamePrompt;
+    public string EnterNameTitle;
     public string OptionsTitle;
     public string GraphicsQualityLabel;
-    public string GraphicsQualityRange;
+    public string GraphicsQualityLevels;
     public string VegetationLabel;
     public string VegetationRange;
     public string MusicVolumeLabel;
     public string MasterVolumeLabel;
     public string GridTransparencyLabel;
-    public string CameraShakeToggle;
-    public string AutoCamerasToggle;
-    public string HighlightBrokenToggle;
+    public string CameraShakeLabel;
+    public string AutoCamerasLabel;
+    public string HighlightBrokenLabel;
     public string TimeSimulationLabel;
     public string horas;
     public string ProfilesTitle;
@@ -216,34 +216,34 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string BuildOptionsTitle;
     public string AvailableMaterialsTitle;
     public string next;
-    public string StressMovementOption;
+    public string MovementStressOption;
     public string StressMovementDesc;
     public string StressJointsOption;
     public string StressJointsDesc;
-    public string StressAngleOption;
+    public string AngularStressOption;
     public string StressAngleDesc;
-    public string ShowStressOption;
+    public string TotalStressOption;
     public string ShowStressDesc;
-    public string DisableOption;
+    public string NoStressOption;
     public string DisableDesc;
     public string CarsTest;
-    public string CarsDesc;
+    public string CarsTestDescription;
     public string TrucksTest;
-    public string BusDesc;
+    public string BusesTestDescription;
     public string TrainTest;
-    public string TrainDesc;
+    public string TrainTestDescription;
     public string ShipTest;
-    public string BoatsDesc;
+    public string ShipTestDescription;
     public string WindStormTest;
-    public string WindDesc;
+    public string WindTestDescription;
     public string EarthquakeTest;
-    public string EarthquakeDesc;
+    public string EarthquakeTestDescription;
     public string OpenBridgeDesc;
     public string CloseBridgeDesc;
     public string OpenBridgeOption;
     public string CloseBridgeOption;
     public string TanksTest;
-    public string TanksDesc;
+    public string TanksTestDescription;
     public string slower;
     public string faster;
     public string falhou;
@@ -253,7 +253,7 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string CenterCameraOption;
     public string CamerasOption;
     public string ShowStressToggle;
-    public string AutoCamerasOption;
+    public string AutoActionCameraOption;
     public string RunOfficialTestsOption;
     public string SimulationSpeedOption;
     public string ManualTestsOption;
@@ -267,7 +267,7 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string BudgetLabel;
     public string ConstructionInfoTitle;
     public string JointsUsedLabel;
-    public string FixedJointsLabel;
+    public string FixedLabel;
     public string TotalConnectionsLabel;
     public string BreaksCountLabel;
     public string metros;
@@ -283,16 +283,16 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string VehicleCamera2Desc;
     public string VehicleCamera3Option;
     public string VehicleCamera3Desc;
-    public string ChangeVehicleOption;
+    public string ChangeCarOption;
     public string ChangeVehicleDesc;
     public string NewRecordTitle;
     public string NewRecordMessage;
     public string OldRecordLabel;
-    public string YourBridgeLabel;
-    public string EnterNameLabel;
+    public string YourBridgeCostLabel;
+    public string TypeYourNameLabel;
     public string FinishedLabel;
-    public string NextMapOption;
-    public string ContinueMapOption;
+    public string NextLevelOption;
+    public string ContinueLevelOption;
     public string TotalCostPrefix;
     public string TotalWeightPrefix;
     public string TotalPiecesPrefix;
@@ -311,23 +311,23 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string RightMarginCamera;
     public string TopView;
     public string CenterCameraAction;
-    public string MovingSelectionMessage;
+    public string MoveSelectionHint;
     public string SelectionPrefix;
-    public string UndoSelectionLabel;
-    public string DeleteSelectedLabel;
-    public string DuplicateSelectedLabel;
-    public string MoveSelectedLabel;
+    public string SelectNothingOption;
+    public string DeleteSelectedOption;
+    public string DuplicateSelectedOption;
+    public string MoveSelectedOption;
     public string MapMenuOption;
     public string MapMenuDesc;
     public string SaveMapOption;
     public string SaveMapDesc;
     public string LoadMapOption;
     public string LoadMapDesc;
-    public string RestartOption;
+    public string RestartMapOption;
     public string RestartDesc;
-    public string CreateRoadOption;
+    public string DeckOption;
     public string CreateRoadDesc;
-    public string XStructuresOption;
+    public string CrossbarsOption;
     public string XStructuresDesc;
     public string MirrorBuildOption;
     public string MirrorBuildDesc;
@@ -336,14 +336,14 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string NormalModeOption;
     public string NormalModeDesc;
     public string SimpleStructureOption;
-    public string MoveGridDownOption;
-    public string MoveGridUpOption;
+    public string GridBackwardOption;
+    public string GridForwardOption;
     public string ConfirmButton;
     public string InformationLabel;
-    public string RestartMapConfirm;
-    public string LoadMapConfirm;
+    public string RestartConfirmMessage;
+    public string LoadConfirmMessage;
     public string ProfileNamePrompt;
-    public string NoProfileSlotsMessage;
+    public string ProfileSlotsFullMessage;
     public string DeleteProfileConfirm;
     public string ExitGameConfirm;
     public string sim;
@@ -428,14 +428,14 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string ed68;
     public string ed69;
     public string ed70;
-    public string PlayCustomMapOption;
-    public string WorldRecordsTitle;
-    public string PointsOnMapLabel;
+    public string PlayCustomMapsOption;
+    public string WorldRecordsOption;
+    public string LevelScoreLabel;
     public string TotalPointsLabel;
     public string WorldRecordsLabel;
-    public string CheapestBridgeLabel;
-    public string FewestPiecesLabel;
-    public string LightestBridgeLabel;
+    public string CheapestBridgesOption;
+    public string FewestPartsLabel;
+    public string LightestBridgesOption;
     public string pagina;
     public string records;
     public string ante_page;
@@ -445,7 +445,7 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string lista_rank3;
     public string FinishedTitle;
     public string CongratulationsTitle;
-    public string GameFinishedMessage;
+    public string GameCompletedMessage;
     public string FinalScoreLabel;
     public string WorldRankingPositionLabel;
     public string moeda;
@@ -468,7 +468,7 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string ed72;
     public string ed73;
     public string q12;
-    public string ProfileExistsMessage;
+    public string DuplicateProfileNameMessage;
     public string mapa_custom;
     public string ColorfulOption;
     public string ColorfulDesc;
@@ -516,48 +516,48 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         MoreOptionsLabel = "Mais opções";
         FewerOptionsLabel = "Menos opções";
         ContinueLabel = "Continuar";
-        CreateMapsLabel = "Criar mapas";
+        CreateMapsOption = "Criar mapas";
         HelpWelcomeTitle = "Ajuda: Bem vindo";
-        HelpWelcomeBody = "Bem vindo ao Bridge Project !  \n\nSeu objetivo é construir pontes usando materiais diferentes.\nSuas construções serão testadas de modos variados, e precisam resistir a veículos de pesos leves e outros bastante pesados.\n\nEscolha os materiais e crie o desenho de sua ponte a cada mapa.\nExistem incontáveis soluções para cada mapa.\n\nDivirta-se!";
+        WelcomeHelpText = "Bem vindo ao Bridge Project !  \n\nSeu objetivo é construir pontes usando materiais diferentes.\nSuas construções serão testadas de modos variados, e precisam resistir a veículos de pesos leves e outros bastante pesados.\n\nEscolha os materiais e crie o desenho de sua ponte a cada mapa.\nExistem incontáveis soluções para cada mapa.\n\nDivirta-se!";
         HelpControlsTitle = "Ajuda: Controles";
-        // This text is paired row by row with HelpMouseActions. Row 0 is "Mouse" and row 6 is
+        // This text is paired row by row with HelpMouseControlsDetails. Row 0 is "Mouse" and row 6 is
         // "Roda do mouse" in the keys, while the actions start with two empty rows and put "Zoom
         // mais / menos" at row 6. Adding or removing a "\n" in either string shifts every later
         // row against its partner.
-        HelpMouseKeys = "Mouse\n\nBotão 1 \nBotão 2\nBotão 2 + mover\nBotão 3 + mover \nRoda do mouse \n\nNavegação pelo Teclado\n\nW-A-S-D\nW-A-S-D + Shift \nW-A-S-D + Ctrl \nSetas \nSetas + Ctrl\nK -Z";
+        HelpMouseControls = "Mouse\n\nBotão 1 \nBotão 2\nBotão 2 + mover\nBotão 3 + mover \nRoda do mouse \n\nNavegação pelo Teclado\n\nW-A-S-D\nW-A-S-D + Shift \nW-A-S-D + Ctrl \nSetas \nSetas + Ctrl\nK -Z";
         // The two leading "\n" stand in for the "Mouse" heading and the blank row under it in
-        // HelpMouseKeys. The four "\n" after the zoom line cover the keyboard heading block, so
+        // HelpMouseControls. The four "\n" after the zoom line cover the keyboard heading block, so
         // "Mover câmera" lands on row 10 beside "W-A-S-D".
-        HelpMouseActions = "\n\nCriar estrutura\nSelecionar objetos \nRotacionar câmera \nMover câmera \nZoom mais / menos \n\n\n\nMover câmera \nRotacionar câmera \nMover câmera rapidamente \nRotacionar câmera \nRotacionar câmera rapidamente \nZoom mais / menos";
-        HelpControls2Title = "Ajuda: Controles II";
-        // This column is paired with HelpShortcutActions. The heading plus a blank row, then four
+        HelpMouseControlsDetails = "\n\nCriar estrutura\nSelecionar objetos \nRotacionar câmera \nMover câmera \nZoom mais / menos \n\n\n\nMover câmera \nRotacionar câmera \nMover câmera rapidamente \nRotacionar câmera \nRotacionar câmera rapidamente \nZoom mais / menos";
+        HelpControlsIITitle = "Ajuda: Controles II";
+        // This column is paired with KeyShortcutsActions. The heading plus a blank row, then four
         // keys per block with a blank row between blocks, must match the two leading "\n" and the
         // blank rows in the actions text.
-        HelpShortcutKeys = "Teclas / atalhos\n\n F1 \n F2 \n F3 \n F4 \n\n F5 \n F6 \n F7 \n F8 \n\n F9 \n F10 \n F11 \n F12 ";
-        HelpShortcutActions = "\n\n Câmera #1 - padrão \n Câmera visão superior \n Câmera margem esquerda \n Câmera margem direita \n\n Câmera veículos #1 \n Câmera veículos #2 \n Câmera veículos #3 \n Câmera veículos #4 \n\n Salvar mapa \n Carregar mapa \n Menu de opções \n Screenshot";
+        HelpFunctionKeys = "Teclas / atalhos\n\n F1 \n F2 \n F3 \n F4 \n\n F5 \n F6 \n F7 \n F8 \n\n F9 \n F10 \n F11 \n F12 ";
+        KeyShortcutsActions = "\n\n Câmera #1 - padrão \n Câmera visão superior \n Câmera margem esquerda \n Câmera margem direita \n\n Câmera veículos #1 \n Câmera veículos #2 \n Câmera veículos #3 \n Câmera veículos #4 \n\n Salvar mapa \n Carregar mapa \n Menu de opções \n Screenshot";
         // The leading "\n", the heading and the blank row make three rows before " 1 ". That is
         // why HelpMaterialActions starts with three "\n".
-        HelpMaterialNumbers = "\nMateriais\n\n 1 \n 2 \n 3 \n 4 \n 5 \n 6 \n 7 \n 8";
+        HelpMaterialKeys = "\nMateriais\n\n 1 \n 2 \n 3 \n 4 \n 5 \n 6 \n 7 \n 8";
         // The row order here is wood, iron, steel, cables, pistons, suspension, concrete, road.
         // The hint_mat and mensagem81 to mensagem88 sets use a different order. Any change to this
         // column must be checked against the number column it sits beside, not against those sets.
         HelpMaterialActions = "\n\n\n usar madeira \n usar ferro \n usar aço \n usar cabos \n usar pistões \n cabos de suspensão \n bases de concreto \n estrada";
-        HelpControls3Title = "Ajuda: Controles III";
+        HelpControlsIIITitle = "Ajuda: Controles III";
         // "Modo expert" is the heading row, so HelpExpertActions starts with one "\n". Both texts
         // have 15 rows with a blank row at index 8. Keep that blank in both or in neither.
         HelpExpertKeys = "Modo expert \n x \n l \n b \n n \n m \n r \n f \n\n u \n o \n + \n - \n t \n p";
         // Row n here describes key row n of HelpExpertKeys. For example, row 1 "modo normal /
         // expert" pairs with "x" and row 14 "pausa a simulação" pairs with "p".
         HelpExpertActions = "\n modo normal / expert \n estrutura simples \n criar barras em X \n construir estrada  \n construir espelhado \n aumenta nível do grid \n diminui nível do grid \n\n desfazer \n refazer \n aumenta hora do dia \n diminui hora do dia \n inicia / para a simulação \n pausa a simulação";
-        // The four rows pair one for one with the four rows of HelpMapKeyActions.
-        HelpTimeKeys = " Enter \n Espaço \n Insert \n Home ";
-        HelpMapKeyActions = "reiniciar mapa \n modo de seleção \n informações da ponte \n centralizar câmera";
-        MapGroupPrompt = "Escolha o grupo de mapas";
+        // The four rows pair one for one with the four rows of ViewKeysActions.
+        HelpExpertKeysExtra = " Enter \n Espaço \n Insert \n Home ";
+        ViewKeysActions = "reiniciar mapa \n modo de seleção \n informações da ponte \n centralizar câmera";
+        ChooseMapGroupTitle = "Escolha o grupo de mapas";
         grupo1 = "Campo";
         grupo2 = "Cidade";
         grupo3 = "Cânion";
         grupo4 = "Variado";
-        MapPrompt = "Escolha o mapa";
+        ChooseLevelTitle = "Escolha o mapa";
         MapLabel = "Mapa: ";
         tests = "Testes";
         materiais = "Materiais:";
@@ -591,7 +591,7 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         t_anchor2 = "Juntas móveis";
         MeterUnit = "m";
         NewGameTitle = "Novo jogo";
-        EnterNamePrompt = "Digite seu nome";
+        EnterNameTitle = "Digite seu nome";
         OptionsTitle = "Opções";
         // Several option labels start with a single space, and the spaces are part of the text.
         // The same holds for the leading and trailing spaces in BudgetLabel, BreaksLabel, metros,
@@ -599,17 +599,17 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         GraphicsQualityLabel = " Qualidade gráfica";
         // The run of spaces pushes the two words toward the two ends of the line, so they read as
         // the low and high ends of a range. Changing the word lengths or the spacing moves them.
-        GraphicsQualityRange = "Rápida                        Melhor";
+        GraphicsQualityLevels = "Rápida                        Melhor";
         VegetationLabel = " Vegetação";
-        // The spacing is set the same way as GraphicsQualityRange so that both range labels have
+        // The spacing is set the same way as GraphicsQualityLevels so that both range labels have
         // the same layout.
         VegetationRange = "Nenhuma                     Melhor";
         MusicVolumeLabel = " Volume da música";
         MasterVolumeLabel = " Volume geral";
         GridTransparencyLabel = " Transparência do Grid";
-        CameraShakeToggle = "balançar câmera";
-        AutoCamerasToggle = "câmeras automáticas";
-        HighlightBrokenToggle = "destacar peças quebradas";
+        CameraShakeLabel = "balançar câmera";
+        AutoCamerasLabel = "câmeras automáticas";
+        HighlightBrokenLabel = "destacar peças quebradas";
         TimeSimulationLabel = "Simulação de horário";
         // This is the unit that follows the hour value on the time-of-day control.
         horas = "hrs.";
@@ -752,36 +752,36 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         BuildOptionsTitle = "Opções de construção";
         AvailableMaterialsTitle = "Materiais disponíveis";
         next = "Próximo mapa";
-        StressMovementOption = "Stress: movimento";
+        MovementStressOption = "Stress: movimento";
         StressMovementDesc = "Stress baseado no movimento";
         StressJointsOption = "Stress: juntas";
         StressJointsDesc = "Stress baseado nas juntas";
-        StressAngleOption = "Stress: ângulo";
+        AngularStressOption = "Stress: ângulo";
         StressAngleDesc = "Stress baseado no ângulo";
-        ShowStressOption = "Mostrar stress";
+        TotalStressOption = "Mostrar stress";
         ShowStressDesc = "Mostrar stress das peças";
-        DisableOption = "Desativar";
+        NoStressOption = "Desativar";
         DisableDesc = "Não mostra o stress das peças";
         CarsTest = "Carros";
         // This description ends on an open "(" so that text appended after it closes the bracket.
-        // TrainDesc, BoatsDesc, WindDesc, EarthquakeDesc and TanksDesc end the same way.
-        CarsDesc = "Teste com carros (";
+        // TrainTestDescription, ShipTestDescription, WindTestDescription, EarthquakeTestDescription and TanksTestDescription end the same way.
+        CarsTestDescription = "Teste com carros (";
         TrucksTest = "Ônibus";
-        BusDesc = "Teste com ônibus (";
+        BusesTestDescription = "Teste com ônibus (";
         TrainTest = "Trem ";
-        TrainDesc = "Teste com trem (";
+        TrainTestDescription = "Teste com trem (";
         ShipTest = "Barcos";
-        BoatsDesc = "Teste com barcos (";
+        ShipTestDescription = "Teste com barcos (";
         WindStormTest = "Vento";
-        WindDesc = "Teste com tempestade de vento (";
+        WindTestDescription = "Teste com tempestade de vento (";
         EarthquakeTest = "Terremoto";
-        EarthquakeDesc = "Teste com terremoto (";
+        EarthquakeTestDescription = "Teste com terremoto (";
         OpenBridgeDesc = "Abrir a ponte";
         CloseBridgeDesc = "baixar o vão e fechar a ponte";
         OpenBridgeOption = "Abrir a ponte";
         CloseBridgeOption = "Fechar a ponte";
         TanksTest = "Tanques";
-        TanksDesc = "Teste com tanques (";
+        TanksTestDescription = "Teste com tanques (";
         slower = "Devagar";
         faster = "Rápido";
         // This holds the same text as mensagem01, but the two are separate fields with separate
@@ -793,7 +793,7 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         CenterCameraOption = "Centralizar câmera";
         CamerasOption = "Câmeras";
         ShowStressToggle = "Mostrar stress";
-        AutoCamerasOption = "câmeras automáticas";
+        AutoActionCameraOption = "câmeras automáticas";
         RunOfficialTestsOption = "Rodar testes oficiais";
         SimulationSpeedOption = "Velocidade da simulação";
         ManualTestsOption = "Testes manuais";
@@ -809,7 +809,7 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         BudgetLabel = " Orçamento: ";
         ConstructionInfoTitle = "Informações da construção";
         JointsUsedLabel = "Juntas utilizadas";
-        FixedJointsLabel = " Juntas fixas";
+        FixedLabel = " Juntas fixas";
         TotalConnectionsLabel = "Total conecções";
         BreaksCountLabel = "Quebras";
         metros = " metros";
@@ -825,16 +825,16 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         VehicleCamera2Desc = "câmera ao lado do veículo";
         VehicleCamera3Option = "Câmera veículo #3";
         VehicleCamera3Desc = "câmera frontal";
-        ChangeVehicleOption = "Mudar carro ";
+        ChangeCarOption = "Mudar carro ";
         ChangeVehicleDesc = "focalizar outro veículo";
         NewRecordTitle = "Novo Recorde";
         NewRecordMessage = "Parabéns! \nVocê conquistou um novo recorde para esse mapa.\nPonte mais barata: ";
         OldRecordLabel = "Recorde antigo";
-        YourBridgeLabel = "Sua ponte";
-        EnterNameLabel = "Entre seu nome: ";
+        YourBridgeCostLabel = "Sua ponte";
+        TypeYourNameLabel = "Entre seu nome: ";
         FinishedLabel = "Finalizado: ";
-        NextMapOption = "Próximo mapa";
-        ContinueMapOption = "Continuar jogando este mapa";
+        NextLevelOption = "Próximo mapa";
+        ContinueLevelOption = "Continuar jogando este mapa";
         TotalCostPrefix = "Custo total: ";
         TotalWeightPrefix = "Peso total: ";
         TotalPiecesPrefix = "Peças total: ";
@@ -853,25 +853,25 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         RightMarginCamera = "Margem direita";
         TopView = "Visão superior";
         CenterCameraAction = "Centralizar câmera";
-        MovingSelectionMessage = "Movendo seleção \n (click para finalizar)";
+        MoveSelectionHint = "Movendo seleção \n (click para finalizar)";
         // The string ends after "\n (", so text appended after it appears on the second line
         // inside the bracket.
         SelectionPrefix = "Seleção \n (";
-        UndoSelectionLabel = "desfazer seleção";
-        DeleteSelectedLabel = "apagar selecionados";
-        DuplicateSelectedLabel = "duplicar selecionados";
-        MoveSelectedLabel = "mover selecionados";
+        SelectNothingOption = "desfazer seleção";
+        DeleteSelectedOption = "apagar selecionados";
+        DuplicateSelectedOption = "duplicar selecionados";
+        MoveSelectedOption = "mover selecionados";
         MapMenuOption = "Menu de mapas";
         MapMenuDesc = "jogar outro mapa";
         SaveMapOption = "Salvar mapa";
         SaveMapDesc = "salva sua construção";
         LoadMapOption = "Carregar mapa";
         LoadMapDesc = "carrega um projeto salvo";
-        RestartOption = "Reiniciar";
+        RestartMapOption = "Reiniciar";
         RestartDesc = "reiniciar este mapa";
-        CreateRoadOption = "Criar estrada";
+        DeckOption = "Criar estrada";
         CreateRoadDesc = "criar estrada automaticamente";
-        XStructuresOption = "Estruturas em X";
+        CrossbarsOption = "Estruturas em X";
         XStructuresDesc = "criar estruturas em X automaticamente";
         MirrorBuildOption = "Construir espelhado";
         MirrorBuildDesc = "construir espelhado automaticamente";
@@ -880,14 +880,14 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         NormalModeOption = "Modo normal";
         NormalModeDesc = "retorna ao modo normal (x)";
         SimpleStructureOption = "Estrutura simples";
-        MoveGridDownOption = "Mover grid fundo (PgDn)";
-        MoveGridUpOption = "Mover grid frente (PgUp)";
+        GridBackwardOption = "Mover grid fundo (PgDn)";
+        GridForwardOption = "Mover grid frente (PgUp)";
         ConfirmButton = "Confirmar";
         InformationLabel = "Informação";
-        RestartMapConfirm = "Reiniciando o mapa você pode perder a construção atual. \n\nConfirma reiniciar?";
-        LoadMapConfirm = "Carregando um mapa você pode perder sua construção atual. \n\n Confirma carregar mapa?";
+        RestartConfirmMessage = "Reiniciando o mapa você pode perder a construção atual. \n\nConfirma reiniciar?";
+        LoadConfirmMessage = "Carregando um mapa você pode perder sua construção atual. \n\n Confirma carregar mapa?";
         ProfileNamePrompt = "Por favor, insira um nome para o perfil. ";
-        NoProfileSlotsMessage = "Todos espaços para perfis estão sendo usados.\n\nVocê precisa apagar um perfil para criar um novo. ";
+        ProfileSlotsFullMessage = "Todos espaços para perfis estão sendo usados.\n\nVocê precisa apagar um perfil para criar um novo. ";
         DeleteProfileConfirm = "Um perfil apagado não pode ser recuperado. \n\nVocê confirma apagar o perfil selecionado?";
         ExitGameConfirm = "Quer sair do jogo?";
         sim = "Sim";
@@ -979,14 +979,14 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         ed68 = "Brush: ";
         ed69 = "Força: ";
         ed70 = "Altura fixa: ";
-        PlayCustomMapOption = "Jogar um mapa editado";
-        WorldRecordsTitle = "Recordes mundiais";
-        PointsOnMapLabel = "Pontos no mapa";
+        PlayCustomMapsOption = "Jogar um mapa editado";
+        WorldRecordsOption = "Recordes mundiais";
+        LevelScoreLabel = "Pontos no mapa";
         TotalPointsLabel = "Pontos total";
         WorldRecordsLabel = "Recordes mundiais";
-        CheapestBridgeLabel = "Ponte mais barata";
-        FewestPiecesLabel = "Ponte com menos peças";
-        LightestBridgeLabel = "Ponte mais leve";
+        CheapestBridgesOption = "Ponte mais barata";
+        FewestPartsLabel = "Ponte com menos peças";
+        LightestBridgesOption = "Ponte mais leve";
         pagina = "Página ";
         records = " recordes";
         ante_page = "Página anterior";
@@ -996,7 +996,7 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         lista_rank3 = "Ranking mundial: Peso";
         FinishedTitle = "Finalizado";
         CongratulationsTitle = "Parabéns!";
-        GameFinishedMessage = "Você finalizou o jogo. ";
+        GameCompletedMessage = "Você finalizou o jogo. ";
         FinalScoreLabel = "Sua pontuação final: ";
         WorldRankingPositionLabel = "Sua posição no ranking mundial: ";
         // This currency symbol is one character with no space around it.
@@ -1021,7 +1021,7 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         ed73 = "Apagar arquivo";
         // The trailing "\n" puts the map name that follows on its own line after the question.
         q12 = "Mapas apagados não podem ser recuperados. \nConfirma apagar o mapa:\n";
-        ProfileExistsMessage = "Já existe um perfil com este nome.\nPor favor, digite um nome diferente para seu novo perfil.";
+        DuplicateProfileNameMessage = "Já existe um perfil com este nome.\nPor favor, digite um nome diferente para seu novo perfil.";
         mapa_custom = "Mapa ";
         ColorfulOption = "Colorido";
         ColorfulDesc = "modo de câmera colorida";
@@ -1042,15 +1042,15 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         // edition.
         demo02 = "Versão demo.";
         copy3 = "Internal Error 7394";
-        // This is a second key column for HelpMouseActions, so it must keep the same row count as
-        // HelpMouseKeys. Only the fourth button row differs ("Botão 2 + ctrl" in place of "Botão 3
+        // This is a second key column for HelpMouseControlsDetails, so it must keep the same row count as
+        // HelpMouseControls. Only the fourth button row differs ("Botão 2 + ctrl" in place of "Botão 3
         // + mover"), and the rows still line up.
         MacMouseKeys = "Mouse\n\nBotão 1 \nBotão 2\nBotão 2 + mover\nBotão 2 + ctrl \nRoda do mouse \n\nNavegação pelo Teclado\n\nW-A-S-D\nW-A-S-D + Shift \nW-A-S-D + Ctrl \nSetas \nSetas + Ctrl\nK -Z";
-        // This is a second key column for HelpShortcutActions, with each F key prefixed by "FN+".
-        // It keeps the same row layout as HelpShortcutKeys so the actions still line up.
+        // This is a second key column for KeyShortcutsActions, with each F key prefixed by "FN+".
+        // It keeps the same row layout as HelpFunctionKeys so the actions still line up.
         MacShortcutKeys = "Teclas / atalhos\n\n FN+F1 \n FN+F2 \n FN+F3 \n FN+F4 \n\n FN+F5 \n FN+F6 \n FN+F7 \n FN+F8 \n\n FN+F9 \n FN+F10 \n FN+F11 \n FN+F12 ";
-        // This is a second key column for HelpMapKeyActions, with the same four rows as
-        // HelpTimeKeys. "Y" and "H" take the rows of Insert and Home.
+        // This is a second key column for ViewKeysActions, with the same four rows as
+        // HelpExpertKeysExtra. "Y" and "H" take the rows of Insert and Home.
         m208c_mac = " Enter \n Espaço \n Y \n H ";
     }
 

@@ -24,58 +24,58 @@ public class LocalizedStrings : MonoBehaviour {
   public string hint_continue = "Continue";
   public string hint_resetoptions = "Reset options";
   public string close = "Close";
-  public string SoundToggleLabel = "Sound on/off";
-  public string NewGameOption = "New game";
+  public string som = "Sound on/off";
+  public string NewGameLabel = "New game";
   public string MoreOptionsOption = "More options";
   public string LessOptionsOption = "Less options";
-  public string ContinueOption = "Continue";
+  public string ContinueLabel = "Continue";
   public string CreateMapsOption = "Create maps";
   public string HelpWelcomeTitle = "Help: Welcome";
   public string WelcomeHelpText = "Welcome to Bridge Project! \n\nYour task is to build bridges using different materials.\nYour construction will be tested in a variety of ways and must support vehicles of different weight.\n\nChoose the materials and design your own bridge on each level.\nThere are countless possible solutions.\n\nHave fun playing Bridge Project!";
   public string HelpControlsTitle = "Help: Controls";
   /// <summary>
   /// The Help strings and the matching Actions strings form two columns, paired line by line. Each
-  /// line here must have an action on the same line of MouseNavigationActions. Adding or removing a
+  /// line here must have an action on the same line of HelpMouseControlsDetails. Adding or removing a
   /// "\n" in one of them shifts every row below it out of step with the other.
   /// </summary>
-  public string MouseNavigationHelp = "Mouse navigation\n\nButton 1 \nButton 2\nButton 2 + move\nButton 3 + move \nMouse wheel \n\nKeyboard navigation\n\nW-a-s-d\nW-a-s-d + shift \nW-a-s-d + ctrl \nArrows \nArrows + ctrl\nK - z";
+  public string HelpMouseControls = "Mouse navigation\n\nButton 1 \nButton 2\nButton 2 + move\nButton 3 + move \nMouse wheel \n\nKeyboard navigation\n\nW-a-s-d\nW-a-s-d + shift \nW-a-s-d + ctrl \nArrows \nArrows + ctrl\nK - z";
   /// <summary>
   /// The two leading "\n\n" take the place of the "Mouse navigation" heading and the blank line
   /// under it. The four "\n" after "Zoom in / out" cover the blank line, the "Keyboard navigation"
-  /// heading and the next blank line in MouseNavigationHelp. That keeps "Move camera" level with
+  /// heading and the next blank line in HelpMouseControls. That keeps "Move camera" level with
   /// "W-a-s-d".
   /// </summary>
-  public string MouseNavigationActions = "\n\nCreate Structure \nSelect object \nRotate camera \nMove camera \nZoom in / out \n\n\n\nMove camera \nRotate camera \nMove camera faster \nRotate camera \nRotate camera faster \nZoom in / out";
+  public string HelpMouseControlsDetails = "\n\nCreate Structure \nSelect object \nRotate camera \nMove camera \nZoom in / out \n\n\n\nMove camera \nRotate camera \nMove camera faster \nRotate camera \nRotate camera faster \nZoom in / out";
   public string HelpControlsIITitle = "Help: Controls II";
   /// <summary>
   /// This has the same two-column layout as the mouse help: a heading, a blank line, and four
   /// groups of four keys with a blank line between groups. KeyShortcutsActions must keep exactly
   /// the same line breaks.
   /// </summary>
-  public string KeyShortcutsHelp = "Keys / shortcuts\n\n f1 \n f2 \n f3 \n f4 \n\n f5 \n f6 \n f7 \n f8 \n\n f9 \n f10 \n f11 \n f12 ";
+  public string HelpFunctionKeys = "Keys / shortcuts\n\n f1 \n f2 \n f3 \n f4 \n\n f5 \n f6 \n f7 \n f8 \n\n f9 \n f10 \n f11 \n f12 ";
   /// <summary>
   /// The leading "\n\n" stands in for the "Keys / shortcuts" heading and its blank line. The "\n\n"
-  /// between groups matches the blank lines in KeyShortcutsHelp.
+  /// between groups matches the blank lines in HelpFunctionKeys.
   /// </summary>
   public string KeyShortcutsActions = "\n\n Camera #1 - default \n Camera top view \n Camera left margin \n Camera right margin \n\n Vehicle camera #1 \n Vehicle camera #2 \n Vehicle camera #3 \n Vehicle camera #4 \n\n Save map \n Load map \n Options menu \n Screenshot";
   /// <summary>
-  /// The keys 1 to 8 pair with the lines of MaterialKeysActions in order. The order there (Wood,
+  /// The keys 1 to 8 pair with the lines of HelpMaterialActions in order. The order there (Wood,
   /// Iron, Steel, ...) is not the order of hint_mat1..hint_mat8 below.
   /// </summary>
-  public string MaterialKeysHelp = "Materials\n\n 1 \n 2 \n 3 \n 4 \n 5 \n 6 \n 7 \n 8";
-  public string MaterialKeysActions = "\n\n Use Wood \n Use Iron \n Use Steel \n Use Cables \n Use Pistons \n Suspension Cables \n Concrete Bases \n Use Roadway";
+  public string HelpMaterialKeys = "Materials\n\n 1 \n 2 \n 3 \n 4 \n 5 \n 6 \n 7 \n 8";
+  public string HelpMaterialActions = "\n\n Use Wood \n Use Iron \n Use Steel \n Use Cables \n Use Pistons \n Suspension Cables \n Concrete Bases \n Use Roadway";
   public string HelpControlsIIITitle = "Help: Controls III";
   /// <summary>
-  /// The single "\n" at the start of ExpertKeysActions lines up with the "Expert mode" heading
+  /// The single "\n" at the start of HelpExpertActions lines up with the "Expert mode" heading
   /// here. The blank line before "u" appears in both strings.
   /// </summary>
-  public string ExpertKeysHelp = "Expert mode \n x \n l \n b \n n \n m \n r \n f \n\n u \n o \n + \n - \n t \n p";
-  public string ExpertKeysActions = "\n Expert / Normal Mode \n Simple Structure \n Build Cross-Bars \n Build Deck  \n Build Mirror \n Grid Level up \n Grid Level Down \n\n Undo \n Redo \n Increase Daytime \n Decrease Daytime \n Start / Stop Simulation \n Pause Simulation";
+  public string HelpExpertKeys = "Expert mode \n x \n l \n b \n n \n m \n r \n f \n\n u \n o \n + \n - \n t \n p";
+  public string HelpExpertActions = "\n Expert / Normal Mode \n Simple Structure \n Build Cross-Bars \n Build Deck  \n Build Mirror \n Grid Level up \n Grid Level Down \n\n Undo \n Redo \n Increase Daytime \n Decrease Daytime \n Start / Stop Simulation \n Pause Simulation";
   /// <summary>
   /// This is a four-line key column paired with the four lines of ViewKeysActions. m208c_mac has
   /// the same four-line layout with different keys.
   /// </summary>
-  public string ViewKeysHelp = " Return \n Space \n Insert \n Home ";
+  public string HelpExpertKeysExtra = " Return \n Space \n Insert \n Home ";
   public string ViewKeysActions = "Restart map \n Selection mode \n Bridge Information \n Center Camera";
   public string ChooseMapGroupTitle = "Choose maps' group";
   public string grupo1 = "Rural";
@@ -110,23 +110,23 @@ public class LocalizedStrings : MonoBehaviour {
   public string t_anchor = "Joint";
   public string t_anchor2 = "Open joint";
   public string ShortcutLetterM = "M";
-  public string NewGameHeading = "New game";
-  public string TypeNamePrompt = "Type your name";
+  public string NewGameTitle = "New game";
+  public string EnterNameTitle = "Type your name";
   public string OptionsTitle = "Options";
-  public string GraphicsQualityOption = " Graphics quality";
+  public string GraphicsQualityLabel = " Graphics quality";
   /// <summary>
   /// The runs of spaces place the three words along a single line, so their exact count is part of
-  /// the layout. VegetationLevels is spaced the same way.
+  /// the layout. VegetationRange is spaced the same way.
   /// </summary>
   public string GraphicsQualityLevels = "Fast           Medium           Best";
-  public string VegetationOption = " Vegetation";
-  public string VegetationLevels = "None          Medium           Best";
-  public string MusicVolumeOption = " Music Volume";
-  public string GeneralVolumeOption = " General Volume";
-  public string GridTransparencyOption = " Grid Transparency";
-  public string ShakeCameraOption = "Shake Camera";
-  public string AutomaticCamerasOption = "Automatic Cameras";
-  public string HighlightBrokenOption = "Highlight Broken Pieces";
+  public string VegetationLabel = " Vegetation";
+  public string VegetationRange = "None          Medium           Best";
+  public string MusicVolumeLabel = " Music Volume";
+  public string MasterVolumeLabel = " General Volume";
+  public string GridTransparencyLabel = " Grid Transparency";
+  public string CameraShakeLabel = "Shake Camera";
+  public string AutoCamerasLabel = "Automatic Cameras";
+  public string HighlightBrokenLabel = "Highlight Broken Pieces";
   public string DaytimeSimulationOption = "Daytime Simulation";
   public string horas = "Hrs";
   public string ProfilesTitle = "Profiles";
@@ -260,12 +260,12 @@ public class LocalizedStrings : MonoBehaviour {
   public string mensagem509 = "Actual Test: 9 Tanks (270t)";
   /// <summary>
   /// The leading and trailing spaces are kept so the text can sit between numbers or other labels
-  /// without being trimmed. The same applies to TonsLabel and KgLabel, which start with a space to
+  /// without being trimmed. The same applies to TonsLabel and KgUnit, which start with a space to
   /// follow a value.
   /// </summary>
   public string pecas = " Pieces   ";
   public string TonsLabel = " Tons";
-  public string KgLabel = " Kg";
+  public string KgUnit = " Kg";
   public string total = "Total";
   public string TestBridgeButton = "Test Bridge";
   public string PanelCenterCamera = "Center camera";
@@ -280,7 +280,7 @@ public class LocalizedStrings : MonoBehaviour {
   public string next = "Next level";
   public string MovementStressOption = "Movement Stress";
   public string MovementStressDescription = "Stress Based On Movement";
-  public string JointsStressOption = "Joints Stress";
+  public string StressJointsOption = "Joints Stress";
   public string JointsStressDescription = "Stress Based On Joints";
   public string AngularStressOption = "Angular Stress";
   public string AngularStressDescription = "Stress Based On Angular Movement";
@@ -295,7 +295,7 @@ public class LocalizedStrings : MonoBehaviour {
   /// </summary>
   public string CarsTestDescription = "Test with Cars (";
   public string TrucksTest = "Trucks";
-  public string BusTestDescription = "Test with Bus (";
+  public string BusesTestDescription = "Test with Bus (";
   public string TrainTest = "Train";
   public string TrainTestDescription = "Test with Train (";
   public string ShipTest = "Ship";
@@ -309,7 +309,7 @@ public class LocalizedStrings : MonoBehaviour {
   public string UpBridgeTestOption = "Up bridge Test";
   public string DownBridgeOption = "Down Bridge";
   public string TanksTest = "Tanks";
-  public string TankTestDescription = "Test with Tanks (";
+  public string TanksTestDescription = "Test with Tanks (";
   public string slower = "Slower";
   public string faster = "Faster";
   public string falhou = "Bridge failed";
@@ -327,11 +327,11 @@ public class LocalizedStrings : MonoBehaviour {
   public string RunOfficialTestsOption = "Run Official Tests ";
   public string SimulationSpeedOption = "Simulation Speed";
   public string ManualTestsOption = "Manual Tests";
-  public string BridgeInformationTitle = "Bridge Information";
+  public string BridgeInfoTitle = "Bridge Information";
   public string TotalCostLabel = "Total cost:";
   public string TotalWeightLabel = "Total weight: ";
   public string StructureTotalLabel = "Structure total: ";
-  public string CheapestRecordLabel = "Record (cheapest bridge)";
+  public string RecordLabel = "Record (cheapest bridge)";
   public string NoRecordLabel = "(No record available)";
   /// <summary>
   /// The leading space and the "(m)" mean this label follows a length value on the same line.
@@ -340,7 +340,7 @@ public class LocalizedStrings : MonoBehaviour {
   public string BudgetLabel = " Budget";
   public string BuildingInfoTitle = "Building info";
   public string JointsUsedLabel = "Joints used";
-  public string FixedJointsLabel = " Fixed";
+  public string FixedLabel = " Fixed";
   public string TotalLinksLabel = "Total links";
   public string BrokenLabel = "Broken";
   public string metros = " Meters";
@@ -350,11 +350,11 @@ public class LocalizedStrings : MonoBehaviour {
   public string AutoFocusDescription = "Camera following the cursor";
   public string PresentationOption = "Presentation";
   public string PresentationDescription = "Camera path shows the map";
-  public string CarCamera1Option = "Car camera #1";
+  public string VehicleCamera1Option = "Car camera #1";
   public string CarCamera1Description = "Back car camera";
-  public string CarCamera2Option = "Car camera #2";
+  public string VehicleCamera2Option = "Car camera #2";
   public string CarCamera2Description = "Side camera";
-  public string CarCamera3Option = "Car camera #3";
+  public string VehicleCamera3Option = "Car camera #3";
   public string CarCamera3Description = "Front camera";
   public string ChangeCarOption = "Change car";
   public string ChangeCarDescription = "Focus other car";
@@ -365,7 +365,7 @@ public class LocalizedStrings : MonoBehaviour {
   public string TypeYourNameLabel = "Type Your Name: ";
   public string FinishedLabel = "Finished: ";
   public string NextLevelOption = "Next Level";
-  public string ContinuePlayingOption = "Continue Playing this Level";
+  public string ContinueLevelOption = "Continue Playing this Level";
   /// <summary>
   /// The Finish* labels repeat the Bridge Information labels with almost the same text. They are
   /// separate fields, so the finish screen can be worded differently without touching the info
@@ -389,16 +389,16 @@ public class LocalizedStrings : MonoBehaviour {
   public string RightMarginView = "Right Margin";
   public string TopView = "Top View";
   public string CenterView = "Center View";
-  public string MovingSelectionMessage = "Moving selection \n (click to finish)";
+  public string MoveSelectionHint = "Moving selection \n (click to finish)";
   /// <summary>
   /// This is an opening fragment with an unclosed "(". A count or further text is meant to follow.
   /// </summary>
-  public string SelectionLabel = "Selection \n (";
-  public string SelectNoneOption = "Select none";
+  public string SelectionPrefix = "Selection \n (";
+  public string SelectNothingOption = "Select none";
   public string DeleteSelectedOption = "Delete selected";
   public string DuplicateSelectedOption = "Duplicate selected";
   public string MoveSelectedOption = "Move selected";
-  public string MapsMenuOption = "Maps menu";
+  public string MapMenuOption = "Maps menu";
   public string MapsMenuDescription = "Play Another Map";
   public string SaveMapOption = "Save Map";
   public string SaveMapDescription = "Save Your Construction";
@@ -406,11 +406,11 @@ public class LocalizedStrings : MonoBehaviour {
   public string LoadMapDescription = "Load A Saved Project";
   public string RestartMapOption = "Restart map";
   public string RestartMapDescription = "Clean and restart this map";
-  public string AutoRoadwayOption = "Auto Roadway";
+  public string DeckOption = "Auto Roadway";
   public string AutoRoadwayDescription = "Auto build Roadway";
-  public string CrossBarsOption = "Cross bars";
+  public string CrossbarsOption = "Cross bars";
   public string CrossBarsDescription = "Auto build cross bars";
-  public string BuildMirrorOption = "Build mirror";
+  public string MirrorBuildOption = "Build mirror";
   public string BuildMirrorDescription = "Auto build mirror structure";
   public string ExpertModeOption = "Expert mode";
   public string ExpertModeDescription = "Turn to expert mode (x)";
@@ -522,11 +522,11 @@ public class LocalizedStrings : MonoBehaviour {
   public string ed70 = "Fixed height: ";
   public string PlayCustomMapsOption = "Play custom Maps";
   public string WorldRecordsOption = "World records";
-  public string LevelScoreOption = "Level score";
+  public string LevelScoreLabel = "Level score";
   public string TotalScoreOption = "Total score";
   public string WorldRecordsTitle = "World records";
   public string CheapestBridgesOption = "Cheapest Bridges";
-  public string LeastPiecesOption = "Least structural pieces";
+  public string FewestPartsLabel = "Least structural pieces";
   public string LightestBridgesOption = "Lightest bridges";
   public string pagina = "Page ";
   public string records = " Records";
@@ -537,7 +537,7 @@ public class LocalizedStrings : MonoBehaviour {
   public string lista_rank3 = "World ranking: Weight";
   public string FinishedTitle = "Finished";
   public string CongratulationsTitle = "Congratulations";
-  public string GameFinishedMessage = "You finished the game! ";
+  public string GameCompletedMessage = "You finished the game! ";
   public string FinalScoreLabel = "Your final score: ";
   public string WorldRankingPositionLabel = "World's ranking position:";
   /// <summary>
@@ -592,12 +592,12 @@ public class LocalizedStrings : MonoBehaviour {
   public string demo02 = "Demo version";
   public string copy3 = "Internal Error 7394";
   /// <summary>
-  /// This differs from MouseNavigationHelp only in the fourth mouse line. It keeps the same line
-  /// count, so the rows still pair with MouseNavigationActions.
+  /// This differs from HelpMouseControls only in the fourth mouse line. It keeps the same line
+  /// count, so the rows still pair with HelpMouseControlsDetails.
   /// </summary>
   public string MacMouseNavigationHelp = "Mouse navigation\n\nButton 1 \nButton 2\nButton 2 + move\nButton 2 + ctrl \nMouse wheel \n\nKeyboard navigation\n\nW-a-s-d\nW-a-s-d + shift \nW-a-s-d + ctrl \nArrows \nArrows + ctrl\nK - z";
   /// <summary>
-  /// This is the same layout as KeyShortcutsHelp with "fn+" before each function key. It has the
+  /// This is the same layout as HelpFunctionKeys with "fn+" before each function key. It has the
   /// same line breaks, so the rows still pair with KeyShortcutsActions.
   /// </summary>
   public string MacKeyShortcutsHelp = "Keys / shortcuts\n\n fn+f1 \n fn+f2 \n fn+f3 \n fn+f4 \n\n fn+f5 \n fn+f6 \n fn+f7 \n fn+f8 \n\n fn+f9 \n fn+f10 \n fn+f11 \n fn+f12 ";

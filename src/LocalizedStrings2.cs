@@ -27,32 +27,32 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string hint_resetoptions;
     public string close;
     public string som;
-    public string NewGame;
+    public string NewGameLabel;
     public string MoreOptions;
     public string FewerOptions;
-    public string ContinueMenu;
-    public string CreateMaps;
+    public string ContinueLabel;
+    public string CreateMapsOption;
     public string HelpWelcomeTitle;
-    public string HelpWelcomeBody;
+    public string WelcomeHelpText;
     public string HelpControlsTitle;
     public string HelpMouseControls;
     public string HelpMouseControlsDetails;
-    public string HelpControlsTitle2;
-    public string HelpKeysFunction;
-    public string HelpKeysFunctionDetails;
+    public string HelpControlsIITitle;
+    public string HelpFunctionKeys;
+    public string KeyShortcutsActions;
     public string HelpMaterialKeys;
-    public string HelpMaterialKeysDetails;
-    public string HelpExpertTitle;
+    public string HelpMaterialActions;
+    public string HelpControlsIIITitle;
     public string HelpExpertKeys;
-    public string HelpExpertKeysDetails;
+    public string HelpExpertActions;
     public string HelpExpertKeysExtra;
-    public string HelpExpertKeysMore;
-    public string ChooseMapGroup;
+    public string ViewKeysActions;
+    public string ChooseMapGroupTitle;
     public string grupo1;
     public string grupo2;
     public string grupo3;
     public string grupo4;
-    public string ChooseLevel;
+    public string ChooseLevelTitle;
     public string MapLabel;
     public string tests;
     public string materiais;
@@ -81,16 +81,16 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string t_anchor2;
     public string MarkerLabel;
     public string NewGameTitle;
-    public string EnterNamePrompt;
+    public string EnterNameTitle;
     public string OptionsTitle;
     public string GraphicsQualityLabel;
-    public string QualityRange;
+    public string GraphicsQualityLevels;
     public string VegetationLabel;
     public string VegetationRange;
     public string MusicVolumeLabel;
     public string MasterVolumeLabel;
     public string GridTransparencyLabel;
-    public string ShakeCameraLabel;
+    public string CameraShakeLabel;
     public string AutoCamerasLabel;
     public string HighlightBrokenLabel;
     public string DaySimulationLabel;
@@ -212,34 +212,34 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string BuildOptionsLabel;
     public string AvailableMaterialsLabel;
     public string next;
-    public string ConstraintMovementTitle;
+    public string MovementStressOption;
     public string ConstraintMovementDesc;
-    public string ConstraintAnchorsTitle;
+    public string StressJointsOption;
     public string ConstraintAnchorsDesc;
-    public string ConstraintAngularTitle;
+    public string AngularStressOption;
     public string ConstraintAngularDesc;
-    public string ConstraintTotalTitle;
+    public string TotalStressOption;
     public string ConstraintTotalDesc;
-    public string NoConstraintDisplay;
+    public string NoStressOption;
     public string HideConstraintsDesc;
     public string CarsTest;
-    public string CarsTestDesc;
+    public string CarsTestDescription;
     public string TrucksTest;
-    public string TrucksTestDesc;
+    public string BusesTestDescription;
     public string TrainTest;
-    public string TrainTestDesc;
+    public string TrainTestDescription;
     public string ShipTest;
-    public string BoatTestDesc;
+    public string ShipTestDescription;
     public string WindStormTest;
-    public string TornadoTestDesc;
+    public string WindTestDescription;
     public string EarthquakeTest;
-    public string EarthquakeTestDesc;
+    public string EarthquakeTestDescription;
     public string OpenBridgeLabel;
     public string CloseBridgeLabel;
     public string TestUpperBridge;
     public string LowerBridgeLabel;
     public string TanksTest;
-    public string TanksTestDesc;
+    public string TanksTestDescription;
     public string slower;
     public string faster;
     public string falhou;
@@ -249,10 +249,10 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string CenterCameraLabel;
     public string CamerasLabel;
     public string ShowConstraintTitle;
-    public string AutoCameraLabel;
-    public string RunOfficialTests;
-    public string SimulationSpeedLabel;
-    public string ManualTests;
+    public string AutoActionCameraOption;
+    public string RunOfficialTestsOption;
+    public string SimulationSpeedOption;
+    public string ManualTestsOption;
     public string BridgeInfoTitle;
     public string TotalCostLabel;
     public string TotalWeightLabel;
@@ -262,7 +262,7 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string BridgeLengthLabel;
     public string BudgetLabel;
     public string BuildInfoTitle;
-    public string AnchorsUsedLabel;
+    public string JointsUsedLabel;
     public string FixedLabel;
     public string LinksTotalLabel;
     public string BrokenCountLabel;
@@ -273,22 +273,22 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string AutoFocusDesc;
     public string PresentationMode;
     public string PresentationModeDesc;
-    public string CarCamera1;
+    public string VehicleCamera1Option;
     public string RearCameraDesc;
-    public string CarCamera2;
+    public string VehicleCamera2Option;
     public string SideCameraDesc;
-    public string CarCamera3;
+    public string VehicleCamera3Option;
     public string FrontCameraDesc;
-    public string ChangeCar;
+    public string ChangeCarOption;
     public string ChangeCarDesc;
     public string NewRecordTitle;
     public string RecordMessage;
-    public string OldRecordTitle;
-    public string BridgeCostLabel;
-    public string EnterNamePrompt2;
+    public string OldRecordLabel;
+    public string YourBridgeCostLabel;
+    public string TypeYourNameLabel;
     public string FinishedPrefix;
-    public string NextLevelButton;
-    public string ContinueLevelButton;
+    public string NextLevelOption;
+    public string ContinueLevelOption;
     public string ResultCostLabel;
     public string ResultWeightLabel;
     public string ResultStructureLabel;
@@ -307,41 +307,41 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string RightMarginView;
     public string TopView;
     public string CenteredView;
-    public string SelectionMoveHint;
-    public string SelectionLabel;
-    public string SelectNothing;
-    public string DeleteSelection;
-    public string CopySelection;
-    public string MoveSelection;
-    public string MapMenuTitle;
+    public string MoveSelectionHint;
+    public string SelectionPrefix;
+    public string SelectNothingOption;
+    public string DeleteSelectedOption;
+    public string DuplicateSelectedOption;
+    public string MoveSelectedOption;
+    public string MapMenuOption;
     public string MapMenuDesc;
-    public string SaveMapTitle2;
+    public string SaveMapOption;
     public string SaveMapDesc;
-    public string LoadMapTitle;
+    public string LoadMapOption;
     public string LoadMapDesc;
-    public string RestartMapTitle;
+    public string RestartMapOption;
     public string RestartMapDesc;
-    public string RoadAutoTitle;
+    public string DeckOption;
     public string RoadAutoDesc;
-    public string CrossbeamsAutoTitle;
+    public string CrossbarsOption;
     public string CrossbeamsAutoDesc;
-    public string MirrorsAutoTitle;
+    public string MirrorBuildOption;
     public string MirrorsAutoDesc;
-    public string ExpertModeTitle;
+    public string ExpertModeOption;
     public string ExpertModeDesc;
     public string NormalModeTitle;
     public string NormalModeDesc;
     public string SimpleStructure;
-    public string FrameFrontHint;
-    public string FrameBackHint;
+    public string GridForwardOption;
+    public string GridBackwardOption;
     public string ConfirmButton;
     public string InfoLabel;
-    public string RestartWarning;
-    public string LoadWarning;
-    public string NameRequired;
-    public string ProfileSlotsFull;
-    public string DeleteProfileWarning;
-    public string QuitGameConfirm;
+    public string RestartConfirmMessage;
+    public string LoadConfirmMessage;
+    public string ProfileNamePrompt;
+    public string ProfileSlotsFullMessage;
+    public string DeleteProfileConfirm;
+    public string ExitGameConfirm;
     public string sim;
     public string cancel;
     public string exit;
@@ -403,7 +403,7 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string mensagem94;
     public string mensagem95;
     public string mensagem96;
-    public string ProfileInUseWarning;
+    public string ProfileInUseMessage;
     public string ed51;
     public string ed52;
     public string ed53;
@@ -424,14 +424,14 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string ed68;
     public string ed69;
     public string ed70;
-    public string PlayCustomMaps;
-    public string WorldRecordsTitle;
+    public string PlayCustomMapsOption;
+    public string WorldRecordsOption;
     public string LevelScoreLabel;
     public string TotalScoreLabel;
     public string WorldRecordsLabel;
-    public string CheapestBridgesLabel;
+    public string CheapestBridgesOption;
     public string FewestPartsLabel;
-    public string LightestBridgesLabel;
+    public string LightestBridgesOption;
     public string pagina;
     public string records;
     public string ante_page;
@@ -441,9 +441,9 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string lista_rank3;
     public string FinishedTitle;
     public string CongratulationsLabel;
-    public string GameCompletedLabel;
+    public string GameCompletedMessage;
     public string FinalScoreLabel;
-    public string WorldRankLabel;
+    public string WorldRankingPositionLabel;
     public string moeda;
     public string sem_recorde;
     public string q08;
@@ -464,7 +464,7 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string ed72;
     public string ed73;
     public string q12;
-    public string DuplicateProfileWarning;
+    public string DuplicateProfileNameMessage;
     public string mapa_custom;
     public string ColorMode;
     public string ColorModeNormal;
@@ -505,15 +505,15 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.hint_resetoptions = "Réinitialiser options";
         this.close = "Fermer";
         this.som = "Son oui/non";
-        this.NewGame = "Nouvelle partie";
+        this.NewGameLabel = "Nouvelle partie";
         this.MoreOptions = "Plus d\'options";
         this.FewerOptions = "Moins d\'options";
-        this.ContinueMenu = "Continuer";
-        this.CreateMaps = "Créer cartes";
+        this.ContinueLabel = "Continuer";
+        this.CreateMapsOption = "Créer cartes";
         this.HelpWelcomeTitle = "Aide - Bienvenue";
         // Each \n starts a new line in the help panel, and \n\n leaves a blank line between
         // paragraphs.
-        this.HelpWelcomeBody = "Bienvenue dans Bridge Project\u00A0! \n\nLe jeu consiste à construire des ponts à l\'aide de matériaux divers.\nVotre construction sera testé de différentes façons et devra supporter des véhicules de poids variables.\n\nChoisissez les matériaux et concevez votre pont à chaque niveau.\nLes solutions sont quasiment infinies.\n\nAmusez-vous avec Bridge Project\u00A0!";
+        this.WelcomeHelpText = "Bienvenue dans Bridge Project\u00A0! \n\nLe jeu consiste à construire des ponts à l\'aide de matériaux divers.\nVotre construction sera testé de différentes façons et devra supporter des véhicules de poids variables.\n\nChoisissez les matériaux et concevez votre pont à chaque niveau.\nLes solutions sont quasiment infinies.\n\nAmusez-vous avec Bridge Project\u00A0!";
         this.HelpControlsTitle = "Aide - Commandes";
         // This string and HelpMouseControlsDetails are read as two columns. The nth line here
         // names an input and the nth line of the details names its action. Both begin with two
@@ -525,39 +525,39 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         // souris" heading and its blank line, and the run of \n after the zoom entry skips past
         // the "Au clavier" heading. Its line count must stay equal to the left column.
         this.HelpMouseControlsDetails = "\n\nCréer structure \nSélect. objet \nRotation caméra \nDéplacer camera \nZoom av. / arr. \n\n\n\nDéplacer caméra \nRotation caméra \nAccélérer déplac. caméra \nRotation caméra \nAccélérer rotation caméra \nZoom av. / arr.";
-        this.HelpControlsTitle2 = "Aide - Commandes (2)";
+        this.HelpControlsIITitle = "Aide - Commandes (2)";
         // Left column of function keys in groups of four separated by blank lines. Its rows line
-        // up one to one with HelpKeysFunctionDetails. MacKeysFunction repeats this exact layout
+        // up one to one with KeyShortcutsActions. MacKeysFunction repeats this exact layout
         // with a "fn+" prefix, so a change here must be mirrored there.
-        this.HelpKeysFunction = "Touches / raccourcis\n\n f1 \n f2 \n f3 \n f4 \n\n f5 \n f6 \n f7 \n f8 \n\n f9 \n f10 \n f11 \n f12 ";
-        // Right column for HelpKeysFunction. It keeps the same \n\n start and the same blank lines
+        this.HelpFunctionKeys = "Touches / raccourcis\n\n f1 \n f2 \n f3 \n f4 \n\n f5 \n f6 \n f7 \n f8 \n\n f9 \n f10 \n f11 \n f12 ";
+        // Right column for HelpFunctionKeys. It keeps the same \n\n start and the same blank lines
         // between groups of four, so f1 through f12 each sit beside their action.
-        this.HelpKeysFunctionDetails = "\n\n Caméra #1 - par défaut \n Camera top view \n Caméra marge gauche \n Caméra marge droite \n\n Caméra véhicule #1 \n Caméra véhicule #2 \n Caméra véhicule #3 \n Caméra véhicule #4 \n\n Sauvegarder carte \n Charger carte \n Menu Options \n Capture d\'écran";
-        // Keys 1 to 8 paired row by row with HelpMaterialKeysDetails. The nth number sits beside
+        this.KeyShortcutsActions = "\n\n Caméra #1 - par défaut \n Camera top view \n Caméra marge gauche \n Caméra marge droite \n\n Caméra véhicule #1 \n Caméra véhicule #2 \n Caméra véhicule #3 \n Caméra véhicule #4 \n\n Sauvegarder carte \n Charger carte \n Menu Options \n Capture d\'écran";
+        // Keys 1 to 8 paired row by row with HelpMaterialActions. The nth number sits beside
         // the nth material line of that string, whatever order the hint_mat fields use.
         this.HelpMaterialKeys = "Matériaux\n\n 1 \n 2 \n 3 \n 4 \n 5 \n 6 \n 7 \n 8";
         // Right column for HelpMaterialKeys. It holds eight entries after the leading \n\n, one
         // per key line.
-        this.HelpMaterialKeysDetails = "\n\n Utiliser bois \n Utiliser fer \n Utiliser acier \n Utiliser câbles \n Utiliser pistons \n Câbles de suspension \n Bases béton \n Utiliser chaussée";
-        this.HelpExpertTitle = "Aide - Commandes (3)";
+        this.HelpMaterialActions = "\n\n Utiliser bois \n Utiliser fer \n Utiliser acier \n Utiliser câbles \n Utiliser pistons \n Câbles de suspension \n Bases béton \n Utiliser chaussée";
+        this.HelpControlsIIITitle = "Aide - Commandes (3)";
         // The first line is the mode title. Seven keys follow, then a blank line, then six more.
-        // HelpExpertKeysDetails starts with a single \n so its rows fall beside these keys. The
+        // HelpExpertActions starts with a single \n so its rows fall beside these keys. The
         // same blank gap must be kept in both strings.
         this.HelpExpertKeys = "Mode expert \n x \n l \n b \n n \n m \n r \n f \n\n u \n o \n + \n - \n t \n p";
         // Right column for HelpExpertKeys: 7 actions, a blank line, then 6 actions, matching the
         // key list row for row.
-        this.HelpExpertKeysDetails = "\n Expert / Mode normal \n Structure simple \n Construire traverses \n Construire terrasse  \n Construire miroir \n Niveau grille sup. \n Niveau grille inf. \n\n Annuler \n Rétablir \n Allonger journée \n Réduire journée \n Lancer/arrêter simulation \n Simulation en pause";
-        // Four key names that pair line by line with the four actions in HelpExpertKeysMore.
+        this.HelpExpertActions = "\n Expert / Mode normal \n Structure simple \n Construire traverses \n Construire terrasse  \n Construire miroir \n Niveau grille sup. \n Niveau grille inf. \n\n Annuler \n Rétablir \n Allonger journée \n Réduire journée \n Lancer/arrêter simulation \n Simulation en pause";
+        // Four key names that pair line by line with the four actions in ViewKeysActions.
         // m208c_mac is the Mac counterpart and must keep four lines too.
         this.HelpExpertKeysExtra = " Entrée \n Espace \n Inser \n Haut";
         // Four actions, one per key line of HelpExpertKeysExtra or m208c_mac.
-        this.HelpExpertKeysMore = "Redémarrer carte \n Mode sélection \n Infos pont \n Centrer caméra";
-        this.ChooseMapGroup = "Choisir groupe de cartes";
+        this.ViewKeysActions = "Redémarrer carte \n Mode sélection \n Infos pont \n Centrer caméra";
+        this.ChooseMapGroupTitle = "Choisir groupe de cartes";
         this.grupo1 = "Rurales";
         this.grupo2 = "Urbaines";
         this.grupo3 = "Canyons";
         this.grupo4 = "Variées";
-        this.ChooseLevel = "Choix niveau";
+        this.ChooseLevelTitle = "Choix niveau";
         // Ends with a space because the map name or number is appended directly, as in "Carte :
         // 3".
         this.MapLabel = "Carte\u00A0: ";
@@ -579,7 +579,7 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.RoadVariant2 = "Chaussée";
         this.RoadVariant3 = "Chaussée";
         // hint_mat1..8 follow the order of the MaterialX fields above rather than the numbering in
-        // HelpMaterialKeysDetails, so the numbers in these names do not match the help keys.
+        // HelpMaterialActions, so the numbers in these names do not match the help keys.
         this.hint_mat1 = "Utiliser bois";
         this.hint_mat2 = "Utiliser acier";
         this.hint_mat3 = "Utiliser câbles";
@@ -592,7 +592,7 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.t_anchor2 = "Raccord ouvert";
         this.MarkerLabel = "M";
         this.NewGameTitle = "Nouvelle partie";
-        this.EnterNamePrompt = "Tapez votre nom";
+        this.EnterNameTitle = "Tapez votre nom";
         this.OptionsTitle = "Options";
         // The leading space indents these option labels. Keep it if the labels are to stay aligned
         // with each other.
@@ -600,15 +600,15 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         // The run of spaces pushes the second word toward the right end of the slider the label
         // sits under. Changing the spacing or translating the words changes where "Maximale"
         // lands.
-        this.QualityRange = "Minimale                    Maximale";
+        this.GraphicsQualityLevels = "Minimale                    Maximale";
         this.VegetationLabel = " Végétation";
-        // Same spacing trick as QualityRange, placing the two words under the ends of the
+        // Same spacing trick as GraphicsQualityLevels, placing the two words under the ends of the
         // vegetation slider.
         this.VegetationRange = "Aucune                     Abondante";
         this.MusicVolumeLabel = " Volume musique";
         this.MasterVolumeLabel = " Volume général";
         this.GridTransparencyLabel = " Transparence grille";
-        this.ShakeCameraLabel = "Secouer caméra";
+        this.CameraShakeLabel = "Secouer caméra";
         this.AutoCamerasLabel = "Caméras automatiques";
         this.HighlightBrokenLabel = "Pièces cassées en surbrillance";
         this.DaySimulationLabel = "Simulation journée";
@@ -751,36 +751,36 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.BuildOptionsLabel = "Options de montage";
         this.AvailableMaterialsLabel = "Matières disponibles";
         this.next = "Niveau supérieur";
-        this.ConstraintMovementTitle = "Contrainte de mouvement";
+        this.MovementStressOption = "Contrainte de mouvement";
         this.ConstraintMovementDesc = "Contrainte basée sur le mouvement";
-        this.ConstraintAnchorsTitle = "Contrainte aux raccords";
+        this.StressJointsOption = "Contrainte aux raccords";
         this.ConstraintAnchorsDesc = "Contrainte exercée sur les raccords";
-        this.ConstraintAngularTitle = "Contrainte angulaire";
+        this.AngularStressOption = "Contrainte angulaire";
         this.ConstraintAngularDesc = "Contrainte basée sur le mouvement angulaire";
-        this.ConstraintTotalTitle = "Contrainte totale";
+        this.TotalStressOption = "Contrainte totale";
         this.ConstraintTotalDesc = "Afficher contrainte totale";
-        this.NoConstraintDisplay = "Ne pas afficher";
+        this.NoStressOption = "Ne pas afficher";
         this.HideConstraintsDesc = "Masquer les contraintes";
         this.CarsTest = "Voitures";
         // Each test description ends with an open parenthesis. The displaying code appends the
         // load text and the closing parenthesis, so the "(" must stay at the end.
-        this.CarsTestDesc = "Tester avec des voitures (";
+        this.CarsTestDescription = "Tester avec des voitures (";
         this.TrucksTest = "Camions";
-        this.TrucksTestDesc = "Tester avec un bus (";
+        this.BusesTestDescription = "Tester avec un bus (";
         this.TrainTest = "Train";
-        this.TrainTestDesc = "Tester avec un train (";
+        this.TrainTestDescription = "Tester avec un train (";
         this.ShipTest = "Bateau";
-        this.BoatTestDesc = "Tester avec un bateau (";
+        this.ShipTestDescription = "Tester avec un bateau (";
         this.WindStormTest = "Tornade";
-        this.TornadoTestDesc = "Tester par vent fort (";
+        this.WindTestDescription = "Tester par vent fort (";
         this.EarthquakeTest = "Séisme";
-        this.EarthquakeTestDesc = "Tester avec un séisme (";
+        this.EarthquakeTestDescription = "Tester avec un séisme (";
         this.OpenBridgeLabel = "Ouvrir votre pont";
         this.CloseBridgeLabel = "Fermer votre pont";
         this.TestUpperBridge = "Test pont supérieur";
         this.LowerBridgeLabel = "Pont inférieur";
         this.TanksTest = "Chars";
-        this.TanksTestDesc = "Tester avec des chars (";
+        this.TanksTestDescription = "Tester avec des chars (";
         this.slower = "Moins vite";
         this.faster = "Plus vite";
         this.falhou = "Pont raté";
@@ -792,10 +792,10 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.CenterCameraLabel = "Centrer caméra";
         this.CamerasLabel = "Caméras";
         this.ShowConstraintTitle = "Afficher contrainte";
-        this.AutoCameraLabel = "Caméra automatique ";
-        this.RunOfficialTests = "Lancer tests officiels";
-        this.SimulationSpeedLabel = "Vitesse de simulation";
-        this.ManualTests = "Tests manuels";
+        this.AutoActionCameraOption = "Caméra automatique ";
+        this.RunOfficialTestsOption = "Lancer tests officiels";
+        this.SimulationSpeedOption = "Vitesse de simulation";
+        this.ManualTestsOption = "Tests manuels";
         this.BridgeInfoTitle = "Infos pont";
         this.TotalCostLabel = "Coût total\u00A0:";
         this.TotalWeightLabel = "Poids total\u00A0:";
@@ -806,7 +806,7 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.BridgeLengthLabel = " Longueur pont (m)";
         this.BudgetLabel = "Budget ";
         this.BuildInfoTitle = "Infos construction";
-        this.AnchorsUsedLabel = "Raccords utilisés";
+        this.JointsUsedLabel = "Raccords utilisés";
         this.FixedLabel = " Fixes";
         this.LinksTotalLabel = "Liens (total)";
         this.BrokenCountLabel = "Cassés";
@@ -817,23 +817,23 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.AutoFocusDesc = "Lier caméra au curseur";
         this.PresentationMode = "Présentation";
         this.PresentationModeDesc = "Le chemin de caméra affiche la carte";
-        this.CarCamera1 = "Caméra voiture #1";
+        this.VehicleCamera1Option = "Caméra voiture #1";
         this.RearCameraDesc = "Caméra arrière";
-        this.CarCamera2 = "Caméra voiture #2";
+        this.VehicleCamera2Option = "Caméra voiture #2";
         this.SideCameraDesc = "Caméra latérale";
-        this.CarCamera3 = "Caméra voiture #3";
+        this.VehicleCamera3Option = "Caméra voiture #3";
         this.FrontCameraDesc = "Caméra avant";
-        this.ChangeCar = "Changer de voiture";
+        this.ChangeCarOption = "Changer de voiture";
         this.ChangeCarDesc = "Focus sur autre voiture";
         this.NewRecordTitle = "Nouveau record";
         this.RecordMessage = "Bravo\u00A0! \nVous avez battu un record pour cette carte.\nPonts les moins chers\u00A0:";
-        this.OldRecordTitle = "Ancien record";
-        this.BridgeCostLabel = "Votre pont coûte";
+        this.OldRecordLabel = "Ancien record";
+        this.YourBridgeCostLabel = "Votre pont coûte";
         // The trailing space leaves room before the name the player types.
-        this.EnterNamePrompt2 = "Tapez votre nom\u00A0: ";
+        this.TypeYourNameLabel = "Tapez votre nom\u00A0: ";
         this.FinishedPrefix = "Terminé\u00A0: ";
-        this.NextLevelButton = "Niveau suivant";
-        this.ContinueLevelButton = "Continuer à ce niveau";
+        this.NextLevelOption = "Niveau suivant";
+        this.ContinueLevelOption = "Continuer à ce niveau";
         this.ResultCostLabel = "Coût total\u00A0:";
         this.ResultWeightLabel = "Poids total\u00A0: ";
         this.ResultStructureLabel = "Total structure\u00A0: ";
@@ -852,45 +852,45 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.RightMarginView = "Marge droite";
         this.TopView = "Vue supérieure";
         this.CenteredView = "Vue centrée";
-        this.SelectionMoveHint = "Déplacement sélection \n (cliquer pour terminer)";
+        this.MoveSelectionHint = "Déplacement sélection \n (cliquer pour terminer)";
         // Ends with a line break and "(" so that the selection count and closing text follow on
         // the second line.
-        this.SelectionLabel = "Sélection \n (";
-        this.SelectNothing = "Ne rien sélectionner";
-        this.DeleteSelection = "Supprimer sélection";
-        this.CopySelection = "Copier sélection";
-        this.MoveSelection = "Déplacer sélection";
-        this.MapMenuTitle = "Menu cartes";
+        this.SelectionPrefix = "Sélection \n (";
+        this.SelectNothingOption = "Ne rien sélectionner";
+        this.DeleteSelectedOption = "Supprimer sélection";
+        this.DuplicateSelectedOption = "Copier sélection";
+        this.MoveSelectedOption = "Déplacer sélection";
+        this.MapMenuOption = "Menu cartes";
         this.MapMenuDesc = "Jouer une autre carte";
-        this.SaveMapTitle2 = "Sauvegarder carte";
+        this.SaveMapOption = "Sauvegarder carte";
         this.SaveMapDesc = "Sauvegarder votre construction";
-        this.LoadMapTitle = "Charger carte";
+        this.LoadMapOption = "Charger carte";
         this.LoadMapDesc = "Charger projet sauvegardé";
-        this.RestartMapTitle = "Redémarrer carte";
+        this.RestartMapOption = "Redémarrer carte";
         this.RestartMapDesc = "Effacer et redémarrer cette carte";
-        this.RoadAutoTitle = "Chaussée";
+        this.DeckOption = "Chaussée";
         this.RoadAutoDesc = "Construction automatique de chaussée";
-        this.CrossbeamsAutoTitle = "Traverses";
+        this.CrossbarsOption = "Traverses";
         this.CrossbeamsAutoDesc = "Construction automatique de traverses";
-        this.MirrorsAutoTitle = "Miroirs";
+        this.MirrorBuildOption = "Miroirs";
         this.MirrorsAutoDesc = "Construction automatique de miroirs";
-        this.ExpertModeTitle = "Mode expert";
+        this.ExpertModeOption = "Mode expert";
         // The "(x)" names the same toggle key listed first in HelpExpertKeys.
         this.ExpertModeDesc = "Passer en mode expert (x)";
         this.NormalModeTitle = "Mode normal";
         this.NormalModeDesc = "Passer en mode normal (x)";
         this.SimpleStructure = "Structure simple";
         // The key names in parentheses are shown to the player as typed and are not translated.
-        this.FrameFrontHint = "Trame devant (pgdn)";
-        this.FrameBackHint = "Trame derrière (pgup)";
+        this.GridForwardOption = "Trame devant (pgdn)";
+        this.GridBackwardOption = "Trame derrière (pgup)";
         this.ConfirmButton = "Confirmer";
         this.InfoLabel = "Infos";
-        this.RestartWarning = "Recommencer la carte entraînera la perte de la construction en cours. \n\nRecommencer quand même\u00A0?";
-        this.LoadWarning = "Le chargement d\'une carte sauvegardée entraînera la perte de la construction en cours. \n\nCharger quand même\u00A0?";
-        this.NameRequired = "Veuillez saisir un nom pour votre profil.";
-        this.ProfileSlotsFull = "Tous les emplacements de profil sont occupés.\n\nSupprimez un profil avant d\'en créer un autre.";
-        this.DeleteProfileWarning = "Les profils supprimés ne peuvent être récupérés.\n\nVoulez-vous vraiment supprimer le profil sélectionné\u00A0?";
-        this.QuitGameConfirm = "Voulez-vous quitter le jeu\u00A0?";
+        this.RestartConfirmMessage = "Recommencer la carte entraînera la perte de la construction en cours. \n\nRecommencer quand même\u00A0?";
+        this.LoadConfirmMessage = "Le chargement d\'une carte sauvegardée entraînera la perte de la construction en cours. \n\nCharger quand même\u00A0?";
+        this.ProfileNamePrompt = "Veuillez saisir un nom pour votre profil.";
+        this.ProfileSlotsFullMessage = "Tous les emplacements de profil sont occupés.\n\nSupprimez un profil avant d\'en créer un autre.";
+        this.DeleteProfileConfirm = "Les profils supprimés ne peuvent être récupérés.\n\nVoulez-vous vraiment supprimer le profil sélectionné\u00A0?";
+        this.ExitGameConfirm = "Voulez-vous quitter le jeu\u00A0?";
         this.sim = "Oui";
         this.cancel = "Annuler";
         this.exit = "Quitter le jeu";
@@ -959,7 +959,7 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.mensagem94 = "Taille minimale requise";
         this.mensagem95 = "Obstacle détecté";
         this.mensagem96 = "Aucune sélection";
-        this.ProfileInUseWarning = "Profil en cours d\'utilisation. \nChargez un autre profil pour pouvoir supprimer celui-ci.";
+        this.ProfileInUseMessage = "Profil en cours d\'utilisation. \nChargez un autre profil pour pouvoir supprimer celui-ci.";
         this.ed51 = "Modifier carte";
         this.ed52 = "Sauvegarde...";
         this.ed53 = "Veuillez patienter...";
@@ -980,14 +980,14 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.ed68 = "Taille pinceau\u00A0: ";
         this.ed69 = "Force\u00A0: ";
         this.ed70 = "Hauteur fixe\u00A0: ";
-        this.PlayCustomMaps = "Jouer cartes personnalisées";
-        this.WorldRecordsTitle = "Records mondiaux";
+        this.PlayCustomMapsOption = "Jouer cartes personnalisées";
+        this.WorldRecordsOption = "Records mondiaux";
         this.LevelScoreLabel = "Score niveau";
         this.TotalScoreLabel = "Score total";
         this.WorldRecordsLabel = "Records mondiaux";
-        this.CheapestBridgesLabel = "Ponts les moins chers";
+        this.CheapestBridgesOption = "Ponts les moins chers";
         this.FewestPartsLabel = "Le moins de pièces structurelles";
-        this.LightestBridgesLabel = "Ponts les plus légers";
+        this.LightestBridgesOption = "Ponts les plus légers";
         // Built into a page indicator with the page number appended. records likewise begins with
         // a space because it follows a number.
         this.pagina = " Page ";
@@ -999,9 +999,9 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.lista_rank3 = "Classement mondial\u00A0: poids";
         this.FinishedTitle = "Terminé";
         this.CongratulationsLabel = "Félicitations";
-        this.GameCompletedLabel = "Vous avez terminé le jeu\u00A0!";
+        this.GameCompletedMessage = "Vous avez terminé le jeu\u00A0!";
         this.FinalScoreLabel = "Votre score final\u00A0: ";
-        this.WorldRankLabel = "Position classement mondial\u00A0: ";
+        this.WorldRankingPositionLabel = "Position classement mondial\u00A0: ";
         // The currency symbol is kept apart from the amounts so it can be placed next to any cost.
         this.moeda = "€";
         this.sem_recorde = "(aucune info)";
@@ -1024,7 +1024,7 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.ed73 = "Supprimer fichier";
         // Ends with a line break so the name of the map to delete is appended on its own line.
         this.q12 = "Toute carte supprimée devient inutilisable. \nConfirmer suppression carte personnalisée\u00A0:\n";
-        this.DuplicateProfileWarning = "Un autre profil porte le même nom. \nVeuillez renommer votre profil.";
+        this.DuplicateProfileNameMessage = "Un autre profil porte le même nom. \nVeuillez renommer votre profil.";
         this.mapa_custom = "Carte";
         this.ColorMode = "Mode couleur";
         this.ColorModeNormal = "Mode couleur normal";
@@ -1047,11 +1047,11 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         // Mac copy of HelpMouseControls. Only the fourth input line differs, so the row count and
         // blank lines must stay identical for HelpMouseControlsDetails to line up.
         this.MacMouseControls = "Navigation souris\n\nBouton 1 \nBouton 2\nBouton 2 + déplacer\nBouton 2 + ctrl \nMollette souris \n\nAu clavier\n\nZ-q-s-d\nZ-q-s-d + Maj. \nZ-q-s-d + Ctrl \nFlèches \nFlèches + Ctrl\nK - z";
-        // Mac copy of HelpKeysFunction with the "fn+" prefix. It keeps the same groups of four and
-        // blank lines so HelpKeysFunctionDetails still lines up row for row.
+        // Mac copy of HelpFunctionKeys with the "fn+" prefix. It keeps the same groups of four and
+        // blank lines so KeyShortcutsActions still lines up row for row.
         this.MacKeysFunction = "Touches / raccourcis\n\n fn+f1 \n fn+f2 \n fn+f3 \n fn+f4 \n\n fn+f5 \n fn+f6 \n fn+f7 \n fn+f8 \n\n fn+f9 \n fn+f10 \n fn+f11 \n fn+f12 ";
         // Mac counterpart of HelpExpertKeysExtra. It keeps four lines with the same leading spaces
-        // so HelpExpertKeysMore lines up beside it.
+        // so ViewKeysActions lines up beside it.
         this.m208c_mac = " Entrée \n Espace \n Y \n H";
     }
     

@@ -26,30 +26,30 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string hint_continue = "Продолжить";
     public string hint_resetoptions = "Исходные параметры";
     public string close = "Закрыть";
-    public string Sound = "Звук вкл./выкл.";
-    public string NewGameWithDefaultPlayer = "Вася ПупкинНовая игра";
+    public string som = "Звук вкл./выкл.";
+    public string NewGameLabel = "Вася ПупкинНовая игра";
     public string MoreSettings = "Больше параметров";
     public string FewerSettings = "Меньше параметров";
-    public string ContinueGame = "Продолжить";
-    public string CreateMaps = "Создать карты";
+    public string ContinueLabel = "Продолжить";
+    public string CreateMapsOption = "Создать карты";
     public string HelpWelcomeTitle = "Справка: Добро пожаловать";
-    public string HelpWelcomeText = "Добро пожаловать в игру Проект моста! \n\nВаша задача - строить мосты, используя различные материалы.\nГотовый мост пройдет всесторонние испытания, ему придется выдерживать вес различных транспортных средств.\n\nНа каждом новом уровне вы заново будете создавать проект моста и выбирать материалы.\nВозможных решений существует бесчисленное количество.\n\nПроект моста вам обязательно понравится!";
+    public string WelcomeHelpText = "Добро пожаловать в игру Проект моста! \n\nВаша задача - строить мосты, используя различные материалы.\nГотовый мост пройдет всесторонние испытания, ему придется выдерживать вес различных транспортных средств.\n\nНа каждом новом уровне вы заново будете создавать проект моста и выбирать материалы.\nВозможных решений существует бесчисленное количество.\n\nПроект моста вам обязательно понравится!";
     public string HelpControlsTitle = "Справка: Управление";
     /// <summary>
-    /// This is the left column of a two-column help page, and HelpControlsActions is the right
+    /// This is the left column of a two-column help page, and HelpMouseControlsDetails is the right
     /// column. Each "\n" here must match one in the paired field, so that every control lines up
     /// with its action. Adding or removing a line in only one of the two shifts every row after it.
     /// </summary>
-    public string HelpControlsMouseKeyboard = "Управление при помощи мыши\n\nКнопка 1 \nКнопка 2\nКнопка 2 + перемещение\nКнопка 3 + перемещение \nКолесико мыши \n\nУправление при помощи клавиатуры\n\nW-A-S-D\nW-A-S-D + Shift \nW-A-S-D + Ctrl \nСтрелки \nСтрелки + Ctrl\nK - Z";
+    public string HelpMouseControls = "Управление при помощи мыши\n\nКнопка 1 \nКнопка 2\nКнопка 2 + перемещение\nКнопка 3 + перемещение \nКолесико мыши \n\nУправление при помощи клавиатуры\n\nW-A-S-D\nW-A-S-D + Shift \nW-A-S-D + Ctrl \nСтрелки \nСтрелки + Ctrl\nK - Z";
     /// <summary>
     /// The leading "\n\n" stands for the title line and blank line of the left column. The run of
     /// four "\n" stands for the blank line, the keyboard heading and the blank line that follows
     /// it. Keep these counts equal to the left column, or the rows drift.
     /// </summary>
-    public string HelpControlsActions = "\n\n        Создать постройку \n        Выбрать объект \n        Повернуть камеру \n        Передвинуть камеру \n        Изменить масштаб \n\n\n\nПередвинуть камеру \nПовернуть камеру \nБыстро передвинуть камеру \nПовернуть камеру \nБыстро повернуть камеру \nИзменить масштаб";
+    public string HelpMouseControlsDetails = "\n\n        Создать постройку \n        Выбрать объект \n        Повернуть камеру \n        Передвинуть камеру \n        Изменить масштаб \n\n\n\nПередвинуть камеру \nПовернуть камеру \nБыстро передвинуть камеру \nПовернуть камеру \nБыстро повернуть камеру \nИзменить масштаб";
     public string HelpControlsIITitle = "Справка: Управление II";
     /// <summary>
-    /// This is the key column for HelpFunctionKeysActions. It has a heading, a blank line, then
+    /// This is the key column for KeyShortcutsActions. It has a heading, a blank line, then
     /// groups of four keys separated by blank lines. Those blank lines must match the "\n\n" gaps
     /// in the action column.
     /// </summary>
@@ -58,7 +58,7 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     /// This has one row per key in HelpFunctionKeys, for F1 through F12 in the same order. The
     /// leading "\n\n" mirrors the heading line and the blank line of the key column.
     /// </summary>
-    public string HelpFunctionKeysActions = "\n\n Камера 1 - по умолчанию \n Камера сверху \n Камера слева \n Камера справа \n\n Камера на машине 1 \n Камера на машине 2 \n Камера на машине 3 \n Камера на машине 4 \n\n Сохранить карту \n Загрузить карту \n Меню параметров \n Скриншот";
+    public string KeyShortcutsActions = "\n\n Камера 1 - по умолчанию \n Камера сверху \n Камера слева \n Камера справа \n\n Камера на машине 1 \n Камера на машине 2 \n Камера на машине 3 \n Камера на машине 4 \n\n Сохранить карту \n Загрузить карту \n Меню параметров \n Скриншот";
     /// <summary>
     /// This is the key column for HelpMaterialActions. The digits 1 to 8 map row by row to the
     /// eight actions, so the order of the two fields must stay in step.
@@ -82,24 +82,24 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     /// </summary>
     public string HelpExpertActions = "\n Экспертный / обычный режим \n Простая конструкция \n Построить крестовые раскосы \n Положить настил  \n Построить симметричную часть \n Сетку вверх \n Сетку вниз \n\n Отменить \n Повторить \n Продлить день \n Сократить день \n Начать / остановить симуляцию \n Приостановить симуляцию";
     /// <summary>
-    /// This column lines up with HelpSpecialActions row by row. Neither field has a heading, so
+    /// This column lines up with ViewKeysActions row by row. Neither field has a heading, so
     /// both start directly with an entry.
     /// </summary>
-    public string HelpSpecialKeys = "Enter \n Пробел \n Insert \n Home ";
+    public string HelpExpertKeysExtra = "Enter \n Пробел \n Insert \n Home ";
     /// <summary>
     /// There are four entries, one for each of Enter, Space, Insert and Home, in that order.
     /// </summary>
-    public string HelpSpecialActions = "Перезапустить карту \n Режим выбора \n Информация о мосте \n Центрировать камеру";
-    public string SelectMapGroup = "Выбрать группу карт";
+    public string ViewKeysActions = "Перезапустить карту \n Режим выбора \n Информация о мосте \n Центрировать камеру";
+    public string ChooseMapGroupTitle = "Выбрать группу карт";
     public string grupo1 = "Сельская";
     public string grupo2 = "Города";
     public string grupo3 = "Каньоны";
     public string grupo4 = "Разное";
-    public string SelectLevel = "Выбрать уровень";
+    public string ChooseLevelTitle = "Выбрать уровень";
     /// <summary>
     /// The trailing space lets a map name be appended directly, for example "Карта: " + name.
     /// </summary>
-    public string MapPrefix = "Карта: ";
+    public string MapLabel = "Карта: ";
     public string tests = "Испытания:";
     public string materiais = "Материалы:";
     public string MaterialWood = "Древесина";
@@ -128,14 +128,14 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string KeyLetterM = "M";
     public string NewGameTitle = "Новая игра";
     public string EnterNameTitle = "Введите свое имя";
-    public string SettingsTitle = "Параметры";
-    public string ImageQualityLabel = " Качество изображения";
-    public string QualityRange = "Быстро               Качественно";
+    public string OptionsTitle = "Параметры";
+    public string GraphicsQualityLabel = " Качество изображения";
+    public string GraphicsQualityLevels = "Быстро               Качественно";
     public string VegetationLabel = " Растительность";
     public string VegetationRange = "Нет                             Много";
     public string MusicVolumeLabel = " Громкость музыки";
     public string MasterVolumeLabel = " Общая громкость";
-    public string GridOpacityLabel = " Прозрачность сетки";
+    public string GridTransparencyLabel = " Прозрачность сетки";
     public string CameraShakeLabel = "Сотрясение камеры";
     public string AutoCamerasLabel = "Автоматические камеры";
     public string HighlightBrokenLabel = "Подсвечивать сломанные";
@@ -289,7 +289,7 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string ButtonTestBridge = "Испытать мост";
     public string PanelCenterCamera = "Центрировать камеру";
     public string ButtonCameras = "Камеры";
-    public string ButtonInfo = "Информация";
+    public string InfoButton = "Информация";
     public string ButtonSettings = "Параметры";
     public string ButtonMenu = "Меню";
     public string PanelUndo = "Отменить (u)";
@@ -297,15 +297,15 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string BuildOptionsLabel = "Параметры строительства";
     public string AvailableMaterialsLabel = "Доступные материалы";
     public string next = "Следующий уровень";
-    public string LoadMovementTitle = "Нагрузка от движения";
+    public string MovementStressOption = "Нагрузка от движения";
     public string LoadMovementDescription = "Нагрузка, зависящая от движения";
-    public string JointLoadTitle = "Нагрузка на стыках";
+    public string StressJointsOption = "Нагрузка на стыках";
     public string JointLoadDescription = "Нагрузка, приходящаяся на стыки";
-    public string AngularLoadTitle = "Угловая нагрузка";
+    public string AngularStressOption = "Угловая нагрузка";
     public string AngularLoadDescription = "Нагрузка от углового перемещения";
-    public string TotalLoadTitle = "Общая нагрузка";
+    public string TotalStressOption = "Общая нагрузка";
     public string TotalLoadDescription = "Показать общую нагрузку";
-    public string NoLoadTitle = "Не показывать";
+    public string NoStressOption = "Не показывать";
     public string NoLoadDescription = "Не показывать нагрузку";
     public string CarsTest = "Автомобили";
     /// <summary>
@@ -320,7 +320,7 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string ShipTest = "Корабль";
     public string ShipTestDescription = "Испытание кораблем (";
     public string WindStormTest = "Ураган";
-    public string HurricaneTestDescription = "Испытание сильным ветром (";
+    public string WindTestDescription = "Испытание сильным ветром (";
     public string EarthquakeTest = "Землетрясение";
     public string EarthquakeTestDescription = "Испытание землетрясением (";
     public string RaiseBridgeLabel = "Откройте свой мост";
@@ -342,15 +342,15 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string CenterCameraLabel = "Центрировать камеру";
     public string CamerasLabel = "Камеры";
     public string ShowLoadOption = "Показать нагрузку";
-    public string AutoCameraOption = "Автоматическая камера ";
-    public string OfficialTestOption = "Провести официальные испытания ";
-    public string SimulationSpeedLabel = "Скорость симуляции";
-    public string ManualTestOption = "Ручные испытания";
+    public string AutoActionCameraOption = "Автоматическая камера ";
+    public string RunOfficialTestsOption = "Провести официальные испытания ";
+    public string SimulationSpeedOption = "Скорость симуляции";
+    public string ManualTestsOption = "Ручные испытания";
     public string BridgeInfoTitle = "Информация о мосте";
-    public string CostLabel = "Стоимость:";
+    public string TotalCostLabel = "Стоимость:";
     public string TotalWeightLabel = "Полный вес: ";
     public string WholeStructureLabel = "Все сооружение: ";
-    public string RecordCheapestLabel = "Рекорд (самый дешевый мост)";
+    public string RecordLabel = "Рекорд (самый дешевый мост)";
     public string NoRecordsLabel = "(Нет рекордов)";
     /// <summary>
     /// This begins with a space, unlike most labels, so it reads correctly when placed after a
@@ -359,7 +359,7 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string BridgeLengthLabel = " Длина моста (м)";
     public string BudgetLabel = "Бюджет ";
     public string BuildInfoTitle = "Информация о строительстве";
-    public string JointsCount = "Стыков";
+    public string JointsUsedLabel = "Стыков";
     public string FixedLabel = " Фиксировано";
     public string TotalLinksLabel = "Всего звеньев";
     public string BrokenCountLabel = "Сломано";
@@ -373,19 +373,19 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string AutoFocusDescription = "Камера следит за курсором";
     public string PresentationTitle = "Презентация";
     public string PresentationDescription = "Камера показывает карту";
-    public string Car1Title = "Автомобильная 1";
+    public string VehicleCamera1Option = "Автомобильная 1";
     public string Car1Description = "Задняя камера в машине";
-    public string Car2Title = "Автомобильная 2";
+    public string VehicleCamera2Option = "Автомобильная 2";
     public string Car2Description = "Боковая камера";
-    public string Car3Title = "Автомобильная 3";
+    public string VehicleCamera3Option = "Автомобильная 3";
     public string Car3Description = "Передняя камера";
-    public string SwitchCarTitle = "Сменить автомобиль";
+    public string ChangeCarOption = "Сменить автомобиль";
     public string SwitchCarDescription = "Перейти к другому автомобилю";
     public string NewRecordTitle = "Новый рекорд!";
     public string NewRecordMessage = "Поздравляем! \nВы установили новый рекорд для этой карты.\nСамые дешевые мосты:";
-    public string PreviousRecordLabel = "Прежний рекорд";
+    public string OldRecordLabel = "Прежний рекорд";
     public string YourBridgeCostLabel = "Стоимость вашего моста";
-    public string EnterNamePrompt = "Введите свое имя: ";
+    public string TypeYourNameLabel = "Введите свое имя: ";
     public string FinishedLabel = "Закончено: ";
     public string NextLevelOption = "Следующий уровень";
     public string ContinueLevelOption = "Продолжить играть на этом уровне";
@@ -421,23 +421,23 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     /// bracket.
     /// </summary>
     public string SelectionPrefix = "Выделение \n (";
-    public string DeselectLabel = "Снять выделение";
-    public string DeleteSelectedLabel = "Удалить выбранное";
-    public string DuplicateSelectedLabel = "Дублировать выбранное";
-    public string MoveSelectedLabel = "Передвинуть выбранное";
-    public string MapMenuTitle = "Меню карт";
+    public string SelectNothingOption = "Снять выделение";
+    public string DeleteSelectedOption = "Удалить выбранное";
+    public string DuplicateSelectedOption = "Дублировать выбранное";
+    public string MoveSelectedOption = "Передвинуть выбранное";
+    public string MapMenuOption = "Меню карт";
     public string MapMenuDescription = "Сыграть на другой карте";
-    public string SaveMapTitleEditor = "Сохранить карту";
+    public string SaveMapOption = "Сохранить карту";
     public string SaveMapDescription = "Сохранить сооружение";
-    public string LoadMapTitle = "Загрузить карту";
+    public string LoadMapOption = "Загрузить карту";
     public string LoadMapDescription = "Загрузить сохраненный проект";
-    public string RestartTitle = "Перезапустить";
+    public string RestartMapOption = "Перезапустить";
     public string RestartDescription = "Очистить карту и начать заново";
-    public string RoadOption = "Полотно";
+    public string DeckOption = "Полотно";
     public string RoadOptionDescription = "Автоматически прокладывать дорожное полотно";
-    public string CrossBracingOption = "Крестовые раскосы";
+    public string CrossbarsOption = "Крестовые раскосы";
     public string CrossBracingOptionDescription = "Автоматически ставить крестовые раскосы";
-    public string SymmetricPartOption = "Симметричную часть";
+    public string MirrorBuildOption = "Симметричную часть";
     public string SymmetricPartOptionDescription = "Автоматически строить симметричную часть конструкции";
     public string ExpertModeOption = "Экспертный режим";
     public string ExpertModeOptionDescription = "Перейти в экспертный режим (x)";
@@ -448,16 +448,16 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     /// The key names in brackets are part of the text. If a binding changes, this label has to be
     /// edited as well.
     /// </summary>
-    public string GridForwardLabel = "Сетку вперед (PgDn)";
-    public string GridBackLabel = "Сетку назад (PgUp)";
+    public string GridForwardOption = "Сетку вперед (PgDn)";
+    public string GridBackwardOption = "Сетку назад (PgUp)";
     public string ConfirmButton = "Подтвердить";
     public string InfoLabel = "Информация";
-    public string RestartWarningMessage = "Перезапустив карту, вы потеряете возведенное сооружение. \n\nТочно перезапустить?";
-    public string LoadWarningMessage = "Загрузив сохраненную карту, вы потеряете возведенное сооружение. \n\nТочно загрузить?";
-    public string EnterProfileNameMessage = "Пожалуйста, введите имя своего профиля.";
+    public string RestartConfirmMessage = "Перезапустив карту, вы потеряете возведенное сооружение. \n\nТочно перезапустить?";
+    public string LoadConfirmMessage = "Загрузив сохраненную карту, вы потеряете возведенное сооружение. \n\nТочно загрузить?";
+    public string ProfileNamePrompt = "Пожалуйста, введите имя своего профиля.";
     public string ProfileSlotsFullMessage = "Все ячейки профилей заполнены.\n\nЧтобы создать новый профиль, нужно удалить старый.";
-    public string DeleteProfileWarning = "Удаленные профили восстановить невозможно.\n\nВы уверены, что хотите удалить выбранный профиль?";
-    public string ExitGameQuestion = "Вы хотите выйти из игры?";
+    public string DeleteProfileConfirm = "Удаленные профили восстановить невозможно.\n\nВы уверены, что хотите удалить выбранный профиль?";
+    public string ExitGameConfirm = "Вы хотите выйти из игры?";
     public string sim = "Да";
     public string cancel = "Отмена";
     public string exit = "Выйти из игры";
@@ -552,9 +552,9 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string LevelScoreLabel = "Счет на этом уровне";
     public string TotalScoreLabel = "Общий счет";
     public string WorldRecordsTitle = "Мировые рекорды";
-    public string CheapestBridgesLabel = "Самые дешевые мосты:";
+    public string CheapestBridgesOption = "Самые дешевые мосты:";
     public string FewestPartsLabel = "Наименьшее число элементов";
-    public string LightestBridgesLabel = "Самые легкие мосты";
+    public string LightestBridgesOption = "Самые легкие мосты";
     /// <summary>
     /// This prefix with a trailing space takes a page number. records starts with a space so that
     /// it can follow a number.
@@ -569,7 +569,7 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string FinishedTitle = "Готово";
     public string CongratulationsLabel = "Поздравляем";
     public string GameCompletedMessage = "Вы завершили игру! ";
-    public string FinalResultLabel = "Итоговый результат: ";
+    public string FinalScoreLabel = "Итоговый результат: ";
     public string WorldRankingPositionLabel = "Позиция в мировом рейтинге: ";
     /// <summary>
     /// The currency sign is stored separately, so the place it goes next to an amount is decided
@@ -598,7 +598,7 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     /// This ends with "\n" so that the map name appended afterwards starts on its own line.
     /// </summary>
     public string q12 = "Удаленные карты использовать невозможно. \nПодтвердите удаление пользовательской карты:\n";
-    public string DuplicateProfileWarning = "Профиль с таким именем уже существует. \nПожалуйста, введите другое имя для своего профиля.";
+    public string DuplicateProfileNameMessage = "Профиль с таким именем уже существует. \nПожалуйста, введите другое имя для своего профиля.";
     public string mapa_custom = "Карта";
     public string ColorModeTitle = "Цветной режим";
     public string ColorModeDescription = "Используются обычные цвета";
@@ -620,18 +620,18 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string demo02 = "демо-режиме";
     public string copy3 = "Internal Error 7394";
     /// <summary>
-    /// This is the Mac counterpart of HelpControlsMouseKeyboard, with the same number of lines. It
-    /// must keep lining up with HelpControlsActions, because only the fourth mouse row differs.
+    /// This is the Mac counterpart of HelpMouseControls, with the same number of lines. It
+    /// must keep lining up with HelpMouseControlsDetails, because only the fourth mouse row differs.
     /// </summary>
     public string HelpControlsMacMouse = "Управление при помощи мыши\n\nКнопка 1 \nКнопка 2\nКнопка 2 + перемещение\nКнопка 2 + ctrl \nКолесико мыши \n\nУправление при помощи клавиатуры\n\nW-A-S-D\nW-A-S-D + Shift \nW-A-S-D + Ctrl \nСтрелки \nСтрелки + Ctrl\nK - Z";
     /// <summary>
     /// This is the Mac counterpart of HelpFunctionKeys. Only the key names get the "FN+" prefix,
-    /// and the line layout stays the same so that HelpFunctionKeysActions still lines up.
+    /// and the line layout stays the same so that KeyShortcutsActions still lines up.
     /// </summary>
     public string HelpFunctionKeysMac = "Клавиши / сочетания\n\n FN+F1 \n FN+F2 \n FN+F3 \n FN+F4 \n\n FN+F5 \n FN+F6 \n FN+F7 \n FN+F8 \n\n FN+F9 \n FN+F10 \n FN+F11 \n FN+F12 ";
     /// <summary>
-    /// This is the Mac counterpart of HelpSpecialKeys. It has four rows, which must match
-    /// HelpSpecialActions in count and order.
+    /// This is the Mac counterpart of HelpExpertKeysExtra. It has four rows, which must match
+    /// ViewKeysActions in count and order.
     /// </summary>
     public string m208c_mac = "Enter \n Пробел \n Y \n H ";
 }

@@ -41,13 +41,13 @@ public virtual void Lista_diretorio()
 				j = 0 ;
 				sfinal = "" ;
 				
-				// Scans backwards for the last backslash to keep just the file name. With no
-				// backslash the full string is kept.
+				// Scans backwards for the last backslash or slash to keep just the file name. With
+				// neither the full string is kept.
 				for ( int k = 1 ; k < tam ; k++ ) // pega nome do arquivo sem path
 				{
 					j = tam - k ;
 					sname = svai.Substring( j, 1 ) ;
-					if ( sname == "\\" ) 
+					if ( sname == "\\" || sname == "/" ) 
 					{
 						ini = j+1 ;
 						sfinal = svai.Substring(ini, tam-ini) ;
@@ -279,9 +279,9 @@ public virtual void Joga_mapa()
 			info_obj.GetComponent<BInfo>().ondas[i] = globais.GetComponent<BGlobais>().ondas[i] ;
 			menu_obj.GetComponent<BStart>().ondas[i] = globais.GetComponent<BGlobais>().ondas[i] ;
 		}
-		globais.GetComponent<BGlobais>().Recalc_budget() ;
+		globais.GetComponent<BGlobais>().StartCoroutine(globais.GetComponent<BGlobais>().Recalc_budget()) ;
 
-		globais.GetComponent<BGlobais>().Atualiza_estatisticas_delay() ;
+		globais.GetComponent<BGlobais>().StartCoroutine(globais.GetComponent<BGlobais>().Atualiza_estatisticas_delay()) ;
 	}
 	
 	if ( cursor_real ) cursor_real.GetComponent<BCursor>().mapa_editor = 0 ;

@@ -34,8 +34,8 @@ namespace UnityEngine
         internal virtual bool Ray(Ray ray, float maxDist, out float dist)
         {
             var (c, h) = LocalBox;
-            Vector3 o = transform.InverseTransformPoint(ray.origin) - c, e = transform.InverseTransformPoint(ray.origin + ray.direction) - c - o - c + c;
-            e = transform.InverseTransformPoint(ray.origin + ray.direction) - transform.InverseTransformPoint(ray.origin);
+            Vector3 o = transform.InverseTransformPoint(ray.origin) - c;
+            Vector3 e = transform.InverseTransformPoint(ray.origin + ray.direction) - transform.InverseTransformPoint(ray.origin);
             float tmin = 0, tmax = float.MaxValue;
             for (int i = 0; i < 3; i++)
             {
@@ -46,7 +46,8 @@ namespace UnityEngine
                 if (tmin > tmax) { dist = 0; return false; }
             }
             dist = tmin;
-            return dist <= maxDist;
+            // A ray that starts inside a collider does not hit it.
+            return dist > 0 && dist <= maxDist;
         }
         public bool Raycast(Ray ray, out RaycastHit hit, float distance)
         {
@@ -81,9 +82,19 @@ namespace UnityEngine
     {
         public float radius = 0.5f, suspensionDistance, motorTorque, brakeTorque, steerAngle, mass = 1;
         public Vector3 center;
-        public float rpm => 0;
-        public bool isGrounded => true;
+        // The wheel turns at its body's forward speed; it stands on what a ray down through it meets
+        // within radius + suspensionDistance below its centre (solid colliders of other bodies).
+        public float rpm { get { var b = attachedRigidbody; return b ? Vector3.Dot(b.velocity, b.transform.forward) / (2 * Mathf.PI * radius) * 60 : 0; } }
+        public bool isGrounded => Ground(out _);
+        internal bool Ground(out float dist)
+        {
+            var body = attachedRigidbody;
+            var hit = Physics.RaycastAll(transform.TransformPoint(center) + Vector3.up * radius, Vector3.down, 2 * radius + suspensionDistance).FirstOrDefault(h => !h.collider.isTrigger && h.collider.attachedRigidbody != body);
+            dist = hit.distance - radius;
+            return hit.collider != null;
+        }
         internal override (Vector3, Vector3) LocalBox => (center, new Vector3(radius, radius, radius));
+        internal override bool Ray(Ray ray, float maxDist, out float dist) { dist = 0; return false; }
     }
     public class CharacterController : Collider
     {
@@ -157,7 +168,8 @@ namespace UnityEngine
         public Vector3 GetPointVelocity(Vector3 p) => velocity;
         public bool SweepTest(Vector3 direction, out RaycastHit hit, float distance) => Physics.Sweep(this, direction, distance, out hit);
         public RaycastHit[] SweepTestAll(Vector3 direction, float distance) => Physics.SweepAll(this, direction, distance);
-        internal bool Held => GetComponents<Joint>().Any(j => !j.destroyed);
+        // Its joints to another body or the world (a body its own transform carries holds nothing).
+        internal Joint[] Holds => GetComponents<Joint>().Where(j => !j.destroyed && (!j.connectedBody || j.connectedBody.transform.root != transform.root)).ToArray();
     }
 
     public class Joint : Component
@@ -165,6 +177,16 @@ namespace UnityEngine
         public Rigidbody connectedBody;
         public Vector3 anchor, axis = Vector3.right, connectedAnchor;
         public float breakForce = Mathf.Infinity, breakTorque = Mathf.Infinity;
+        internal Rigidbody from;
+        internal Vector3 offset;
+        // Keeps its body where it was against the connected body (or in place).
+        internal void Hold()
+        {
+            var b = connectedBody;
+            if (!b) return;
+            if (from != b) { from = b; offset = transform.position - b.transform.position; }
+            transform.position = b.transform.position + offset;
+        }
     }
     public struct JointLimits { public float min, max, minBounce, maxBounce; }
     public struct JointSpring { public float spring, damper, targetPosition; }
@@ -313,16 +335,21 @@ namespace UnityEngine
         {
             float dt = Time.fixedDeltaTime * Time.timeScale;
             if (dt <= 0) return;
-            foreach (var rb in Player.scene.ToArray().Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<Rigidbody>()).ToArray())
+            // A body held by its joints follows what they connect it to; the connected bodies stay put.
+            var bodies = Player.scene.ToArray().Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<Rigidbody>()).ToArray();
+            var holds = bodies.ToDictionary(rb => rb, rb => rb.Holds);
+            var pinned = new HashSet<Rigidbody>(holds.Values.SelectMany(js => js).Select(j => j.connectedBody).Where(b => b));
+            foreach (var rb in bodies)
             {
-                if (rb.isKinematic || rb.Held) { rb.force = Vector3.zero; continue; }
+                if (rb.isKinematic || holds[rb].Length > 0 || pinned.Contains(rb)) { foreach (var j in rb.isKinematic ? new Joint[0] : holds[rb]) j.Hold(); rb.force = Vector3.zero; continue; }
                 Vector3 acc = rb.force / Math.Max(rb.mass, 1e-4f) + (rb.useGravity ? gravity : Vector3.zero);
                 rb.velocity += acc * dt;
                 rb.velocity *= Math.Max(0, 1 - rb.drag * dt);
                 rb.force = Vector3.zero;
+                Roll(rb, dt);
                 rb.transform.position += rb.velocity * dt;
             }
-            var cols = All(~0).Where(c => !(c is CharacterController)).ToArray();
+            var cols = All(~0).Where(c => !(c is WheelCollider)).ToArray();
             var now = new HashSet<(Collider, Collider)>();
             var boxes = cols.Select(c => c.bounds).ToArray();
             for (int i = 0; i < cols.Length; i++)
@@ -331,13 +358,36 @@ namespace UnityEngine
                     Collider a = cols[i], b = cols[j];
                     if (a.gameObject == b.gameObject || !boxes[i].Intersects(boxes[j])) continue;
                     Rigidbody ra = a.attachedRigidbody, rbb = b.attachedRigidbody;
-                    if (!ra && !rbb || ra == rbb) continue;
+                    // A character controller meets triggers as a kinematic body does.
+                    bool cc = a is CharacterController || b is CharacterController;
+                    if (cc ? !a.isTrigger && !b.isTrigger : !ra && !rbb || ra == rbb) continue;
                     if (!a.isTrigger && !b.isTrigger && (!ra || ra.isKinematic) && (!rbb || rbb.isKinematic)) continue;
                     if (Overlap(a, b)) now.Add((a, b));
                 }
-            foreach (var p in now) Raise(p, touching.Contains(p) ? "Stay" : "Enter");
+            foreach (var p in now) { if (!touching.Contains(p)) Raise(p, "Enter"); Raise(p, "Stay"); }
             foreach (var p in touching.ToArray()) if (!now.Contains(p) && p.Item1 && p.Item2) Raise(p, "Exit");
             touching = now;
+        }
+
+        // Wheels on the ground carry their body (no falling, lifted onto what they stand on) and push
+        // it along its forward axis by motorTorque / radius, slowed by brakeTorque / radius.
+        static void Roll(Rigidbody rb, float dt)
+        {
+            bool grounded = false;
+            float lift = 0, m = Math.Max(rb.mass, 1e-4f);
+            Vector3 fwd = rb.transform.forward;
+            foreach (var w in rb.gameObject.GetComponentsInChildren<WheelCollider>())
+            {
+                if (!w.enabled || !w.Ground(out float d)) continue;
+                grounded = true;
+                lift = Math.Max(lift, w.radius - d);
+                rb.velocity += fwd * (w.motorTorque / w.radius / m * dt);
+                float v = Vector3.Dot(rb.velocity, fwd), brake = w.brakeTorque / w.radius / m * dt;
+                rb.velocity -= fwd * (Math.Sign(v) * Math.Min(Math.Abs(v), brake));
+            }
+            if (!grounded) return;
+            if (rb.velocity.y < 0) rb.velocity.y = 0;
+            rb.transform.position += Vector3.up * lift;
         }
 
         static void Raise((Collider a, Collider b) p, string phase)

@@ -262,8 +262,9 @@ namespace UnityEngine
         public static void LoadLevel(string name) => Player.LoadLevel(Player.levelNames[name]);
         public static void Quit() => Player.quit = true;
         public static void CaptureScreenshot(string file) => System.IO.File.WriteAllBytes(file, Texture2D.BlankPng);
-        public static bool CanStreamedLevelBeLoaded(int level) => true;
-        public static float GetStreamProgressForLevel(int level) => 1;
+        // Levels stream in over the first second of the run.
+        public static bool CanStreamedLevelBeLoaded(int level) => GetStreamProgressForLevel(level) >= 1;
+        public static float GetStreamProgressForLevel(int level) => Mathf.Clamp01(Time.time);
         public static void OpenURL(string url) { }
     }
 

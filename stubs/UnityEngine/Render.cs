@@ -209,7 +209,8 @@ namespace UnityEngine
         static readonly System.Net.Http.HttpClient http = new System.Net.Http.HttpClient { Timeout = TimeSpan.FromSeconds(10) };
         public string url;
         public WWW(string url) { this.url = url; task = http.GetByteArrayAsync(url); }
-        public bool isDone => task.IsCompleted;
+        // The frame that asks waits for the GET (fixed-step frames: a reply never depends on how fast frames run).
+        public bool isDone => ((IAsyncResult)task).AsyncWaitHandle.WaitOne();
         public float progress => isDone ? 1 : 0;
         public string error { get { if (!isDone) return null; return task.IsFaulted ? task.Exception.InnerException.Message : task.IsCanceled ? "timeout" : null; } }
         public byte[] bytes => isDone && task.Status == System.Threading.Tasks.TaskStatus.RanToCompletion ? task.Result : new byte[0];

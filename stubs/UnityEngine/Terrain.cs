@@ -98,7 +98,8 @@ namespace UnityEngine
         internal override bool Ray(Ray ray, float maxDist, out float dist)
         {
             dist = 0;
-            if (!base.Ray(ray, maxDist, out float enter)) return false;
+            float enter = 0;
+            if (!bounds.Contains(ray.origin) && !base.Ray(ray, maxDist, out enter)) return false;
             float step = Math.Max(0.5f, T.terrainData.size.x / Math.Max(1, T.terrainData.heightmapWidth - 1) / 2);
             float prev = enter;
             for (float t = enter; t <= maxDist && t < enter + 1e5f; t += step)

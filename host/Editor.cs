@@ -1,0 +1,98 @@
+// Level 49 ("Terreno01"): the map editor (Terrenos on TCodigo, TCamera) on top of the map scene, and the
+// custom map it plays as map 99. The terrain is 2000 units wide with heights x 600 (the code's units), the
+// road runs along x at z 464..512 over heightmap rows 119..130, the banks meet around x = 1000. The map's
+// anchors, water trigger, finish lines, paths, grid and camera bounds are moved onto that road.
+using System;
+using System.Linq;
+using UnityEngine;
+
+public static partial class Scenes
+{
+    static partial void Editor()
+    {
+        const float mid = 1000, z0 = 464, width = 48, road = 120;
+        var info = GameObject.Find("1_Info").GetComponent<BInfo>();
+        info.mapa_numero = 99;
+        info.margem_esquerda = new Vector3(10000, road, z0);
+        info.margem_direita = new Vector3(-10000, road, z0);
+
+        // The editor's state as its "open editor" button leaves the other scripts (Terrenos.3.cs ed51).
+        GameObject.Find("BGlobais").GetComponent<BGlobais>().mapa_editor = 1;
+        GameObject.Find("Menu").GetComponent<BStart>().mapa_editor = 1;
+        GameObject.Find("Cursor").GetComponent<BCursor>().mapa_editor = 1;
+        GameObject.Find("Camera").GetComponent<BCamera>().mapa_editor = 1;
+
+        var terrain = Obj("Terrain");
+        var data = new TerrainData(513, 512, 8, new Vector3(2000, 600, 2000)) { name = "TerrainData" };
+        data.treePrototypes = Enumerable.Range(1, 12).Select(i => new TreePrototype { prefab = Piece("arvore" + i) }).ToArray();
+        data.splatPrototypes = Enumerable.Range(1, 8).Select(i => new SplatPrototype { texture = new Texture2D(64, 64) { name = "textura" + i } }).ToArray();
+        terrain.AddComponent<Terrain>().terrainData = data;
+        terrain.AddComponent<TerrainCollider>().terrainData = data;
+
+        var water = At(Obj("Water", typeof(MeshRenderer), typeof(Water)), mid, 0, mid);
+        water.transform.localScale = new Vector3(2000, 1, 2000);
+        var agua = GameObject.Find("Agua");
+        At(agua, mid, 0, mid).transform.localScale = new Vector3(2000, 100, 2000);
+        agua.GetComponent<BoxCollider>().size = Vector3.one;
+        agua.layer = 2;
+
+        // The bank markers carry the map's four fixed anchors: anc1/anc2 left, anc3/anc4 right.
+        var esq = At(Obj("Marcador_esq"), mid - width, road, 0);
+        var dir = At(Obj("Marcador_dir"), mid + width, road, 0);
+        var anc = GameObject.FindGameObjectsWithTag("Fixo");
+        for (int i = 0; i < 4; i++) At(anc[i], i < 2 ? esq.transform.position.x : dir.transform.position.x, road, z0 + (i % 2) * width);
+
+        foreach (var p in Player.scene.Where(g => g.name.StartsWith("Path-lado")).ToArray())
+            At(p, mid + Math.Sign(p.transform.position.x) * 300, 400, z0 + p.transform.position.z);
+        var area1 = At(GameObject.Find("Area1"), mid + 240, 0, z0 + width / 2);
+        var area2 = At(GameObject.Find("Area2"), mid - 240, 0, z0 + width / 2);
+        area1.GetComponent<BoxCollider>().size = area2.GetComponent<BoxCollider>().size = new Vector3(4, 800, width);
+        var grid = At(GameObject.Find("Grid"), mid, 0, z0);
+        grid.GetComponent<BoxCollider>().size = new Vector3(1000, 1200, 0.1f);
+        At(GameObject.Find("1_Limite1"), 0, 0, 0); At(GameObject.Find("1_Limite2"), 2000, 700, 2000);
+        var areac = At(GameObject.Find("AreaC"), mid, road + 13, z0 + width / 2);
+        areac.transform.localScale = new Vector3(400, 26, width - 8);
+        var foco = At(Obj("Foco1"), mid, road + 4, z0 + width / 2);
+
+        var tcam = At(Obj("TCamera", typeof(Camera)), mid, 250, 260);
+        tcam.transform.eulerAngles = new Vector3(20, 0, 0);
+        var tc = Fill(tcam.AddComponent<TCamera>());
+        tc.mask_tudo = ~0; tc.mask_x = ~0;
+        foreach (var n in new[] { "Camera", "Observer" }) At(GameObject.Find(n), mid, 250, 260).transform.rotation = tcam.transform.rotation;
+        Obj("Sol", typeof(Light));
+
+        var t = Obj("TCodigo", typeof(AudioSource)).AddComponent<Terrenos>();
+        Fill(t);
+        t.terreno_obj = t.terreno = terrain;
+        t.cursor_obj = Obj("Cursor_editor", typeof(MeshRenderer));
+        t.cursor_obj.layer = 2;
+        t.area_estrada_obj = Box("Area_estrada", new Vector3(mid, -10000, z0 + width / 2), new Vector3(2000, 20, width), true);
+        t.agua_obj = water; t.agua_trigger = agua;
+        t.grupo_esq = esq; t.grupo_dir = dir;
+        t.anc1 = anc[0]; t.anc2 = anc[1]; t.anc3 = anc[2]; t.anc4 = anc[3];
+        t.areac = areac; t.foco1 = foco;
+        t.obj_area1 = area1; t.obj_area1b = At(Obj("Area1b"), mid + 240, 0, z0 + width / 2); t.obj_area2 = area2;
+        t.fake = At(Obj("Fake_pilar1", typeof(MeshRenderer)), -1000, -1000, -1000);
+        t.fake2 = At(Obj("Fake_pilar2", typeof(MeshRenderer)), -1000, -1000, -1000);
+        t.fake.layer = t.fake2.layer = 21;
+        t.fake_ancora = Prefab("Pilar_fixo", typeof(MeshRenderer));
+        t.mask_cursor = 1 << 0 | 1 << 13;
+        foreach (var f in typeof(Terrenos).GetFields().Where(f => System.Text.RegularExpressions.Regex.IsMatch(f.Name, @"^obj\d\d\d?$")))
+        {
+            var o = Prefab(f.Name, typeof(MeshRenderer), typeof(BoxCollider));
+            o.GetComponent<BoxCollider>().size = new Vector3(16, 16, 16);
+            o.GetComponent<BoxCollider>().center = new Vector3(0, 8, 0);
+            f.SetValue(t, o);
+        }
+        t.arquivos = new string[100];
+        t.t_undo_acoes = new int[6];
+        // Scene values inside the new-map sliders' ranges (the code's 128 and 0 lie outside them).
+        t.altura_pista = road / 600; t.altura_agua = 0.1f; t.tamanho_rio = 96;
+
+        // The first commit's stand-alone brush (raise, lower, paint, river) on the editor's terrain; it
+        // edits on every click, so it starts disabled beside the editor's own tools.
+        var brush = terrain.AddComponent<TerrainBrushTool>();
+        brush.terreno_obj = terrain; brush.agua_obj = water; brush.cursor_obj = Obj("Cursor_brush");
+        brush.enabled = false;
+    }
+}
