@@ -40,7 +40,11 @@ public static partial class Scenes
         var esq = At(Obj("Marcador_esq"), mid - width, road, 0);
         var dir = At(Obj("Marcador_dir"), mid + width, road, 0);
         var anc = GameObject.FindGameObjectsWithTag("Fixo");
-        for (int i = 0; i < 4; i++) At(anc[i], i < 2 ? esq.transform.position.x : dir.transform.position.x, road, z0 + (i % 2) * width);
+        for (int i = 0; i < 4; i++)
+        {
+            At(anc[i], i < 2 ? esq.transform.position.x : dir.transform.position.x, road, z0 + (i % 2) * width);
+            anc[i].GetComponent<BAncora>().meu_mirror = anc[i ^ 1];
+        }
 
         foreach (var p in Player.scene.Where(g => g.name.StartsWith("Path-lado")).ToArray())
             At(p, mid + Math.Sign(p.transform.position.x) * 300, 400, z0 + p.transform.position.z);

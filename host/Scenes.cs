@@ -62,7 +62,10 @@ public static partial class Scenes
 
     static GameObject Music()
     {
-        return Prefab("0_Musica", typeof(AudioSource), typeof(BMusica));
+        var m = Prefab("0_Musica", typeof(AudioSource), typeof(BMusica));
+        // Placeholder tracks of 30 s, so that a fade is heard before a track ends.
+        foreach (var f in typeof(BMusica).GetFields()) if (f.GetValue(m.GetComponent<BMusica>()) is AudioClip c) c.length = 30;
+        return m;
     }
 
     // Level 0: the launcher.
@@ -88,6 +91,10 @@ public static partial class Scenes
         info.ondas = new int[10];
         info.mapa_numero = level <= 12 ? level : level <= 24 ? level + 8 : level <= 36 ? level + 16 : level + 24;
         float road = info.altura_pista, half = 16, width = info.largura_ponte;
+        // Every material is allowed (tem_* = 1 by default); the default gives metres of wood only, and the
+        // building and test jobs need each material: 200 metres of each.
+        info.modo1_metros_ferro = info.modo1_metros_aco = info.modo1_metros_cabo = info.modo1_metros_deck = 200;
+        info.modo1_metros_pistao = info.modo1_metros_concreto = info.modo1_metros_suspension = 200;
         info.margem_esquerda = new Vector3(-80, road, 0);
         info.margem_direita = new Vector3(80, road, 0);
 
@@ -115,7 +122,10 @@ public static partial class Scenes
         Fill(Obj("1_Salvador").AddComponent<BFile>());
         var cam = At(Obj("Camera", typeof(Camera), typeof(AudioListener)), 0, road + 10, -90);
         cam.tag = "MainCamera";
-        Fill(cam.AddComponent<BCamera>());
+        Fill(cam.AddComponent<BCamera>()).modo_camera = 1;
+        cam.AddComponent<SuperShoot>();
+        At(Obj("CameraV", typeof(Camera)), 0, road + 150, width / 2).transform.rotation = Quaternion.Euler(90, 0, 0);
+        At(Obj("Foco1"), 0, road, width / 2);
         At(Obj("Observer", typeof(CharacterController)), 0, road + 10, -90);
         At(Obj("1_Limite1"), -300, 0, -300); At(Obj("1_Limite2"), 300, 200, 300);
         At(Obj("Angulador"), 0, road, 0);
@@ -129,7 +139,8 @@ public static partial class Scenes
         foreach (var n in new[] { "undo1", "undo2", "undo3", "undo4", "undo5", "redo1", "redo2", "redo3", "redo4", "redo5" })
             typeof(BCursor).GetField(n).SetValue(bc, new GameObject[301]);
         bc.undo_acoes = new int[6]; bc.redo_acoes = new int[5];
-        bc.selecao_obj = Prefab("Selecao", typeof(MeshRenderer), typeof(BoxCollider));
+        bc.selecao_obj = Prefab("Selecao", typeof(MeshRenderer), typeof(BoxCollider), typeof(Rigidbody));
+        bc.selecao_obj.rigidbody.isKinematic = true;
         bc.selecao_obj.GetComponent<Collider>().isTrigger = true;
 
         var grid = Box("Grid", new Vector3(0, road, 0), new Vector3(400, 400, 0.1f));
@@ -140,12 +151,17 @@ public static partial class Scenes
         foreach (int side in new[] { -1, 1 })
         {
             Box(side < 0 ? "Margem1" : "Margem2", new Vector3(side * (half + 100), road / 2, width / 2), new Vector3(200, road, width + 40));
+            BAncora near = null;
             foreach (float z in new[] { 0f, width })
             {
                 var a = At(Obj("Fixo", typeof(SphereCollider), typeof(MeshRenderer)), side * half, road, z);
                 a.tag = "Fixo";
                 a.layer = 12;
-                a.AddComponent<BAncora>().fixo = 1;
+                var anchor = a.AddComponent<BAncora>();
+                anchor.fixo = 1;
+                // Each fixed anchor knows its mirror on the far grid.
+                if (near) { near.meu_mirror = a; anchor.meu_mirror = near.gameObject; }
+                near = anchor;
             }
         }
         Box("Agua", new Vector3(0, info.altura_agua / 2, width / 2), new Vector3(2 * half, info.altura_agua, width + 40), true);

@@ -14,6 +14,9 @@ public static partial class Scenes
         var info = GameObject.Find("1_Info").GetComponent<BInfo>();
         At(GameObject.Find("Path-lado12"), -24, info.altura_pista, info.largura_ponte / 4);
         At(GameObject.Find("Path-lado22"), 24, info.altura_pista, 3 * info.largura_ponte / 4);
+        // The rails shown while a train runs.
+        At(Obj("Trilhos1", typeof(MeshRenderer)), -116, info.altura_pista, info.largura_ponte / 2);
+        At(Obj("Trilhos2", typeof(MeshRenderer)), 116, info.altura_pista, info.largura_ponte / 2);
 
         g.carro1 = Vehicle("carro1"); g.carro2 = Vehicle("carro2"); g.carro3 = Vehicle("carro3"); g.carro4 = Vehicle("carro4");
         g.carro5 = Vehicle("carro5"); g.carro6 = Vehicle("carro6"); g.carro7 = Vehicle("carro7"); g.carro8 = Vehicle("carro8");
@@ -64,8 +67,8 @@ public static partial class Scenes
     static GameObject Wheel(GameObject v, string name, float z)
     {
         var w = Player.Child(v, name);
-        w.transform.localPosition = new Vector3(0, 0, z);
-        w.AddComponent<WheelCollider>().suspensionDistance = 0.2f;
+        w.transform.localPosition = new Vector3(0, 0.75f, z);
+        w.AddComponent<WheelCollider>().suspensionDistance = 1;
         return w;
     }
 

@@ -149,6 +149,8 @@ public class BFile : MonoBehaviour
 		// A new StreamWriter overwrites any existing file at this path. The folder is not created
 		// here.
 		file1 = new StreamWriter (arquivo_mapa);
+		// Lines end in CRLF on every platform, as Load_map and Reconecta_pecas expect.
+		file1.NewLine = "\r\n";
 		GameObject[] ancoras = null;
 		ancoras = GameObject.FindGameObjectsWithTag ("Ancora");
 		int index = 0;

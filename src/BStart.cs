@@ -540,6 +540,7 @@ public partial class BStart : MonoBehaviour
             // hora starts from the skydome's own TIME value, so the first Liga_skydome does not
             // change the sky's hour.
             this.hora = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(sky_obj.GetComponent("skydomeScript2"), "TIME"));
+            hora_atual = hora;
         }
         sky_obj.SetActiveRecursively(false);
         sun_obj.SetActiveRecursively(false);

@@ -42,6 +42,7 @@ namespace UnityEngine
             pendingLevel = -1; quit = false; frameCount = 0;
             Time.time = 0; Time.timeScale = 1; Application.loadedLevel = 0; Input.Clear();
             GUI.Reset(); Random.source = new System.Random(1);
+            Screen.SetResolution(1024, 768, false);
         }
 
         static Dictionary<string, Type> typeCache = new Dictionary<string, Type>();
