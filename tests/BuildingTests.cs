@@ -89,6 +89,20 @@ public class BuildingTests
     }
 
     [Fact]
+    public void LeavingToTheMenuAutosavesAndTheMapRestoresIt()
+    {
+        using var g = Play();
+        g.Run("key Alpha1");
+        Click(g, -16); Click(g, 0); Click(g, 16);
+        g.Run("rclick 400 300", "key Escape", "wait 2", "key Escape", "wait 2");
+        Assert.Equal(1, g.Find<BStart>("Menu").modo_menu);
+        Assert.True(File.Exists(g.Dir + "/PROFILE1/Auto-map1.txt"));
+        Player.LoadLevel(2); g.Run("wait 2");
+        Player.LoadLevel(1); g.Run("wait 3");
+        Assert.Contains("D-W11", Pieces());
+    }
+
+    [Fact]
     public void CameraMovesAndTakesScreenshots()
     {
         using var g = Play();
