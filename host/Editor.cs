@@ -13,6 +13,7 @@ public static partial class Scenes
         const float mid = 1000, z0 = 464, width = 48, road = 120;
         var info = GameObject.Find("1_Info").GetComponent<BInfo>();
         info.mapa_numero = 99;
+        // The fixed anchors widen the map's margins to themselves (BAncora.Start): start from the far sides.
         info.margem_esquerda = new Vector3(10000, road, z0);
         info.margem_direita = new Vector3(-10000, road, z0);
 
@@ -36,27 +37,30 @@ public static partial class Scenes
         agua.GetComponent<BoxCollider>().size = Vector3.one;
         agua.layer = 2;
 
-        // The bank markers carry the map's four fixed anchors: anc1/anc2 left, anc3/anc4 right.
+        // The bank markers carry what stands on each bank of the map, moved from the map's bank edges
+        // (x = -16 and 16) to theirs: the fixed anchors (anc1/anc2 left, anc3/anc4 right), the lanes'
+        // paths, the finish lines and the rails; the editor moves the markers with the road.
+        float mapRoad = info.altura_pista;
         var esq = At(Obj("Marcador_esq"), mid - width, road, 0);
         var dir = At(Obj("Marcador_dir"), mid + width, road, 0);
         var anc = GameObject.FindGameObjectsWithTag("Fixo");
-        for (int i = 0; i < 4; i++)
+        At(Obj("Area1b"), 76, mapRoad, width / 2);
+        foreach (var o in anc.Concat(Player.scene.Where(g => g.transform.position.x != 0 && (g.name.StartsWith("Path-lado") || g.name.StartsWith("Trilhos") || g.name.StartsWith("Area") && g.name != "AreaC"))).ToArray())
         {
-            At(anc[i], i < 2 ? esq.transform.position.x : dir.transform.position.x, road, z0 + (i % 2) * width);
-            anc[i].GetComponent<BAncora>().meu_mirror = anc[i ^ 1];
+            var p = o.transform.position;
+            var bank = p.x < 0 ? esq : dir;
+            At(o, bank.transform.position.x + p.x - Math.Sign(p.x) * 16, p.y - mapRoad + road, p.z + z0).transform.parent = bank.transform;
         }
-
-        foreach (var p in Player.scene.Where(g => g.name.StartsWith("Path-lado")).ToArray())
-            At(p, mid + Math.Sign(p.transform.position.x) * 300, 400, z0 + p.transform.position.z);
-        var area1 = At(GameObject.Find("Area1"), mid + 240, 0, z0 + width / 2);
-        var area2 = At(GameObject.Find("Area2"), mid - 240, 0, z0 + width / 2);
-        area1.GetComponent<BoxCollider>().size = area2.GetComponent<BoxCollider>().size = new Vector3(4, 800, width);
-        var grid = At(GameObject.Find("Grid"), mid, 0, z0);
-        grid.GetComponent<BoxCollider>().size = new Vector3(1000, 1200, 0.1f);
+        // What stands over the river moves to the editor's bridge site: grid, lane, focus, top camera.
+        foreach (var n in new[] { "Grid", "AreaC", "Foco1", "CameraV" })
+        {
+            var p = GameObject.Find(n).transform.position;
+            At(GameObject.Find(n), mid + p.x, p.y - mapRoad + road, z0 + p.z);
+        }
+        GameObject.Find("Grid").GetComponent<BoxCollider>().size = new Vector3(1000, 1200, 0.1f);
+        var areac = GameObject.Find("AreaC");
+        areac.transform.localScale = new Vector3(400, 26, areac.transform.localScale.z);
         At(GameObject.Find("1_Limite1"), 0, 0, 0); At(GameObject.Find("1_Limite2"), 2000, 700, 2000);
-        var areac = At(GameObject.Find("AreaC"), mid, road + 13, z0 + width / 2);
-        areac.transform.localScale = new Vector3(400, 26, width - 8);
-        var foco = At(Obj("Foco1"), mid, road + 4, z0 + width / 2);
 
         var tcam = At(Obj("TCamera", typeof(Camera)), mid, 250, 260);
         tcam.transform.eulerAngles = new Vector3(20, 0, 0);
@@ -74,8 +78,8 @@ public static partial class Scenes
         t.agua_obj = water; t.agua_trigger = agua;
         t.grupo_esq = esq; t.grupo_dir = dir;
         t.anc1 = anc[0]; t.anc2 = anc[1]; t.anc3 = anc[2]; t.anc4 = anc[3];
-        t.areac = areac; t.foco1 = foco;
-        t.obj_area1 = area1; t.obj_area1b = At(Obj("Area1b"), mid + 240, 0, z0 + width / 2); t.obj_area2 = area2;
+        t.areac = areac; t.foco1 = GameObject.Find("Foco1");
+        t.obj_area1 = GameObject.Find("Area1"); t.obj_area1b = GameObject.Find("Area1b"); t.obj_area2 = GameObject.Find("Area2");
         t.fake = At(Obj("Fake_pilar1", typeof(MeshRenderer)), -1000, -1000, -1000);
         t.fake2 = At(Obj("Fake_pilar2", typeof(MeshRenderer)), -1000, -1000, -1000);
         t.fake.layer = t.fake2.layer = 21;

@@ -124,6 +124,10 @@ public static partial class Scenes
         cam.tag = "MainCamera";
         Fill(cam.AddComponent<BCamera>()).modo_camera = 1;
         cam.AddComponent<SuperShoot>();
+        // The intro's camera path: the walker starts at the camera and rounds three points near it.
+        Fill(At(Obj("Path_walker"), 0, road + 10, -90).AddComponent<Path>()).cam_path = cam;
+        var path = Obj("Path");
+        foreach (var (n, x, z) in new[] { ("1", -8f, -80f), ("2", 8f, -80f), ("3", 0f, -90f) }) At(Obj(n), x, road + 12, z).transform.parent = path.transform;
         At(Obj("CameraV", typeof(Camera)), 0, road + 150, width / 2).transform.rotation = Quaternion.Euler(90, 0, 0);
         At(Obj("Foco1"), 0, road, width / 2);
         At(Obj("Observer", typeof(CharacterController)), 0, road + 10, -90);

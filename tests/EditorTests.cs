@@ -26,16 +26,16 @@ public class EditorTests
     static TerrainData Data => Terrain.activeTerrain.terrainData;
     static float Sum() => Data.GetHeights(0, 0, 513, 513).Cast<float>().Sum();
     // A left click on the ground at a world point.
-    static string[] At(float x, float y, float z, string button = "Mouse0") => new[] { $"point {x} {y} {z}", "hold " + button, "release " + button };
+    static string[] At(float x, float y, float z) => new[] { $"point {x} {y} {z}", "hold Mouse0", "release Mouse0" };
 
     [Fact]
     public void CreateMapsOpensTheCustomMapsWindowAndExitReturnsToTheMapBefore()
     {
         using var g = Game.Map(2);
-        g.Run("click Create maps", "wait 1");
+        g.Run("click " + Text(g).CreateMapsOption, "wait 1");
         Assert.Equal(49, Application.loadedLevel);
         Assert.Equal(7, Ed(g).menu_atual);
-        Assert.Contains("Custom maps", g.Screen());
+        Assert.Contains(Text(g).CustomMapsTitle, g.Screen());
         g.Run("click img_play01", "click img_play01", "click img_fechar");
         Assert.Contains(Text(g).q08, g.Screen());
         g.Run("click img_sim", "wait 1");
@@ -200,6 +200,10 @@ public class EditorTests
         Assert.Equal(300, g.Find<BInfo>("1_Info").modo1_metros_madeira);
         Assert.Equal(99, g.Find<BInfo>("1_Info").mapa_numero);
         Assert.Equal(1000, Camera.main.transform.position.x);
+        // Without a bridge the first car drives off the left bank into the river.
+        g.Run("key T", "wait 18");
+        Assert.True(GameObject.FindWithTag("Carro").transform.position.y < 60);
+        Assert.Equal(1, globais.falhou);
     }
 
     // Wood 300 metres and two cars.
@@ -283,7 +287,7 @@ public class EditorTests
         MakeVale(g);
         var h = Data.GetHeights(0, 0, 512, 512);
         Player.LoadLevel(1);
-        g.Run("wait 1", "click Play custom Maps");
+        g.Run("wait 1", "click " + Text(g).PlayCustomMapsOption);
         Assert.Contains("vale.BLD", g.Screen());
         g.Run("click vale.BLD", "wait 1");
         var t = Ed(g);

@@ -1,23 +1,135 @@
+using System.IO;
 using UnityEngine;
 using Xunit;
-using Xunit.Abstractions;
 
+// Testing a bridge in level 1 (one official wave: one car), through the in-game panel and the keys.
 public class TestingTests
 {
-    readonly ITestOutputHelper o; public TestingTests(ITestOutputHelper o) { this.o = o; }
-    [Fact]
-    public void Scratch()
+    // Level 1 entered from the launcher by a new player; with a bridge: wood from bank to bank over a middle
+    // anchor, with its mirror, braces and the roadway the build aids add.
+    static Game Play(bool bridge)
     {
-        using var g = Game.Map(1);
-        var log = new System.Text.StringBuilder();
-        Player.log = s => log.AppendLine(s);
-        g.Find<BStart>("Menu").modo_menu = 0;
+        var g = Game.Map(1);
+        g.Run("click img_novo", "type Ana", "click img_criar", "click img_voltar", "click img_continue");
+        if (bridge) g.Run("key Alpha1", "point -16 32 0", "hold Mouse0", "release Mouse0", "point 0 32 0", "hold Mouse0", "release Mouse0", "point 16 32 0", "hold Mouse0", "release Mouse0");
+        g.Run("wait 1");
+        return g;
+    }
+
+    [Fact]
+    public void WithoutABridgeTheCarFallsIntoTheWaterAndTheTestFails()
+    {
+        using var g = Play(false);
         var b = g.Find<BGlobais>("BGlobais");
-        o.WriteLine(g.Run("key 8", "point -16 32 0", "hold Mouse0", "release Mouse0", "point 16 32 0", "hold Mouse0", "release Mouse0", "wait 0.5"));
-        o.WriteLine(g.Run("objects"));
-        o.WriteLine("ligado " + b.ligado + " ondas_total " + b.ondas_total + " ondas " + string.Join(",", b.ondas));
-        b.ativar_onda = 11;
-        for (int i = 0; i < 20; i++) { g.Run("wait 0.5"); var c = GameObject.FindGameObjectsWithTag("Carro"); foreach (var x in c) { var v = x.GetComponent<VehicleController>(); o.WriteLine(i + " " + x.name + " " + x.transform.position + " path " + v.modo_path + " lig " + v.ligado + " agua " + v.agua + " vel " + x.rigidbody.velocity + " rpm " + v.rpm_atual + "/" + v.rpm_max); } o.WriteLine("falhou " + b.falhou + " msg " + b.mensagem + " ok " + b.ondas_ok + " testando " + b.onda_testando); }
-        System.IO.File.WriteAllText("/tmp/h8/log.txt", log.ToString());
+        g.Run("key T", "wait 16");
+        Assert.True(GameObject.FindWithTag("Carro").transform.position.y < b.altura_agua);
+        Assert.Equal(1, b.falhou);
+        Assert.Contains(b.Texto("falhou"), g.Screen());
+    }
+
+    [Fact]
+    public void ADeckBridgePassesTheCarWaveCompletesTheLevelAndKeepsItsSolution()
+    {
+        using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Find<BDados>("1_Dados").mapa_liberado1 = 1; // a profile with only map 1 open
+        g.Run("key T", "wait 34");
+        Assert.Equal(1, b.ondas_ok);
+        Assert.Equal(0, b.falhou);
+        Assert.Equal(1, b.venceu);
+
+        g.Run("click img_sim", "click img_home01", "wait 1");
+        var profile = g.File("PROFILE1/PROFILE.txt").Split('\n');
+        Assert.Equal("2", profile[1].Trim());
+        Assert.Equal(Mathf.RoundToInt((b.preco_calc - b.custo_ponte) / 1000) + 1000, float.Parse(profile[32]));
+        File.Delete(g.Dir + "/PROFILE1/Auto-map1.txt");
+        Player.LoadLevel(1);
+        g.Run("wait 1");
+        Assert.Equal("AF3", GameObject.Find("D-W11").GetComponent<BPeca>().conecta3.name);
+    }
+
+    [Fact]
+    public void ALevelScoresItsUnspentBudgetPlusItsPlaceInTheGroupAndACustomMapScoresNothing()
+    {
+        using var g = Game.Map(14);
+        var b = g.Find<BGlobais>("BGlobais");
+        var d = g.Find<BDados>("1_Dados");
+        b.StartCoroutine(b.Ganha_pontos());
+        g.Run("frames 5");
+        Assert.Equal(22, b.mapa_atual);
+        Assert.Equal(Mathf.RoundToInt(b.preco_calc / 1000) + 2000, d.pontos_map22);
+        Assert.Equal(d.pontos_map22, d.pontos_total);
+
+        b.mapa_atual = 99;
+        b.StartCoroutine(b.Ganha_pontos());
+        g.Run("frames 5");
+        Assert.Equal(Mathf.RoundToInt(b.preco_calc / 1000) + 1000, b.pontos_fase);
+        Assert.Equal(d.pontos_map22, d.pontos_total);
+    }
+
+    [Fact]
+    public void TheTrainsWagonFollowsTheEngineOverTheBridge()
+    {
+        using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Run("click img_autotest", "wait 1", "click img_trem01", "wait 10");
+        var train = GameObject.Find("train1(Clone)").GetComponent<VehicleController>();
+        Assert.True(train.transform.position.x > 0);
+        Assert.Equal(train.transform.position.x - 45, train.vagao1.transform.position.x, 1);
+        g.Run("wait 10");
+        Assert.Equal(1, train.vagoes_passaram);
+        Assert.Equal(0, b.onda_testando);
+        Assert.Equal(0, b.falhou);
+    }
+
+    [Theory]
+    [InlineData("img_vento", "vento_fx(Clone)")]
+    [InlineData("img_terremoto", "terremoto_fx(Clone)")]
+    public void WindAndEarthquakeRunAndEnd(string button, string effect)
+    {
+        using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Run("click img_autotest", "wait 1", "click " + button, "wait 2");
+        Assert.NotNull(GameObject.Find(effect));
+        Assert.Equal(1, b.onda_testando);
+        g.Run("wait 50");
+        Assert.Null(GameObject.Find(effect));
+        Assert.Equal(0, b.onda_testando);
+        Assert.Equal(0, b.falhou);
+    }
+
+    [Fact]
+    public void PauseHoldsTheCarsSpeedSetsTheirRevsAndTStopsTheTest()
+    {
+        using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Run("click img_autotest", "wait 1", "click img_car01", "wait 2");
+        var car = GameObject.FindWithTag("Carro").GetComponent<VehicleController>();
+        g.Run("key P");
+        float x = car.transform.position.x;
+        g.Run("wait 1");
+        Assert.Equal(x, car.transform.position.x);
+        g.Run("key P", "click img_menos", "wait 1");
+        Assert.True(car.transform.position.x > x);
+        Assert.Equal(100, car.rpm_max);
+        g.Run("click img_mais", "wait 1");
+        Assert.Equal(200, car.rpm_max);
+        g.Run("key T", "wait 1");
+        Assert.Equal(0, b.ligado);
+        Assert.Null(GameObject.FindWithTag("Carro"));
+    }
+
+    [Fact]
+    public void TheStressViewColoursAnUnstressedPieceByTheCodesRule()
+    {
+        using var g = Play(true);
+        var deck = GameObject.Find("D-W6").GetComponent<BPeca>();
+        g.Run("key T", "wait 1", "click img_stress_m1", "wait 1");
+        var c = deck.renderer.material.color;
+        Assert.Equal(deck.cor_normal, c.r, 3);
+        Assert.Equal(2 - deck.cor_normal, c.g, 3);
+        g.Run("click img_stress_m5", "wait 2");
+        c = deck.renderer.material.color;
+        Assert.Equal(c.r, c.g, 2);
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the engine's physics (UnityEngine), plain: colliders by their bounds (box, sphere, capsule,
 // terrain heights); ray, sphere and overlap queries with layer masks; trigger and collision messages from
 // overlaps in the fixed step; a rigidbody moves by velocity, forces and gravity unless it is kinematic or
-// held by a joint; a joint breaks only when the code breaks it. No solver.
+// held by a joint (then it keeps its place against the connected body, which stays put); wheels on the
+// ground carry and drive their body; a joint breaks only when the code breaks it. No solver.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,0 +1,130 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// The in-game panel (BGlobais.OnGUI) in level 1, entered by a new player, driven through its buttons.
+public class PanelTests
+{
+    // With a bridge: wood from bank to bank over a middle anchor, with its mirror, braces and roadway.
+    static Game Play(bool bridge)
+    {
+        var g = Game.Map(1);
+        g.Run("click img_novo", "type Ana", "click img_criar", "click img_voltar", "click img_continue");
+        if (bridge) g.Run("key Alpha1", "point -16 32 0", "hold Mouse0", "release Mouse0", "point 0 32 0", "hold Mouse0", "release Mouse0", "point 16 32 0", "hold Mouse0", "release Mouse0");
+        g.Run("wait 1");
+        return g;
+    }
+    static int Pieces() => GameObject.FindGameObjectsWithTag("Peca").Length;
+
+    [Fact]
+    public void MaterialButtonsChooseTheMaterialAndShowTheMetresLeftAidsAndGrid()
+    {
+        using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Run("click img_mat2");
+        Assert.Equal(2, b.tipo_material);
+        var seen = g.Screen();
+        Assert.Contains("| 156" + b.Texto("metros"), seen);
+        Assert.Contains("| 200" + b.Texto("metros"), seen);
+        g.Run("click img_automirror", "click img_grid_up");
+        Assert.Equal(0, g.Find<BDados>("1_Dados").mirror);
+        Assert.Equal(2, b.grid_nivel);
+        Assert.Contains(b.Texto("grid1") + 2, g.Screen());
+    }
+
+    [Fact]
+    public void AMessageShowsItsTextForItsTime()
+    {
+        using var g = Play(false);
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Run("click img_mat2", "wait 1");
+        Assert.Contains(b.Texto("mensagem82"), g.Screen());
+        g.Run("wait 7");
+        Assert.Equal(0, b.mensagem);
+        Assert.DoesNotContain(b.Texto("mensagem82"), g.Screen());
+    }
+
+    [Fact]
+    public void OfficialTestsSendTheFirstWavesCarWithPauseCamerasAndStop()
+    {
+        using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Run("click img_oficial", "wait 8");
+        Assert.Contains("carro11(Clone) | Carro", g.Run("objects carro"));
+        g.Run("click img_camcar2", "click img_pause01");
+        Assert.Equal(3, g.Find<BCamera>("Camera").modo_camera);
+        Assert.Equal(0f, Time.timeScale);
+        g.Run("click img_pause02", "click img_edit", "wait 1");
+        Assert.Equal(1f, Time.timeScale);
+        Assert.Equal(0, b.ligado);
+    }
+
+    [Fact]
+    public void RestartAndLoadAskFirstThenRestartEmptiesTheMapAndLoadBringsTheSavedBridgeBack()
+    {
+        using var g = Play(true);
+        g.Run("click img_save01", "wait 1", "click img_restart01", "click img_nao", "wait 1");
+        Assert.Equal(11, Pieces());
+        g.Run("click img_restart01", "click img_sim", "wait 3");
+        Assert.Equal(0, Pieces());
+        Assert.Equal(0, g.Find<BDados>("1_Dados").restart);
+        g.Run("click img_continue", "click img_load01", "click img_sim", "wait 3");
+        Assert.Equal(11, Pieces());
+    }
+
+    [Fact]
+    public void SelectionIsDuplicatedMovedAndLeftAndUndoRedoButtons()
+    {
+        using var g = Play(true);
+        g.Run("key Space", "mouse 300 150", "hold Mouse0", "mouse 700 450", "release Mouse0", "click img_sel_dup", "wait 2");
+        Assert.Equal(22, Pieces());
+        g.Run("click img_undo01", "wait 1");
+        Assert.Equal(11, Pieces());
+        g.Run("click img_undo02", "wait 1");
+        Assert.Equal(22, Pieces());
+    }
+
+    [Fact]
+    public void InformationShowsTheBridgesCostAndTheLocalRecord()
+    {
+        using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Run("click img_info01");
+        var seen = g.Screen();
+        Assert.Contains("11" + b.Texto("pecas"), seen);
+        Assert.Contains(b.Texto("TotalCostLabel") + " " + b.Texto("moeda") + " " + b.Formata_numero(b.custo_ponte), seen);
+        Assert.Contains(b.Texto("sem_recorde"), seen);
+        g.Run("click img_fechar01");
+        Assert.Equal(1, b.menu_atual);
+    }
+
+    [Fact]
+    public void ABridgeCheaperThanTheLocalRecordAsksForANameAndWritesIt()
+    {
+        using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
+        File.WriteAllText(g.Dir + "/RECORDS/REC_MAP1.txt", "Old\n9\n90000\n");
+        g.Run("click img_oficial", "wait 34");
+        Assert.Contains(b.Texto("NewRecordTitle"), g.Screen());
+        g.Run("type Bob", "click img_sim");
+        Assert.Equal(new[] { "Bob", "11", "" + b.custo_ponte }, g.File("RECORDS/REC_MAP1.txt").Split('\n').Take(3).Select(s => s.Trim()));
+    }
+
+    [Fact]
+    public void ADearerBridgeCompletesTheLevelWithoutANameAndLeavesToTheMenu()
+    {
+        using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
+        File.WriteAllText(g.Dir + "/RECORDS/REC_MAP1.txt", "Old\n9\n50000\n");
+        g.Run("click img_oficial", "wait 34");
+        var seen = g.Screen();
+        Assert.DoesNotContain(b.Texto("NewRecordTitle"), seen);
+        Assert.Contains(b.Texto("mensagem03"), seen);
+        g.Run("click img_build01");
+        Assert.Contains("img_oficial", g.Screen());
+        g.Run("click img_home01", "wait 1");
+        Assert.Equal(1, g.Find<BStart>("Menu").modo_menu);
+        Assert.True(File.Exists(g.Dir + "/PROFILE1/Auto-map1.txt"));
+    }
+}
