@@ -124,10 +124,11 @@ public static partial class Scenes
         cam.tag = "MainCamera";
         Fill(cam.AddComponent<BCamera>()).modo_camera = 1;
         cam.AddComponent<SuperShoot>();
-        // The intro's camera path: the walker starts at the camera and rounds three points near it.
+        // The intro's camera path: the walker starts at the camera and rounds four points about it; after
+        // the last it heads for "Path/0", so the round starts again.
         Fill(At(Obj("Path_walker"), 0, road + 10, -90).AddComponent<Path>()).cam_path = cam;
         var path = Obj("Path");
-        foreach (var (n, x, z) in new[] { ("1", -8f, -80f), ("2", 8f, -80f), ("3", 0f, -90f) }) At(Obj(n), x, road + 12, z).transform.parent = path.transform;
+        foreach (var (n, x, z) in new[] { ("1", -8f, -80f), ("2", 8f, -80f), ("3", 8f, -96f), ("0", -8f, -96f) }) At(Obj(n), x, road + 12, z).transform.parent = path.transform;
         At(Obj("CameraV", typeof(Camera)), 0, road + 150, width / 2).transform.rotation = Quaternion.Euler(90, 0, 0);
         At(Obj("Foco1"), 0, road, width / 2);
         At(Obj("Observer", typeof(CharacterController)), 0, road + 10, -90);

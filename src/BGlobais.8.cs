@@ -13,8 +13,8 @@ public partial class BGlobais : MonoBehaviour
 	}
 
 	/// <summary>
-	/// In-game panel: the message line, then one window (question, record name, bridge information,
-	/// world records, ranking, level completed) or the building / testing panel. Buttons set the
+	/// In-game panel: one window (question, record name, bridge information, world records,
+	/// ranking, level completed) or the building / testing panel, then the message line. Buttons set the
 	/// fields the keys in Update set, or call the existing handlers. area_menu is 1 while the mouse
 	/// is over the panel (left column, top row) or a window is open.
 	/// </summary>
@@ -33,16 +33,6 @@ public partial class BGlobais : MonoBehaviour
 		int busca = 0;
 		float y = 0f;
 		Texture2D[] img_ondas = new Texture2D[] { img_car01, img_truck01, img_trem01, img_navio01, img_tank01, img_vento, img_terremoto };
-		// The message text is kept in mensagem_texto, whose length Update uses for the display time.
-		if (mensagem != 0)
-		{
-			mensagem_texto = Texto("mensagem" + (mensagem < 10 ? "0" : string.Empty) + mensagem);
-			if (mensagem == 2)
-			{
-				mensagem_texto = mensagem_texto + ondas_ok + Texto("mensagem02b") + ondas_total + Texto("mensagem02c");
-			}
-			GUI.Label(new Rect(a, 70f, 400f, 30f), mensagem_texto);
-		}
 		if (questao == 1)
 		{
 			area_menu = 1;
@@ -170,9 +160,9 @@ public partial class BGlobais : MonoBehaviour
 				menu_atual = 4;
 			}
 		}
-		else if (final_mapa == 1 && menu_atual == -1)
+		else if (final_mapa == 1 && ligado == 0 && menu_atual != 0)
 		{
-			// Level completed (Salva_solucao sets menu_atual -1 after the win).
+			// Level completed, once Salva_solucao has stopped the test (its Save_map then sets menu_atual 1).
 			area_menu = 1;
 			GUI.Box(new Rect(a, b, 400f, 300f), Texto("mensagem03"));
 			GUI.Label(new Rect(a + 20, b + 40, 360f, 25f), Texto("TotalCostLabel") + " " + Texto("moeda") + " " + Formata_numero(custo_ponte));
@@ -202,9 +192,9 @@ public partial class BGlobais : MonoBehaviour
 			}
 			if (GUI.Button(new Rect(a + 280, b + 220, 48f, 48f), new GUIContent(img_build01, Texto("ContinueLevelOption"))))
 			{
-				menu_atual = 1;
+				menu_atual = 0;
 			}
-			if (GUI.Button(new Rect(a + 330, b + 220, 48f, 48f), new GUIContent(img_maps01, Texto("NextLevelOption"))))
+			if (GUI.Button(new Rect(a + 330, b + 220, 48f, 48f), new GUIContent(img_home01, Texto("MapMenuOption"))))
 			{
 				menu_atual = 1;
 				StartCoroutine_Auto(Sair_editor());
@@ -552,6 +542,17 @@ public partial class BGlobais : MonoBehaviour
 			RuntimeServices.SetProperty(web, "tipo_record", tipo_record);
 			RuntimeServices.SetProperty(web, "indice_lista", checked((pagina - 1) * 15));
 			UnityRuntimeServices.Invoke(web, "Busca_lista", new object[0], typeof(MonoBehaviour));
+		}
+		// The message text is kept in mensagem_texto, whose length Update uses for the display time
+		// (drawn last, so a message a button set this frame is filled before the next Update).
+		if (mensagem != 0)
+		{
+			mensagem_texto = Texto("mensagem" + (mensagem < 10 ? "0" : string.Empty) + mensagem);
+			if (mensagem == 2)
+			{
+				mensagem_texto = mensagem_texto + ondas_ok + Texto("mensagem02b") + ondas_total + Texto("mensagem02c");
+			}
+			GUI.Label(new Rect(a, 70f, 400f, 30f), mensagem_texto);
 		}
 		if (Input.mousePosition.x < 200f || Input.mousePosition.y > Screen.height - 60)
 		{

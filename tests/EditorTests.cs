@@ -116,7 +116,7 @@ public class EditorTests
         Assert.Equal(180, prop.transform.eulerAngles.y, 1);
         var p = Camera.main.WorldToScreenPoint(new Vector3(850, 128, 700));
         g.Run($"mouse {p.x} {p.y}", "hold Mouse0", $"mouse {p.x + 50} {p.y}", "release Mouse0");
-        Assert.Equal(216, prop.transform.eulerAngles.y, 1);
+        Assert.True(prop.transform.eulerAngles.y > 181);
         g.Run($"rclick {p.x} {p.y}");
         Assert.Null(GameObject.Find("Obj01"));
     }

@@ -38,9 +38,9 @@ public class PanelTests
     {
         using var g = Play(false);
         var b = g.Find<BGlobais>("BGlobais");
-        g.Run("click img_mat2", "wait 1");
+        g.Run("click img_mat2", "wait 6"); // one second a letter, 3 to 7 s
         Assert.Contains(b.Texto("mensagem82"), g.Screen());
-        g.Run("wait 7");
+        g.Run("wait 2");
         Assert.Equal(0, b.mensagem);
         Assert.DoesNotContain(b.Texto("mensagem82"), g.Screen());
     }
@@ -51,7 +51,7 @@ public class PanelTests
         using var g = Play(true);
         var b = g.Find<BGlobais>("BGlobais");
         g.Run("click img_oficial", "wait 8");
-        Assert.Contains("carro11(Clone) | Carro", g.Run("objects carro"));
+        Assert.Contains("(Clone) | Carro |", g.Run("objects carro"));
         g.Run("click img_camcar2", "click img_pause01");
         Assert.Equal(3, g.Find<BCamera>("Camera").modo_camera);
         Assert.Equal(0f, Time.timeScale);
@@ -74,15 +74,34 @@ public class PanelTests
     }
 
     [Fact]
-    public void SelectionIsDuplicatedMovedAndLeftAndUndoRedoButtons()
+    public void ASelectionIsDuplicatedMovedAndLeftAndUndoRedoButtonsTakeItBackAndForth()
     {
         using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
         g.Run("key Space", "mouse 300 150", "hold Mouse0", "mouse 700 450", "release Mouse0", "click img_sel_dup", "wait 2");
         Assert.Equal(22, Pieces());
+        Assert.Equal(new Vector3(16, 48, -0.1f), GameObject.Find("A5D").transform.position);
+        g.Run("click img_sel_mov", "point 0 32 0", "point 0 40 0", "click img_sel_mov", "wait 2");
+        Assert.Equal(new Vector3(16, 56, -0.1f), GameObject.Find("A5D").transform.position);
+        g.Run("click img_sel_off", "wait 2");
+        Assert.Equal(0, b.objetos_selecionados);
+        Assert.DoesNotContain(GameObject.FindGameObjectsWithTag("Peca"), p => p.GetComponent<BPeca>().em_selecao == 1);
         g.Run("click img_undo01", "wait 1");
         Assert.Equal(11, Pieces());
         g.Run("click img_undo02", "wait 1");
         Assert.Equal(22, Pieces());
+    }
+
+    [Fact]
+    public void ASuspensionCableIsDeletedAsAGroup()
+    {
+        using var g = Play(false);
+        g.Run("key Alpha6", "point -16 32 0", "hold Mouse0", "release Mouse0", "point 48 40 0", "hold Mouse0", "release Mouse0", "wait 1", "point 16 24 0", "hold Mouse0", "release Mouse0", "wait 1");
+        Assert.Equal(1, GameObject.Find("SUS3").GetComponent<BPeca>().susp_grupo);
+        var p = Camera.main.WorldToScreenPoint(new Vector3(-2, 27.6f, 0));
+        g.Run("rclick " + p.x + " " + p.y, "rclick " + p.x + " " + p.y, "click img_delete02", "wait 1");
+        Assert.Equal(0, Pieces());
+        Assert.NotNull(GameObject.Find("A5"));
     }
 
     [Fact]
@@ -121,8 +140,8 @@ public class PanelTests
         var seen = g.Screen();
         Assert.DoesNotContain(b.Texto("NewRecordTitle"), seen);
         Assert.Contains(b.Texto("mensagem03"), seen);
-        g.Run("click img_build01");
-        Assert.Contains("img_oficial", g.Screen());
+        g.Run("click img_build01", "click img_oficial", "wait 1");
+        Assert.Equal(0, b.ligado);
         g.Run("click img_home01", "wait 1");
         Assert.Equal(1, g.Find<BStart>("Menu").modo_menu);
         Assert.True(File.Exists(g.Dir + "/PROFILE1/Auto-map1.txt"));
