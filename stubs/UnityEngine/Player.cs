@@ -43,6 +43,7 @@ namespace UnityEngine
             Time.time = 0; Time.timeScale = 1; Application.loadedLevel = 0; Input.Clear();
             GUI.Reset(); Random.source = new System.Random(1);
             Screen.SetResolution(1024, 768, false);
+            AudioListener.volume = 1; AudioListener.pause = false;
         }
 
         static Dictionary<string, Type> typeCache = new Dictionary<string, Type>();
