@@ -75,17 +75,17 @@ public sealed class ScoresServer : IDisposable
                     recs.Add(new Rec { id = id, mapa = mapa, nome = q["nome"] ?? "", valor = N("valor"), pecas = N("pecas"), peso = N("peso") });
                     if (keep && file != null) File.AppendAllText(file, request + "\n");
                     var cost = Board(map, keys[0], false);
-                    // OK, world-record holder, its cost, this player's rank by cost, players on the map, id.
+                    // OK, world-record holder, its cost, this player's rank by cost, records on the map, id.
                     return Lines("OK", cost[0].nome, cost[0].v, Rank(cost, id), cost.Count, id);
                 case "bridge_map.php":
-                    // The three best by cost, by pieces, by weight (name, value); players; the player's three
+                    // The three best by cost, by pieces, by weight (name, value); records; the player's three
                     // ranks (0 = no record); the player's three values.
                     var boards = keys.Select(k => Board(map, k, false)).ToList();
                     return Lines(boards.SelectMany(b => Enumerable.Range(0, 3).SelectMany(i => i < b.Count ? new object[] { b[i].nome, b[i].v } : new object[] { "", 0 }))
                         .Append(boards[0].Count).Concat(boards.Select(b => (object)Rank(b, id)))
                         .Concat(boards.Select(b => (object)(b.Find(x => x.id == id).v))).ToArray());
                 case "bridge_list.php":
-                    // Players on the board, then name and value from entry "indice" (0 = first), 15 at most, FIM!.
+                    // Records on the board, then name and value from entry "indice" (0 = first), 15 at most, FIM!.
                     int tipo = Math.Clamp((int)N("tipo"), 1, 3);
                     var list = Board(map, keys[tipo - 1], false);
                     return Lines(list.Skip((int)N("indice")).Take(15).SelectMany(x => new object[] { x.nome, x.v }).Prepend(list.Count).Append("FIM!").ToArray());
@@ -94,16 +94,17 @@ public sealed class ScoresServer : IDisposable
                     recs.Add(new Rec { id = id, mapa = -1, nome = q["nome"] ?? "", valor = N("pontos") });
                     if (keep && file != null) File.AppendAllText(file, request + "\n");
                     var totals = Board(recs.Where(r => r.mapa == -1), r => r.valor, true);
-                    // OK, world rank by total points, players, id.
+                    // OK, world rank by total points, records, id.
                     return Lines("OK", Rank(totals, id), totals.Count, id);
             }
             return null;
         }
     }
 
-    // Each player's best (lowest, or highest when most), best first; earlier players first on a tie.
+    // Every record, best (lowest, or highest when most) first; earlier records first on a tie. A player's
+    // rank is that of their best record.
     static List<(int id, string nome, double v)> Board(IEnumerable<Rec> rs, Func<Rec, double> key, bool most) =>
-        rs.GroupBy(r => r.id).Select(g => (g.Key, g.Last().nome, most ? g.Max(key) : g.Min(key))).OrderBy(x => most ? -x.Item3 : x.Item3).ToList();
+        rs.Select(r => (r.id, r.nome, key(r))).OrderBy(x => most ? -x.Item3 : x.Item3).ToList();
 
     static int Rank(List<(int id, string nome, double v)> board, int id) => board.FindIndex(x => x.id == id) + 1;
 
