@@ -38,14 +38,16 @@ public static partial class Scenes
         agua.layer = 2;
 
         // The bank markers carry what stands on each bank of the map, moved from the map's bank edges
-        // (x = -16 and 16) to theirs: the fixed anchors (anc1/anc2 left, anc3/anc4 right), the lanes'
-        // paths, the finish lines and the rails; the editor moves the markers with the road.
+        // (x = -16 and 16) to theirs: the fixed anchors (anc1/anc2 left, anc3/anc4 right), the bank's road
+        // up to its edge (the river is carved from the heightmap column before the marker, so the ground
+        // falls away a few units short of it), the lanes' paths, the finish lines and the rails; the
+        // editor moves the markers with the road.
         float mapRoad = info.altura_pista;
         var esq = At(Obj("Marcador_esq"), mid - width, road, 0);
         var dir = At(Obj("Marcador_dir"), mid + width, road, 0);
         var anc = GameObject.FindGameObjectsWithTag("Fixo");
         At(Obj("Area1b"), 76, mapRoad, width / 2);
-        foreach (var o in anc.Concat(Player.scene.Where(g => g.transform.position.x != 0 && (g.name.StartsWith("Path-lado") || g.name.StartsWith("Trilhos") || g.name.StartsWith("Area") && g.name != "AreaC"))).ToArray())
+        foreach (var o in anc.Concat(Player.scene.Where(g => g.transform.position.x != 0 && (g.name.StartsWith("Path-lado") || g.name.StartsWith("Margem") || g.name.StartsWith("Trilhos") || g.name.StartsWith("Area") && g.name != "AreaC"))).ToArray())
         {
             var p = o.transform.position;
             var bank = p.x < 0 ? esq : dir;

@@ -206,6 +206,20 @@ public class EditorTests
         Assert.Equal(1, globais.falhou);
     }
 
+    [Fact]
+    public void TestYourMapADeckBuiltAcrossCarriesBothCarsOver()
+    {
+        using var g = NewMap();
+        Allowances(g);
+        // The camera backs off until the left bank clears the panel's strip; wood from bank to bank.
+        g.Run("click img_play01", "wait 0.5", "hold Z", "wait 1", "release Z", "key Alpha1");
+        for (int x = 904; x <= 1096; x += 16) g.Run(At(x, 120, 464));
+        Assert.Equal(12, GameObject.FindGameObjectsWithTag("Peca").Count(p => p.name.StartsWith("D-")));
+        var globais = g.Find<BGlobais>("BGlobais");
+        g.Run("key T", "wait 40");
+        Assert.Equal((1, 0), (globais.ondas_ok, globais.falhou));
+    }
+
     // Wood 300 metres and two cars.
     static void Allowances(Game g)
     {
