@@ -23,12 +23,7 @@ public static partial class Scenes
         GameObject.Find("Cursor").GetComponent<BCursor>().mapa_editor = 1;
         GameObject.Find("Camera").GetComponent<BCamera>().mapa_editor = 1;
 
-        var terrain = Obj("Terrain");
-        var data = new TerrainData(513, 512, 8, new Vector3(2000, 600, 2000)) { name = "TerrainData" };
-        data.treePrototypes = Enumerable.Range(1, 12).Select(i => new TreePrototype { prefab = Piece("arvore" + i) }).ToArray();
-        data.splatPrototypes = Enumerable.Range(1, 8).Select(i => new SplatPrototype { texture = new Texture2D(64, 64) { name = "textura" + i } }).ToArray();
-        terrain.AddComponent<Terrain>().terrainData = data;
-        terrain.AddComponent<TerrainCollider>().terrainData = data;
+        var terrain = NewTerrain();
 
         var water = At(Obj("Water", typeof(MeshRenderer), typeof(Water)), mid, 0, mid);
         water.transform.localScale = new Vector3(2000, 1, 2000);
@@ -98,11 +93,30 @@ public static partial class Scenes
         t.t_undo_acoes = new int[6];
         // Scene values inside the new-map sliders' ranges (the code's 128 and 0 lie outside them).
         t.altura_pista = road / 600; t.altura_agua = 0.1f; t.tamanho_rio = 96;
+    }
 
-        // The first commit's stand-alone brush (raise, lower, paint, river) on the editor's terrain; it
-        // edits on every click, so it starts disabled beside the editor's own tools.
+    // The editor's terrain: 2000 units wide, heights x 600, 8 paint layers, 12 tree kinds.
+    static GameObject NewTerrain()
+    {
+        var terrain = Obj("Terrain");
+        var data = new TerrainData(513, 512, 8, new Vector3(2000, 600, 2000)) { name = "TerrainData" };
+        data.treePrototypes = Enumerable.Range(1, 12).Select(i => new TreePrototype { prefab = Piece("arvore" + i) }).ToArray();
+        data.splatPrototypes = Enumerable.Range(1, 8).Select(i => new SplatPrototype { texture = new Texture2D(64, 64) { name = "textura" + i } }).ToArray();
+        terrain.AddComponent<Terrain>().terrainData = data;
+        terrain.AddComponent<TerrainCollider>().terrainData = data;
+        return terrain;
+    }
+
+    // Level 51 (start option): the first commit's stand-alone brush (raise, lower, paint, river) on the
+    // editor's terrain, under a camera looking down on it; beside the editor's own tools it would edit the
+    // ground on every click.
+    static void Brush()
+    {
+        var terrain = NewTerrain();
+        var cam = At(Obj("Camera", typeof(Camera)), 1000, 700, 300);
+        cam.tag = "MainCamera";
+        cam.transform.rotation = Quaternion.Euler(55, 0, 0);
         var brush = terrain.AddComponent<TerrainBrushTool>();
-        brush.terreno_obj = terrain; brush.agua_obj = water; brush.cursor_obj = Obj("Cursor_brush");
-        brush.enabled = false;
+        brush.terreno_obj = terrain; brush.agua_obj = At(Obj("Water"), 1000, 0, 1000); brush.cursor_obj = Obj("Cursor_brush");
     }
 }

@@ -21,6 +21,7 @@ public static partial class Scenes
     {
         if (level == 0) Launcher();
         else if (level == 50) Preloader();
+        else if (level == 51) Brush();
         else Map(level);
     }
 

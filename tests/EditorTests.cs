@@ -324,8 +324,7 @@ public class EditorTests
     [Fact]
     public void TheBrushToolCutsARiverRaisesLowersAndPaints()
     {
-        using var g = Game.Map(49);
-        GameObject.Find("Terrain").GetComponent<TerrainBrushTool>().enabled = true;
+        using var g = new Game(51);
         g.Run("lclick 370 25", "type 20", "lclick 420 25", "type 5", "click Create River");
         var h = Data.GetHeights(0, 0, 513, 513);
         Assert.Equal(0.064f, h[100, 100], 5);
