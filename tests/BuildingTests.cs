@@ -6,13 +6,7 @@ using Xunit;
 // Building a bridge in level 1 (banks at x = -16 and 16, road height 32, far grid at z = 48).
 public class BuildingTests
 {
-    static Game Play()
-    {
-        var g = Game.Map(1);
-        g.Find<BStart>("Menu").modo_menu = 0;
-        g.Run("wait 1");
-        return g;
-    }
+    static Game Play() => Game.Play();
     static void Click(Game g, float x, float y = 32) => g.Run("point " + x + " " + y + " 0", "hold Mouse0", "release Mouse0");
     static string[] Pieces() => GameObject.FindGameObjectsWithTag("Peca").Select(p => p.name).OrderBy(n => n).ToArray();
     static int Message(Game g) => g.Find<BGlobais>("BGlobais").mensagem;

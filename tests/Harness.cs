@@ -31,6 +31,17 @@ public sealed class Game : IDisposable
         return g;
     }
 
+    // Level 1 as a new player reaches it (profile "Ana", continue); with a bridge: wood from bank to bank over a
+    // middle anchor, with its mirror, braces and the roadway the build aids add.
+    public static Game Play(bool bridge = false)
+    {
+        var g = Map(1);
+        g.Run("click img_novo", "type Ana", "click img_criar", "click img_voltar", "click img_continue");
+        if (bridge) g.Run("key Alpha1", "point -16 32 0", "hold Mouse0", "release Mouse0", "point 0 32 0", "hold Mouse0", "release Mouse0", "point 16 32 0", "hold Mouse0", "release Mouse0");
+        g.Run("wait 1");
+        return g;
+    }
+
     public string Run(params string[] lines)
     {
         var o = new StringWriter();

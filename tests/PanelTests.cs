@@ -6,15 +6,7 @@ using Xunit;
 // The in-game panel (BGlobais.OnGUI) in level 1, entered by a new player, driven through its buttons.
 public class PanelTests
 {
-    // With a bridge: wood from bank to bank over a middle anchor, with its mirror, braces and roadway.
-    static Game Play(bool bridge)
-    {
-        var g = Game.Map(1);
-        g.Run("click img_novo", "type Ana", "click img_criar", "click img_voltar", "click img_continue");
-        if (bridge) g.Run("key Alpha1", "point -16 32 0", "hold Mouse0", "release Mouse0", "point 0 32 0", "hold Mouse0", "release Mouse0", "point 16 32 0", "hold Mouse0", "release Mouse0");
-        g.Run("wait 1");
-        return g;
-    }
+    static Game Play(bool bridge) => Game.Play(bridge);
     static int Pieces() => GameObject.FindGameObjectsWithTag("Peca").Length;
 
     [Fact]

@@ -5,16 +5,7 @@ using Xunit;
 // Testing a bridge in level 1 (one official wave: one car), through the in-game panel and the keys.
 public class TestingTests
 {
-    // Level 1 entered from the launcher by a new player; with a bridge: wood from bank to bank over a middle
-    // anchor, with its mirror, braces and the roadway the build aids add.
-    static Game Play(bool bridge)
-    {
-        var g = Game.Map(1);
-        g.Run("click img_novo", "type Ana", "click img_criar", "click img_voltar", "click img_continue");
-        if (bridge) g.Run("key Alpha1", "point -16 32 0", "hold Mouse0", "release Mouse0", "point 0 32 0", "hold Mouse0", "release Mouse0", "point 16 32 0", "hold Mouse0", "release Mouse0");
-        g.Run("wait 1");
-        return g;
-    }
+    static Game Play(bool bridge) => Game.Play(bridge);
 
     [Fact]
     public void WithoutABridgeTheCarFallsIntoTheWaterAndTheTestFails()
