@@ -72,6 +72,8 @@ public partial class BStart : MonoBehaviour
                 {
                     desliga_path();
                     modo_menu = 0;
+                    // Playing this map now: a restart of it comes straight back to play, as from the map choice.
+                    RuntimeServices.SetProperty(d, "iniciar_jogo", 1);
                 }
                 if (GUI.Button(new Rect(a, b + 90, 300, 45), new GUIContent(img_unlock, Texto("unlocked")))) modo_menu = 7;
             }
