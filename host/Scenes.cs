@@ -59,7 +59,12 @@ public static partial class Scenes
     static GameObject Screen(string name) { var g = Obj(name, typeof(GUITexture)); return g; }
 
     public static readonly string[] Tables = { "LocalizedStrings", "LocalizationStrings", "GameTexts", "GameStrings", "LocalizedStrings3", "LocalizedStrings2", "GameTexts2", "BridgeTextStrings" };
-    static GameObject Texts(GameObject g) { foreach (var t in Tables) Fill(g.AddComponent(t)); return g; }
+    // Each table's credits asset holds the credits text the code keeps (BText.credits_text).
+    static GameObject Texts(GameObject g)
+    {
+        foreach (var c in Tables.Select(g.AddComponent)) ((TextAsset)c.GetType().GetField("creditos_txt").GetValue(Fill(c))).text = new BText().credits_text;
+        return g;
+    }
 
     static GameObject Music()
     {

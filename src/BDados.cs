@@ -1006,7 +1006,10 @@ public class BDados : MonoBehaviour
       Runtime.RuntimeServices.SetProperty((object) menu.GetComponent("BStart"), "mostrar_quebras", (object) bdados.mostrar_quebras);
     }
     if ((UnityEngine.Object) globais != (UnityEngine.Object) null)
+    {
       Runtime.RuntimeServices.SetProperty((object) globais.GetComponent("BGlobais"), "auto_camera_on", (object) bdados.auto_camera_on);
+      Runtime.RuntimeServices.SetProperty((object) globais.GetComponent("BGlobais"), "mostrar_quebras", (object) bdados.mostrar_quebras);
+    }
     if (bdados.usar_efeitos == 0)
       menu.GetComponent<BStart>().Desliga_efeitos_camera();
     if (bdados.usar_sombra == 0)

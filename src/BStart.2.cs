@@ -168,18 +168,23 @@ public partial class BStart : MonoBehaviour
                 else if (RuntimeServices.UnboxInt32(UnityRuntimeServices.Invoke(d, "Testa_nome_perfil", new object[]{}, typeof (MonoBehaviour))) == 1) Pergunta(8);
                 else
                 {
-                    // A new profile keeps the unlocks and options in BDados but starts with no
-                    // score and no online id.
+                    // A new profile keeps the options in BDados but starts as Save_perfil knows a
+                    // fresh profile: the first map of each group open, no score and no online id.
                     RuntimeServices.SetProperty(d, "perfil_numero", livre);
                     RuntimeServices.SetProperty(d, "nome_jogador", nome_input);
                     RuntimeServices.SetProperty(d, "sem_perfil", 0);
                     RuntimeServices.SetProperty(d, "id", "0");
                     RuntimeServices.SetProperty(d, "pontos_total", 0);
                     RuntimeServices.SetProperty(d, "finalizou", 0);
+                    for (n = 1; n <= 4; n = checked(n + 1)) RuntimeServices.SetProperty(d, "mapa_liberado" + n, 1);
                     for (n = 1; n <= 72; n = checked(n + 1))
                         if (n % 20 >= 1 && n % 20 <= 12) RuntimeServices.SetProperty(d, "pontos_map" + n, 0);
                     UnityRuntimeServices.Invoke(d, "Save_perfil", new object[]{0}, typeof (MonoBehaviour));
                     UnityRuntimeServices.Invoke(d, "Lista_perfis", new object[]{}, typeof (MonoBehaviour));
+                    Atualiza_liberados();
+                    // The map in play takes the new name, as a loaded profile's map reads it in its Start.
+                    GameObject globais = GameObject.Find("BGlobais");
+                    if ((bool) globais) RuntimeServices.SetProperty(globais.GetComponent("BGlobais"), "nome_jogador", nome_input);
                     perfil_numero = livre;
                     sem_perfil = 0;
                     nome_input = string.Empty;

@@ -36,10 +36,15 @@ public sealed class Game : IDisposable
     public static Game Play(bool bridge = false)
     {
         var g = Map(1);
-        g.Run("click img_novo", "type Ana", "click img_criar", "click img_voltar", "click img_continue");
-        if (bridge) g.Run("key Alpha1", "point -16 32 0", "hold Mouse0", "release Mouse0", "point 0 32 0", "hold Mouse0", "release Mouse0", "point 16 32 0", "hold Mouse0", "release Mouse0");
-        g.Run("wait 1");
+        g.Begin(bridge);
         return g;
+    }
+
+    public void Begin(bool bridge)
+    {
+        Run("click img_novo", "type Ana", "click img_criar", "click img_voltar", "click img_continue");
+        if (bridge) Run("key Alpha1", "point -16 32 0", "hold Mouse0", "release Mouse0", "point 0 32 0", "hold Mouse0", "release Mouse0", "point 16 32 0", "hold Mouse0", "release Mouse0");
+        Run("wait 1");
     }
 
     public string Run(params string[] lines)

@@ -77,13 +77,42 @@ public class MenuTests
     }
 
     [Fact]
-    public void HelpTurnsItsPagesAndTheCreditsScrollUp()
+    public void HighlightBrokenPiecesReachesThePiecesPlacedInTheMap()
+    {
+        using var g = WithAna();
+        string option = Menu(g).Texto("HighlightBrokenLabel");
+        int[] Placed(int y)
+        {
+            var before = GameObject.FindGameObjectsWithTag("Peca");
+            g.Run("key Alpha1", "point -16 32 0", "hold Mouse0", "release Mouse0", "point 0 " + y + " 0", "hold Mouse0", "release Mouse0", "rclick 0 0");
+            return GameObject.FindGameObjectsWithTag("Peca").Except(before).Select(p => p.GetComponent<BPeca>().mostrar_quebras).Distinct().ToArray();
+        }
+        g.Run("click img_continue", "key F11", "click " + option, "click img_voltar", "wait 1");
+        Assert.Equal(new[] { 0 }, Placed(40));
+        g.Run("key F11", "click " + option, "click img_voltar", "wait 1");
+        Assert.Equal(new[] { 1 }, Placed(24));
+    }
+
+    [Fact]
+    public void ANewProfileStartsWithTheFirstMapOfEachGroupOpen()
+    {
+        using var g = WithAna();
+        Assert.Equal(new[] { "1", "1", "1", "1" }, g.File("PROFILE1/PROFILE.txt").Split('\n')[1..5].Select(s => s.Trim()));
+        g.Run("click img_unlock", "click img_grupo1");
+        var seen = g.Screen();
+        Assert.Contains("[img_map01]", seen);
+        Assert.DoesNotContain("[img_map02]", seen);
+    }
+
+    [Fact]
+    public void HelpTurnsItsPagesAndTheCreditsScrollUpWithTheirText()
     {
         using var g = Game.Map(1);
         g.Run("click img_help", "click img_page3");
         Assert.Contains("[img_help03]", g.Screen());
         g.Run("click img_voltar", "click logo", "wait 2");
         Assert.InRange(Menu(g).creditos_pos, Screen.height - 40 * 2.1f, Screen.height - 40 * 1.9f);
+        Assert.Contains(new BText().credits_text.Split('\n')[0], g.Screen());
         g.Run("click img_voltar");
         Assert.Equal(1, Menu(g).modo_menu);
     }

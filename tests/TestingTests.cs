@@ -23,7 +23,6 @@ public class TestingTests
     {
         using var g = Play(true);
         var b = g.Find<BGlobais>("BGlobais");
-        g.Find<BDados>("1_Dados").mapa_liberado1 = 1; // a profile with only map 1 open
         g.Run("key T", "wait 34");
         Assert.Equal(1, b.ondas_ok);
         Assert.Equal(0, b.falhou);

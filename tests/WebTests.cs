@@ -53,6 +53,14 @@ public sealed class WebTests : IDisposable
     }
 
     [Fact]
+    public void ARecordWonRightAfterCreatingAProfileGoesOutUnderItsName()
+    {
+        game.Begin(bridge: true);
+        game.Run("click img_oficial", "wait 34");
+        Assert.Contains("\nAna\n", server.Answer("/bridge_list.php?mapa=1&indice=0&tipo=1"));
+    }
+
+    [Fact]
     public void CheatedCopiesSendNothingAndShowTheFalseIcon()
     {
         Win(cheat: 4);
