@@ -1,7 +1,8 @@
 // The scenes the engine player would load: for each level the objects, tags, layers and prefabs that the
 // game's code looks up or instantiates, with the scripts on them and the values the code's own defaults
 // give. Art, sound, skins and fonts are blank placeholders named after their field. No level content
-// beyond that: a map is two banks at the road height, the water between them and the vehicle paths.
+// beyond that: a map is two banks at the road height on a flat terrain (the river bed), the water between
+// them and the vehicle paths.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -170,6 +171,8 @@ public static partial class Scenes
                 near = anchor;
             }
         }
+        // The ground the banks stand on, a flat terrain: the river bed below the water (level 49 has the editor's).
+        if (level != 49) At(NewTerrain(), -1000, 0, -1000);
         Box("Agua", new Vector3(0, info.altura_agua / 2, width / 2), new Vector3(2 * half, info.altura_agua, width + 40), true);
         Box("Area1", new Vector3(half + 60, road + 2, width / 2), new Vector3(4, 8, width), true);
         Box("Area2", new Vector3(-half - 60, road + 2, width / 2), new Vector3(4, 8, width), true);

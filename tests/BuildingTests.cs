@@ -27,6 +27,25 @@ public class BuildingTests
     }
 
     [Fact]
+    public void ConcretePillarsFromTheBankAnchorsReachTheGroundAndVegetationOffReachesIt()
+    {
+        using var g = Play();
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Run("key Alpha7");
+        Click(g, -16); Click(g, 16);
+        g.Run("wait 1");
+        var pillar = GameObject.Find("PIL1").collider.bounds;
+        Assert.Equal((0, 32), (pillar.min.y, pillar.max.y));
+        Assert.Equal(180, b.metros_concreto_livre);
+        Assert.True(b.custo_ponte > 0);
+
+        g.Run("key F11");
+        var r = GUI.controls.Where(c => c.kind == "slider").ElementAt(1).rect;
+        g.Run($"lclick {r.x} {Screen.height - r.y - r.height / 2}", "wait 1");
+        Assert.Equal(0, Terrain.activeTerrain.treeDistance);
+    }
+
+    [Fact]
     public void TooShortCableAndCancelAreRefused()
     {
         using var g = Play();
