@@ -8,12 +8,18 @@ public class TestingTests
     static Game Play(bool bridge) => Game.Play(bridge);
 
     [Fact]
-    public void WithoutABridgeTheCarFallsIntoTheWaterAndTheTestFails()
+    public void WithoutABridgeTheCarFallsIntoTheWaterLandsOnTheRiverBedWithACrashSoundAndTheTestFails()
     {
         using var g = Play(false);
         var b = g.Find<BGlobais>("BGlobais");
-        g.Run("key T", "wait 16");
-        Assert.True(GameObject.FindWithTag("Carro").transform.position.y < b.altura_agua);
+        g.Run("key T");
+        GameObject crash = null;
+        for (int i = 0; i < 1000 && !crash; i++) { g.Run("frames 1"); crash = GameObject.Find("Som_aux(Clone)"); }
+        g.Run("wait 0.5");
+        Assert.True(crash && crash.audio.isPlaying);
+        var car = GameObject.FindWithTag("Carro").transform.position;
+        Assert.InRange(car.y - Terrain.activeTerrain.SampleHeight(car), 0, 1);
+        Assert.True(car.y < b.altura_agua);
         Assert.Equal(1, b.falhou);
         Assert.Contains(b.Texto("falhou"), g.Screen());
     }

@@ -134,6 +134,7 @@ namespace UnityEngine
         public static void Frame()
         {
             frameCount++;
+            foreach (var a in scene.ToArray().Where(g => g.activeInHierarchy && !g.prefab).SelectMany(g => g.GetComponents<AudioSource>())) a.Wake();
             foreach (var mb in Live()) if (!mb.started) { mb.started = true; Send(mb, "Start", null); }
             Physics.Step();
             foreach (var mb in Live()) if (mb.started) Send(mb, "FixedUpdate", null);

@@ -1,6 +1,7 @@
 // Stand-in for the engine's rendering, audio, GUI elements, settings and web request (UnityEngine).
 // Plain: these hold their values; the camera projects for real so the mouse can pick; a screenshot is a blank
-// image; an audio clip placeholder has a length so "is playing" ends; WWW does a real GET.
+// image; an audio source set to play on awake plays its clip when its object starts, and a clip placeholder
+// has a length so "is playing" ends; WWW does a real GET.
 using System;
 using System.Collections;
 using System.Linq;
@@ -169,6 +170,9 @@ namespace UnityEngine
         public AudioRolloffMode rolloffMode;
         public AudioVelocityUpdateMode velocityUpdateMode;
         float started = float.NaN;
+        bool woke;
+        // When its object starts: a source that plays on awake plays its clip.
+        internal void Wake() { if (!woke && playOnAwake && clip != null) Play(); woke = true; }
         public bool isPlaying => !float.IsNaN(started) && (loop || clip != null && Time.time - started < clip.length / Math.Max(Math.Abs(pitch), 0.01f));
         public void Play() => started = Time.time;
         public void Play(ulong delay) => Play();
