@@ -48,8 +48,8 @@ public static partial class Scenes
             var bank = p.x < 0 ? esq : dir;
             At(o, bank.transform.position.x + p.x - Math.Sign(p.x) * 16, p.y - mapRoad + road, p.z + z0).transform.parent = bank.transform;
         }
-        // What stands over the river moves to the editor's bridge site: grid, lane, focus, top camera.
-        foreach (var n in new[] { "Grid", "AreaC", "Foco1", "CameraV" })
+        // What stands over the river moves to the editor's bridge site: grid, lane, focus, top camera, ship path.
+        foreach (var n in new[] { "Grid", "AreaC", "Foco1", "CameraV", "Path-navio1" })
         {
             var p = GameObject.Find(n).transform.position;
             At(GameObject.Find(n), mid + p.x, p.y - mapRoad + road, z0 + p.z);

@@ -2,7 +2,7 @@
 // game's code looks up or instantiates, with the scripts on them and the values the code's own defaults
 // give. Art, sound, skins and fonts are blank placeholders named after their field. No level content
 // beyond that: a map is two banks at the road height on a flat terrain (the river bed), the water between
-// them and the vehicle paths.
+// them, the vehicle paths and the ship's.
 using System;
 using System.Linq;
 using System.Reflection;

@@ -3,7 +3,8 @@
 // and roda2 (WheelCollider); the train drags its wagons (vagao1_modelo, BVagao) by the rear joint
 // junta_tras; the wind and quake effects. The lanes' paths lead from the far end of each bank to its edge:
 // the vehicle drives on by itself from there (VehicleController "modo dirige") over the bridge to
-// Area1 / Area2. No ship path: the map has no ship waves (BInfo's default is one car).
+// Area1 / Area2. The ship starts at Path-navio1, 8.5 above the water (as the editor keeps it), and sails
+// down the river (+z) under the bridge to its own finish line, an Area1 that Path-navio1 carries.
 using UnityEngine;
 
 public static partial class Scenes
@@ -33,8 +34,13 @@ public static partial class Scenes
         wagon.GetComponent<BVagao>().junta_tras = Coupler(wagon, -27);
         train.vagao1_modelo = wagon;
 
+        var navio = At(Obj("Path-navio1"), 0, info.altura_agua + 8.5f, -100);
+        Box("Area1", navio.transform.position + new Vector3(0, 0, 250), new Vector3(32, 20, 4), true).transform.parent = navio.transform;
+        Obj("Som1", typeof(AudioSource));
         g.ship1 = Prefab("ship1", typeof(Rigidbody), typeof(BoxCollider), typeof(AudioSource), typeof(VehicleController));
-        Shape(g.ship1, 20);
+        // The hull from just below the water to 11 above it.
+        g.ship1.GetComponent<BoxCollider>().center = new Vector3(0, -3.5f, 0);
+        g.ship1.GetComponent<BoxCollider>().size = new Vector3(8, 12, 30);
         g.ship1.rigidbody.useGravity = false;
         g.ship1.GetComponent<VehicleController>().barco = 1;
 

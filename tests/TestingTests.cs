@@ -25,6 +25,22 @@ public class TestingTests
     }
 
     [Fact]
+    public void AShipPassesUnderTheBridgeAndFailsAgainstAPillarInItsWay()
+    {
+        using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Run("click img_autotest", "wait 1", "click img_navio01", "wait 8");
+        var ship = GameObject.FindWithTag("Carro").GetComponent<VehicleController>();
+        Assert.Equal((5, 0, 0), (ship.ligado, b.onda_testando, b.falhou));
+
+        g.Run("key T", "wait 1", "key Alpha7", "point 0 32 0", "hold Mouse0", "release Mouse0");
+        g.Run("click img_autotest", "wait 1", "click img_navio01", "wait 4");
+        ship = GameObject.FindWithTag("Carro").GetComponent<VehicleController>();
+        Assert.Equal((6, 1, 1), (ship.ligado, ship.afundou, b.falhou));
+        Assert.True(ship.transform.position.z < 0);
+    }
+
+    [Fact]
     public void ADeckBridgePassesTheCarWaveCompletesTheLevelAndKeepsItsSolution()
     {
         using var g = Play(true);
