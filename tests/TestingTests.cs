@@ -8,14 +8,36 @@ public class TestingTests
     static Game Play(bool bridge) => Game.Play(bridge);
 
     [Fact]
-    public void WithoutABridgeTheCarFallsIntoTheWaterAndTheTestFails()
+    public void WithoutABridgeTheCarFallsIntoTheWaterLandsOnTheRiverBedWithACrashSoundAndTheTestFails()
     {
         using var g = Play(false);
         var b = g.Find<BGlobais>("BGlobais");
-        g.Run("key T", "wait 16");
-        Assert.True(GameObject.FindWithTag("Carro").transform.position.y < b.altura_agua);
+        g.Run("key T");
+        GameObject crash = null;
+        for (int i = 0; i < 1000 && !crash; i++) { g.Run("frames 1"); crash = GameObject.Find("Som_aux(Clone)"); }
+        g.Run("wait 0.5");
+        Assert.True(crash && crash.audio.isPlaying);
+        var car = GameObject.FindWithTag("Carro").transform.position;
+        Assert.InRange(car.y - Terrain.activeTerrain.SampleHeight(car), 0, 1);
+        Assert.True(car.y < b.altura_agua);
         Assert.Equal(1, b.falhou);
         Assert.Contains(b.Texto("falhou"), g.Screen());
+    }
+
+    [Fact]
+    public void AShipPassesUnderTheBridgeAndFailsAgainstAPillarInItsWay()
+    {
+        using var g = Play(true);
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Run("click img_autotest", "wait 1", "click img_navio01", "wait 8");
+        var ship = GameObject.FindWithTag("Carro").GetComponent<VehicleController>();
+        Assert.Equal((5, 0, 0), (ship.ligado, b.onda_testando, b.falhou));
+
+        g.Run("key T", "wait 1", "key Alpha7", "point 0 32 0", "hold Mouse0", "release Mouse0");
+        g.Run("click img_autotest", "wait 1", "click img_navio01", "wait 4");
+        ship = GameObject.FindWithTag("Carro").GetComponent<VehicleController>();
+        Assert.Equal((6, 1, 1), (ship.ligado, ship.afundou, b.falhou));
+        Assert.True(ship.transform.position.z < 0);
     }
 
     [Fact]
