@@ -279,12 +279,35 @@ public partial class BGlobais : MonoBehaviour
 					y += 42f;
 				}
 			}
+			// Under the roadway, its three kinds, whose frame is wood, steel or iron (codes 41, 42, 43).
+			// Each language's table names their labels its own way (same slots), in the order of idioma.
+			if (tem_metros_deck > 0)
+			{
+				string[] nomes_deck = new string[] { "WoodDeckLabel", "SteelDeckLabel", "IronDeckLabel", "RoadLabelA", "RoadLabelB", "RoadLabelC", "WoodFloor", "SteelFloor", "IronFloor", "DeckMaterialOne", "DeckMaterialTwo", "DeckMaterialThree", "DeckPart1", "DeckPart2", "DeckPart3", "RoadVariant1", "RoadVariant2", "RoadVariant3", "DeckVariantA", "DeckVariantB", "DeckVariantC", "DeckLabel1", "DeckLabel2", "DeckLabel3" };
+				Texture2D[] img_decks = new Texture2D[] { img_deck1, img_deck2, img_deck3 };
+				for (i = 0; i < 3; i++)
+				{
+					if (tipo_material == 41 + i)
+					{
+						GUI.DrawTexture(new Rect(8f + i * 44f, y - 2f, 44f, 44f), img_caixa);
+					}
+					if (GUI.Button(new Rect(10f + i * 44f, y, 40f, 40f), new GUIContent(img_decks[i], Texto(nomes_deck[(Mathf.Max(idioma, 1) - 1) * 3 + i]))))
+					{
+						tipo_material = 41 + i;
+						mensagem = 84;
+						som = 2;
+					}
+				}
+				y += 42f;
+			}
 			if (modo_jogo == 2)
 			{
 				GUI.Label(new Rect(10f, y, 190f, 25f), Texto("moeda") + " " + Formata_numero(grana_disponivel));
 			}
+			// The rows below follow the materials.
+			y = Mathf.Max(y, 410f);
 			// Aids, as M, B, N and X.
-			if (GUI.Button(new Rect(10f, 410f, 40f, 40f), new GUIContent(mirror == 1 ? img_automirror : img_automirror_off, Texto("MirrorBuildOption"))))
+			if (GUI.Button(new Rect(10f, y, 40f, 40f), new GUIContent(mirror == 1 ? img_automirror : img_automirror_off, Texto("MirrorBuildOption"))))
 			{
 				mirror = mirror == 0 ? 1 : 0;
 				mensagem = mirror == 1 ? 16 : 17;
@@ -294,21 +317,21 @@ public partial class BGlobais : MonoBehaviour
 					RuntimeServices.SetProperty(dados_obj.GetComponent("BDados"), "mirror", mirror);
 				}
 			}
-			if (GUI.Button(new Rect(54f, 410f, 40f, 40f), new GUIContent(cria_x ? img_autox : img_autox_off, Texto("CrossbarsOption"))))
+			if (GUI.Button(new Rect(54f, y, 40f, 40f), new GUIContent(cria_x ? img_autox : img_autox_off, Texto("CrossbarsOption"))))
 			{
 				cria_x = !cria_x;
 				mensagem = cria_x ? 14 : 15;
 				menu_atual = 1;
 				RuntimeServices.SetProperty(dados_obj.GetComponent("BDados"), "cria_x", cria_x);
 			}
-			if (GUI.Button(new Rect(98f, 410f, 40f, 40f), new GUIContent(auto_deck ? img_autodeck : img_autodeck_off, Texto("DeckOption"))))
+			if (GUI.Button(new Rect(98f, y, 40f, 40f), new GUIContent(auto_deck ? img_autodeck : img_autodeck_off, Texto("DeckOption"))))
 			{
 				auto_deck = !auto_deck;
 				mensagem = auto_deck ? 12 : 13;
 				menu_atual = 1;
 				RuntimeServices.SetProperty(dados_obj.GetComponent("BDados"), "auto_deck", auto_deck);
 			}
-			if (GUI.Button(new Rect(142f, 410f, 40f, 40f), new GUIContent(modo_expert == 1 ? img_expert : img_simples, Texto("ExpertModeOption"))))
+			if (GUI.Button(new Rect(142f, y, 40f, 40f), new GUIContent(modo_expert == 1 ? img_expert : img_simples, Texto("ExpertModeOption"))))
 			{
 				modo_expert = modo_expert == 0 ? 1 : 0;
 				if (modo_expert == 1)
@@ -329,7 +352,7 @@ public partial class BGlobais : MonoBehaviour
 				}
 			}
 			// Grid level, as R and F.
-			if (GUI.Button(new Rect(10f, 454f, 40f, 40f), new GUIContent(img_grid_up, Texto("GridForwardOption"))))
+			if (GUI.Button(new Rect(10f, y + 44f, 40f, 40f), new GUIContent(img_grid_up, Texto("GridForwardOption"))))
 			{
 				som = 15;
 				grid_nivel = checked(grid_nivel + 1);
@@ -338,7 +361,7 @@ public partial class BGlobais : MonoBehaviour
 					grid_nivel = grid_nivel_max;
 				}
 			}
-			if (GUI.Button(new Rect(54f, 454f, 40f, 40f), new GUIContent(img_grid_down, Texto("GridBackwardOption"))))
+			if (GUI.Button(new Rect(54f, y + 44f, 40f, 40f), new GUIContent(img_grid_down, Texto("GridBackwardOption"))))
 			{
 				som = 15;
 				grid_nivel = checked(grid_nivel - 1);
@@ -347,14 +370,14 @@ public partial class BGlobais : MonoBehaviour
 					grid_nivel = grid_nivel_min;
 				}
 			}
-			GUI.Label(new Rect(98f, 464f, 100f, 25f), Texto("grid1") + grid_nivel);
+			GUI.Label(new Rect(98f, y + 54f, 100f, 25f), Texto("grid1") + grid_nivel);
 			// Selection (Space and drag): none 1, delete 2, duplicate 3, move 4, end of move 5.
 			if (objetos_selecionados > 0)
 			{
-				GUI.Label(new Rect(10f, 498f, 190f, 20f), Texto("SelectionPrefix") + objetos_selecionados + ")");
+				GUI.Label(new Rect(10f, y + 88f, 190f, 20f), Texto("SelectionPrefix") + objetos_selecionados + ")");
 				if (selecao_sinal == 4)
 				{
-					if (GUI.Button(new Rect(10f, 520f, 40f, 40f), new GUIContent(img_sel_mov, Texto("MoveSelectionHint"))))
+					if (GUI.Button(new Rect(10f, y + 110f, 40f, 40f), new GUIContent(img_sel_mov, Texto("MoveSelectionHint"))))
 					{
 						selecao_sinal = 5;
 						StartCoroutine_Auto(Zera_selecao_sinal());
@@ -362,14 +385,14 @@ public partial class BGlobais : MonoBehaviour
 				}
 				else
 				{
-					if (GUI.Button(new Rect(10f, 520f, 40f, 40f), new GUIContent(img_sel_off, Texto("SelectNothingOption"))))
+					if (GUI.Button(new Rect(10f, y + 110f, 40f, 40f), new GUIContent(img_sel_off, Texto("SelectNothingOption"))))
 					{
 						selecao_sinal = 1;
 						objetos_selecionados = 0;
 						som = 7;
 						StartCoroutine_Auto(Zera_selecao_sinal());
 					}
-					if (GUI.Button(new Rect(54f, 520f, 40f, 40f), new GUIContent(img_sel_del, Texto("DeleteSelectedOption"))))
+					if (GUI.Button(new Rect(54f, y + 110f, 40f, 40f), new GUIContent(img_sel_del, Texto("DeleteSelectedOption"))))
 					{
 						cursor_obj.GetComponent<BCursor>().Undo_next();
 						cursor_obj.GetComponent<BCursor>().acao_atual = 2;
@@ -378,12 +401,12 @@ public partial class BGlobais : MonoBehaviour
 						som = 16;
 						StartCoroutine_Auto(Zera_selecao_sinal());
 					}
-					if (GUI.Button(new Rect(98f, 520f, 40f, 40f), new GUIContent(img_sel_dup, Texto("DuplicateSelectedOption"))))
+					if (GUI.Button(new Rect(98f, y + 110f, 40f, 40f), new GUIContent(img_sel_dup, Texto("DuplicateSelectedOption"))))
 					{
 						som = 18;
 						Tenta_duplicar();
 					}
-					if (GUI.Button(new Rect(142f, 520f, 40f, 40f), new GUIContent(img_sel_mov, Texto("MoveSelectedOption"))))
+					if (GUI.Button(new Rect(142f, y + 110f, 40f, 40f), new GUIContent(img_sel_mov, Texto("MoveSelectedOption"))))
 					{
 						selecao_sinal = 4;
 						som = 17;
@@ -394,7 +417,7 @@ public partial class BGlobais : MonoBehaviour
 			{
 				// One piece or anchor selected (right click): delete it, or its suspension group.
 				BPeca peca_sel = selecionado.GetComponent<BPeca>();
-				if (GUI.Button(new Rect(10f, 520f, 40f, 40f), new GUIContent(img_delete01, Texto("del"))))
+				if (GUI.Button(new Rect(10f, y + 110f, 40f, 40f), new GUIContent(img_delete01, Texto("del"))))
 				{
 					som = 16;
 					if (peca_sel)
@@ -408,7 +431,7 @@ public partial class BGlobais : MonoBehaviour
 						selecionado.GetComponent<BAncora>().Unselect();
 					}
 				}
-				else if (peca_sel && peca_sel.susp_grupo != 0 && GUI.Button(new Rect(54f, 520f, 40f, 40f), new GUIContent(img_delete02, Texto("del_susp"))))
+				else if (peca_sel && peca_sel.susp_grupo != 0 && GUI.Button(new Rect(54f, y + 110f, 40f, 40f), new GUIContent(img_delete02, Texto("del_susp"))))
 				{
 					susp_grupo_sel = peca_sel.susp_grupo;
 					Remove_suspension_grupo();

@@ -85,6 +85,16 @@ public class PanelTests
     }
 
     [Fact]
+    public void ADeckKindButtonBuildsTheRoadwayOnAFrameOfItsMaterial()
+    {
+        using var g = Play(false);
+        var b = g.Find<BGlobais>("BGlobais");
+        g.Run("click img_deck3", "point -16 32 0", "wait 1", "hold Mouse0", "release Mouse0", "point 0 32 0", "hold Mouse0", "release Mouse0", "point 16 32 0", "hold Mouse0", "release Mouse0", "wait 1");
+        Assert.Equal(new[] { "D-I11", "D-I6" }, GameObject.FindGameObjectsWithTag("Peca").Select(p => p.name).Where(n => n.StartsWith("D-")).OrderBy(n => n));
+        Assert.Equal((156f, 200f), (b.metros_ferro_livre, b.metros_madeira_livre));
+    }
+
+    [Fact]
     public void ASuspensionCableIsDeletedAsAGroup()
     {
         using var g = Play(false);
