@@ -15,8 +15,8 @@ public partial class BGlobais : MonoBehaviour
 	/// <summary>
 	/// In-game panel: one window (question, record name, bridge information, world records,
 	/// ranking, level completed) or the building / testing panel, then the message line. Buttons set the
-	/// fields the keys in Update set, or call the existing handlers. area_menu is 1 while the mouse
-	/// is over the panel (left column, top row) or a window is open.
+	/// fields the keys in Update set, or call the existing handlers. area_menu, and sem_cursor that stops
+	/// BCursor, are 1 while the mouse is over the panel (left column, top row) or a window is open.
 	/// </summary>
 	public virtual void OnGUI()
 	{
@@ -216,7 +216,6 @@ public partial class BGlobais : MonoBehaviour
 			// As Insert / Y.
 			if (GUI.Button(new Rect(114f, 10f, 48f, 48f), new GUIContent(img_info01, Texto("InfoButton"))))
 			{
-				sem_cursor = 0;
 				menu_atual = 3;
 				Busca_recordes();
 				Atualiza_estatisticas();
@@ -580,6 +579,13 @@ public partial class BGlobais : MonoBehaviour
 		if (Input.mousePosition.x < 200f || Input.mousePosition.y > Screen.height - 60)
 		{
 			area_menu = 1;
+		}
+		sem_cursor = area_menu;
+		// OnGUI comes after BCursor.Update, so the step the cursor took in the frame the mouse came onto
+		// the panel is dropped too: it would move a selection being moved.
+		if (sem_cursor == 1 && cursor_obj)
+		{
+			cursor_obj.GetComponent<BCursor>().selecao_move = Vector3.zero;
 		}
 	}
 }

@@ -61,7 +61,7 @@ public class BuildingTests
         g.Run("rclick " + p.x + " " + p.y, "rclick " + p.x + " " + p.y, "click img_delete01", "wait 1");
         Assert.DoesNotContain("B-W1", Pieces());
         Assert.Contains("B-W7", Pieces());
-        g.Run("key Space", "mouse 300 150", "hold Mouse0", "mouse 700 450", "release Mouse0", "click img_sel_del", "wait 2");
+        g.Run("mouse 300 150", "wait 1", "key Space", "hold Mouse0", "mouse 700 450", "release Mouse0", "click img_sel_del", "wait 2");
         Assert.Empty(Pieces());
     }
 

@@ -211,8 +211,9 @@ public class EditorTests
     {
         using var g = NewMap();
         Allowances(g);
-        // The camera backs off until the left bank clears the panel's strip; wood from bank to bank.
-        g.Run("click img_play01", "wait 0.5", "hold Z", "wait 1", "release Z", "key Alpha1");
+        // The camera backs off until the left bank clears the panel's strip; the mouse comes off the panel
+        // (the cursor rests half a second after it); wood from bank to bank.
+        g.Run("click img_play01", "wait 0.5", "hold Z", "wait 1", "release Z", "key Alpha1", "point 904 120 464", "wait 1");
         for (int x = 904; x <= 1096; x += 16) g.Run(At(x, 120, 464));
         Assert.Equal(12, GameObject.FindGameObjectsWithTag("Peca").Count(p => p.name.StartsWith("D-")));
         var globais = g.Find<BGlobais>("BGlobais");

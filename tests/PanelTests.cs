@@ -73,15 +73,30 @@ public class PanelTests
         g.Run("key Space", "mouse 300 150", "hold Mouse0", "mouse 700 450", "release Mouse0", "click img_sel_dup", "wait 2");
         Assert.Equal(22, Pieces());
         Assert.Equal(new Vector3(16, 48, -0.1f), GameObject.Find("A5D").transform.position);
-        g.Run("click img_sel_mov", "point 0 32 0", "point 0 40 0", "click img_sel_mov", "wait 2");
-        Assert.Equal(new Vector3(16, 56, -0.1f), GameObject.Find("A5D").transform.position);
-        g.Run("click img_sel_off", "wait 2");
+        // The cursor rests while the mouse is over the panel and for half a second after it leaves.
+        g.Run("click img_sel_mov", "point 0 32 0", "wait 1");
+        var before = GameObject.Find("A5D").transform.position;
+        g.Run("point 0 40 0", "wait 1");
+        Assert.Equal(before + new Vector3(0, 8, 0), GameObject.Find("A5D").transform.position);
+        g.Run("click img_sel_mov", "wait 2", "click img_sel_off", "wait 2");
         Assert.Equal(0, b.objetos_selecionados);
         Assert.DoesNotContain(GameObject.FindGameObjectsWithTag("Peca"), p => p.GetComponent<BPeca>().em_selecao == 1);
         g.Run("click img_undo01", "wait 1");
         Assert.Equal(11, Pieces());
         g.Run("click img_undo02", "wait 1");
         Assert.Equal(22, Pieces());
+    }
+
+    [Fact]
+    public void AMoveEndedWithThePanelsButtonLeavesTheSelectionWhereTheMouseLeftTheMap()
+    {
+        using var g = Play(true);
+        var a5 = GameObject.Find("A5").transform;
+        g.Run("key Space", "mouse 300 150", "hold Mouse0", "mouse 700 450", "release Mouse0", "click img_sel_mov", "point 0 40 0", "wait 1");
+        var left = a5.position;
+        Assert.NotEqual(new Vector3(0, 32, -0.1f), left);
+        g.Run("click img_sel_mov", "wait 2");
+        Assert.Equal(left, a5.position);
     }
 
     [Fact]
