@@ -67,9 +67,9 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
     public string MaterialSuspension;
     public string JointLabel;
     public string OpenJointLabel;
-    public string DeckLabel1;
-    public string DeckLabel2;
-    public string DeckLabel3;
+    public string WoodDeckLabel;
+    public string SteelDeckLabel;
+    public string IronDeckLabel;
     public string hint_mat1;
     public string hint_mat2;
     public string hint_mat3;
@@ -582,11 +582,11 @@ public class BridgeTextStrings : UnityEngine.MonoBehaviour {
         MaterialSuspension = "Sospensione";
         JointLabel = "Giunto";
         OpenJointLabel = "Giunto aperto";
-        // DeckLabel1, DeckLabel2 and DeckLabel3 hold the same text but are separate fields. Each
+        // WoodDeckLabel, SteelDeckLabel and IronDeckLabel hold the same text but are separate fields. Each
         // must be edited on its own.
-        DeckLabel1 = "Carreggiata";
-        DeckLabel2 = "Carreggiata";
-        DeckLabel3 = "Carreggiata";
+        WoodDeckLabel = "Carreggiata";
+        SteelDeckLabel = "Carreggiata";
+        IronDeckLabel = "Carreggiata";
         // hint_mat1 to hint_mat8 follow wood, steel, cables, deck, piston, iron, concrete,
         // suspension. That is the order of the Material name fields above, not the order of
         // HelpMaterialActions.

@@ -256,9 +256,9 @@ public class GameStrings : MonoBehaviour {
 	
 	public string MarkerAnchor = "Złączenie";
 	public string AnchorOpenLabel = "Otwórz złączenie";
-	public string DeckMaterialOne = "Jezdnia";
-	public string DeckMaterialTwo = "Jezdnia";
-	public string DeckMaterialThree = "Jezdnia";
+	public string WoodDeckLabel = "Jezdnia";
+	public string SteelDeckLabel = "Jezdnia";
+	public string IronDeckLabel = "Jezdnia";
 	
 	public string hint_mat1 = "Zastosuj drewno";
 	public string hint_mat2 = "Zastosuj stal";

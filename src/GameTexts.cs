@@ -75,9 +75,9 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	public string MaterialSuspension;
 	public string ConnectionLabel;
 	public string OpenConnectionLabel;
-	public string WoodFloor;
-	public string SteelFloor;
-	public string IronFloor;
+	public string WoodDeckLabel;
+	public string SteelDeckLabel;
+	public string IronDeckLabel;
 	public string hint_mat1;
 	public string hint_mat2;
 	public string hint_mat3;
@@ -583,9 +583,9 @@ public class GameTexts : UnityEngine.MonoBehaviour {
 	    MaterialSuspension = "Tragkabel";
 	    ConnectionLabel = "Verbindung";
 	    OpenConnectionLabel = "Offene Verbindung";
-	    WoodFloor = "Holzboden";
-	    SteelFloor = "Stahlboden";
-	    IronFloor = "Eisenboden";
+	    WoodDeckLabel = "Holzboden";
+	    SteelDeckLabel = "Stahlboden";
+	    IronDeckLabel = "Eisenboden";
 	    // The numbering of hint_mat1 to hint_mat8 follows the field order Wood, Steel, Cable,
 	    // Road, Hydraulic, Iron, Concrete, Suspension cable, not the digit keys listed in
 	    // HelpMaterialKeys.

@@ -119,9 +119,9 @@ public class GameTexts2 : UnityEngine.MonoBehaviour
         public string MaterialSuspension = "Suspensión";
         public string AnchorLabel = "Empalme";
         public string OpenAnchorLabel = "Empalme abierto";
-        public string DeckVariantA = "Calzadaa";
-        public string DeckVariantB = "Calzada";
-        public string DeckVariantC = "Calzada";
+        public string WoodDeckLabel = "Calzadaa";
+        public string SteelDeckLabel = "Calzada";
+        public string IronDeckLabel = "Calzada";
         /// <summary>
         /// hint_mat1..8 run in a different order from the number keys in HelpMaterialActions.
         /// Each label must match the material shown at its own slot, not the key order.

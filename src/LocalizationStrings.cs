@@ -70,9 +70,9 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string MaterialSuspension;
     public string JointsLabel;
     public string MovableJointsLabel;
-    public string RoadLabelA;
-    public string RoadLabelB;
-    public string RoadLabelC;
+    public string WoodDeckLabel;
+    public string SteelDeckLabel;
+    public string IronDeckLabel;
     public string hint_mat1;
     public string hint_mat2;
     public string hint_mat3;
@@ -571,11 +571,11 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         MaterialSuspension = "Suspensão";
         JointsLabel = "Juntas";
         MovableJointsLabel = "Juntas móveis";
-        // RoadLabelA, RoadLabelB and RoadLabelC hold the same text with a trailing space. They are
+        // WoodDeckLabel, SteelDeckLabel and IronDeckLabel hold the same text with a trailing space. They are
         // still separate fields, so each must be edited on its own.
-        RoadLabelA = "Estrada ";
-        RoadLabelB = "Estrada ";
-        RoadLabelC = "Estrada ";
+        WoodDeckLabel = "Estrada ";
+        SteelDeckLabel = "Estrada ";
+        IronDeckLabel = "Estrada ";
         // hint_mat1 to hint_mat8 follow the same material order as mensagem81 to mensagem88: 1
         // wood, 2 steel, 3 cables, 4 road, 5 piston, 6 iron, 7 concrete, 8 suspension cables. Keep
         // the two sets in step.

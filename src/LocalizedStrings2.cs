@@ -66,9 +66,9 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string MaterialSuspension;
     public string AnchorLabel;
     public string OpenAnchorLabel;
-    public string RoadVariant1;
-    public string RoadVariant2;
-    public string RoadVariant3;
+    public string WoodDeckLabel;
+    public string SteelDeckLabel;
+    public string IronDeckLabel;
     public string hint_mat1;
     public string hint_mat2;
     public string hint_mat3;
@@ -575,9 +575,9 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         this.OpenAnchorLabel = "Raccord ouvert";
         // These three road slots hold the same text, so the label shown is the same whichever one
         // is read.
-        this.RoadVariant1 = "Chaussée";
-        this.RoadVariant2 = "Chaussée";
-        this.RoadVariant3 = "Chaussée";
+        this.WoodDeckLabel = "Chaussée";
+        this.SteelDeckLabel = "Chaussée";
+        this.IronDeckLabel = "Chaussée";
         // hint_mat1..8 follow the order of the MaterialX fields above rather than the numbering in
         // HelpMaterialActions, so the numbers in these names do not match the help keys.
         this.hint_mat1 = "Utiliser bois";

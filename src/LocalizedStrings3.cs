@@ -112,9 +112,9 @@ public class LocalizedStrings3 : UnityEngine.MonoBehaviour
     public string MaterialSuspension = "Подвеска";
     public string JointAnchor = "Стык";
     public string OpenJointAnchor = "Открытый стык";
-    public string DeckPart1 = "Настил";
-    public string DeckPart2 = "Настил";
-    public string DeckPart3 = "Настил";
+    public string WoodDeckLabel = "Настил";
+    public string SteelDeckLabel = "Настил";
+    public string IronDeckLabel = "Настил";
     public string hint_mat1 = "Использовать древесину";
     public string hint_mat2 = "Использовать сталь";
     public string hint_mat3 = "Использовать тросы";
