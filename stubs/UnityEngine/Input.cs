@@ -39,7 +39,7 @@ namespace UnityEngine
         }
         public static void Press(KeyCode k) { if (held.Add(k)) down.Add(k); }
         public static void Release(KeyCode k) { if (held.Remove(k)) up.Add(k); }
-        internal static void Clear() { held.Clear(); down.Clear(); up.Clear(); over = null; }
+        internal static void Clear() { held.Clear(); down.Clear(); up.Clear(); over = null; mousePosition = lastMouse = mouseDelta = Vector3.zero; }
         internal static void EndFrame() { down.Clear(); up.Clear(); mouseDelta = Vector3.zero; lastMouse = mousePosition; }
         public static void MoveMouse(Vector3 p) { mousePosition = p; mouseDelta = p - lastMouse; }
 
