@@ -63,7 +63,8 @@ public static partial class Scenes
     // Each table's credits asset holds the credits text the code keeps (BText.credits_text).
     static GameObject Texts(GameObject g)
     {
-        foreach (var c in Tables.Select(g.AddComponent)) ((TextAsset)c.GetType().GetField("creditos_txt").GetValue(Fill(c))).text = new BText().credits_text;
+        string credits = new BText().credits_text;
+        foreach (var c in Tables.Select(g.AddComponent)) ((TextAsset)c.GetType().GetField("creditos_txt").GetValue(Fill(c))).text = credits;
         return g;
     }
 
