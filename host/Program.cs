@@ -1,5 +1,6 @@
 // The start: loads scene 0 and runs frames, reading one command a line from standard input and printing
-// what the user would see (the controls drawn, the objects in view). The game's log goes to standard error.
+// what the user would see (the controls drawn, the objects in view, what plays, the fog). The game's log
+// goes to standard error.
 using System;
 using System.Globalization;
 using System.IO;
@@ -49,6 +50,7 @@ public static class Commands
             case "hold": Input.Press(Key(arg)); Frames(1); break;
             case "release": Input.Release(Key(arg)); Frames(1); break;
             case "type": GUI.typed = arg; Frames(2); break;
+            case "wheel": Event.current = new Event { type = EventType.ScrollWheel, delta = new Vector2(0, n[0]) }; Frames(1); Event.current = new Event(); Frames(1); break;
             case "objects": Objects(arg, o); break;
             case "quit": Player.quit = true; break;
             default: o.WriteLine("unknown command: " + parts[0]); break;
@@ -77,7 +79,7 @@ public static class Commands
 
     static void Screen(TextWriter o)
     {
-        o.WriteLine("screen " + UnityEngine.Screen.width + "x" + UnityEngine.Screen.height + ", level " + Application.loadedLevel);
+        o.WriteLine("screen " + UnityEngine.Screen.width + "x" + UnityEngine.Screen.height + ", level " + Application.loadedLevel + (RenderSettings.fog ? ", fog " + RenderSettings.fogColor + " from " + RenderSettings.fogStartDistance + " to " + RenderSettings.fogEndDistance : ""));
         foreach (var c in GUI.controls)
             o.WriteLine(string.Join(" | ", new[] { c.kind, c.rect.ToString(), c.text, c.image == "" ? "" : "[" + c.image + "]", c.tooltip == "" ? "" : "tip: " + c.tooltip, c.value == null ? "" : "= " + c.value }.Where(s => s != "")));
     }
@@ -87,7 +89,12 @@ public static class Commands
         foreach (var g in Player.scene.Where(g => g.activeInHierarchy && g.name.StartsWith(prefix)))
         {
             var p = g.transform.position;
-            o.WriteLine(g.name + " | " + g.tag + " | " + p.x.ToString("0.##") + " " + p.y.ToString("0.##") + " " + p.z.ToString("0.##"));
+            string line = g.name + " | " + g.tag + " | " + p.x.ToString("0.##") + " " + p.y.ToString("0.##") + " " + p.z.ToString("0.##");
+            var r = g.GetComponent<Renderer>(); var a = g.GetComponent<AudioSource>(); var sky = g.GetComponent<skydomeScript2>();
+            if (r && !r.enabled) line += " | renderer off";
+            if (a) line += " | audio " + (a.clip ? a.clip.name : "no clip") + ", volume " + a.volume.ToString("0.##") + (a.isPlaying ? ", playing" : "");
+            if (sky) line += " | hour " + sky.TIME.ToString("0.##");
+            o.WriteLine(line);
         }
     }
 }

@@ -116,10 +116,15 @@ public class BuildingTests
     }
 
     [Fact]
-    public void CameraMovesAndTakesScreenshots()
+    public void CameraMovesZoomsOnTheWheelAndTakesScreenshots()
     {
         using var g = Play();
         var cam = GameObject.Find("Camera").transform;
+        var start = cam.position;
+        g.Run("wheel -3");
+        Assert.True(Vector3.Dot(cam.position - start, cam.forward) > 1);
+        g.Run("wheel 3");
+        Assert.Equal(0, Vector3.Distance(start, cam.position), 2);
         g.Run("hold W", "wait 1", "release W");
         Assert.True(cam.position.y > 42);
         g.Run("key F2", "wait 1");
