@@ -9,12 +9,12 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public class PhysicMaterial : Object { public float dynamicFriction, staticFriction, bounciness; }
+    public class PhysicMaterial : Object { }
 
     public class Collider : Component
     {
         public bool isTrigger, enabled = true;
-        public PhysicMaterial material, sharedMaterial;
+        public PhysicMaterial material;
         public Rigidbody attachedRigidbody { get { for (var t = transform; t != null; t = t.parent) if (t.gameObject.rigidbody) return t.gameObject.rigidbody; return null; } }
         // Local box (centre, half size) of this collider; the terrain answers rays by its heights instead.
         internal virtual (Vector3 c, Vector3 half) LocalBox => (Vector3.zero, new Vector3(0.5f, 0.5f, 0.5f));
@@ -50,13 +50,6 @@ namespace UnityEngine
             // A ray that starts inside a collider does not hit it.
             return dist > 0 && dist <= maxDist;
         }
-        public bool Raycast(Ray ray, out RaycastHit hit, float distance)
-        {
-            hit = default;
-            if (!Ray(ray, distance, out float d)) return false;
-            hit = new RaycastHit { collider = this, point = ray.GetPoint(d), distance = d };
-            return true;
-        }
         internal virtual float HeightAt(Vector3 p) => float.NaN;
     }
 
@@ -78,15 +71,13 @@ namespace UnityEngine
         public Vector3 center;
         internal override (Vector3, Vector3) LocalBox { get { var h = new Vector3(radius, radius, radius); h[direction] = Math.Max(radius, height / 2); return (center, h); } }
     }
-    public class MeshCollider : Collider { public bool convex; public Mesh sharedMesh; }
     public class WheelCollider : Collider
     {
-        public float radius = 0.5f, suspensionDistance, motorTorque, brakeTorque, steerAngle, mass = 1;
+        public float radius = 0.5f, suspensionDistance, motorTorque, brakeTorque, steerAngle;
         public Vector3 center;
         // The wheel turns at its body's forward speed; it stands on what a ray down through it meets
         // within radius + suspensionDistance below its centre (solid colliders of other bodies).
         public float rpm { get { var b = attachedRigidbody; return b ? Vector3.Dot(b.velocity, b.transform.forward) / (2 * Mathf.PI * radius) * 60 : 0; } }
-        public bool isGrounded => Ground(out _);
         internal bool Ground(out float dist)
         {
             var body = attachedRigidbody;
@@ -100,7 +91,6 @@ namespace UnityEngine
     public class CharacterController : Collider
     {
         public float radius = 0.5f, height = 2;
-        public bool isGrounded => true;
         public CollisionFlags Move(Vector3 motion) { transform.position += motion; return CollisionFlags.None; }
         internal override (Vector3, Vector3) LocalBox => (Vector3.zero, new Vector3(radius, height / 2, radius));
     }
@@ -123,50 +113,30 @@ namespace UnityEngine
         public Vector3 point, normal;
         public float distance;
         public Transform transform => collider ? collider.transform : null;
-        public Rigidbody rigidbody => collider ? collider.attachedRigidbody : null;
     }
 
     public class Collision
     {
         public Collider collider;
         public GameObject gameObject => collider.gameObject;
-        public Transform transform => collider.transform;
-        public Rigidbody rigidbody => collider.attachedRigidbody;
         public Vector3 relativeVelocity;
     }
 
     public enum RigidbodyConstraints { None = 0, FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8, FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64, FreezePosition = 14, FreezeRotation = 112, FreezeAll = 126 }
-    public enum RigidbodyInterpolation { None, Interpolate, Extrapolate }
-    public enum CollisionDetectionMode { Discrete, Continuous, ContinuousDynamic }
-    public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
 
     public class Rigidbody : Component
     {
-        public Vector3 velocity, angularVelocity, centerOfMass, inertiaTensor;
-        public float mass = 1, drag, angularDrag = 0.05f, maxAngularVelocity = 7, sleepVelocity, sleepAngularVelocity;
-        public bool isKinematic, useGravity = true, freezeRotation, detectCollisions = true;
+        public Vector3 velocity, angularVelocity;
+        public float mass = 1, drag, angularDrag = 0.05f;
+        public bool isKinematic, useGravity = true;
         public RigidbodyConstraints constraints;
-        public RigidbodyInterpolation interpolation;
-        public CollisionDetectionMode collisionDetectionMode;
-        public int solverIterationCount = 6;
         internal Vector3 force;
         public Vector3 position { get => transform.position; set => transform.position = value; }
-        public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
         public void AddForce(Vector3 f) => force += f;
-        public void AddForce(Vector3 f, ForceMode m) { if (m == ForceMode.VelocityChange) velocity += f; else if (m == ForceMode.Impulse) velocity += f / mass; else AddForce(f); }
-        public void AddForce(float x, float y, float z) => AddForce(new Vector3(x, y, z));
         public void AddRelativeForce(Vector3 f) => force += transform.TransformDirection(f);
         public void AddRelativeForce(float x, float y, float z) => AddRelativeForce(new Vector3(x, y, z));
-        public void AddTorque(Vector3 t) { }
-        public void AddRelativeTorque(Vector3 t) { }
-        public void AddExplosionForce(float f, Vector3 p, float r) { }
-        public void AddForceAtPosition(Vector3 f, Vector3 p) => force += f;
         public void MovePosition(Vector3 p) => transform.position = p;
-        public void MoveRotation(Quaternion q) => transform.rotation = q;
         public void Sleep() => velocity = Vector3.zero;
-        public void WakeUp() { }
-        public bool IsSleeping() => false;
-        public Vector3 GetPointVelocity(Vector3 p) => velocity;
         public bool SweepTest(Vector3 direction, out RaycastHit hit, float distance) => Physics.Sweep(this, direction, distance, out hit);
         public RaycastHit[] SweepTestAll(Vector3 direction, float distance) => Physics.SweepAll(this, direction, distance);
         // Its joints to another body or the world (a body its own transform carries holds nothing).
@@ -176,7 +146,7 @@ namespace UnityEngine
     public class Joint : Component
     {
         public Rigidbody connectedBody;
-        public Vector3 anchor, axis = Vector3.right, connectedAnchor;
+        public Vector3 anchor, axis = Vector3.right;
         public float breakForce = Mathf.Infinity, breakTorque = Mathf.Infinity;
         internal Rigidbody from;
         internal Vector3 offset;
@@ -191,30 +161,24 @@ namespace UnityEngine
     }
     public struct JointLimits { public float min, max, minBounce, maxBounce; }
     public struct JointSpring { public float spring, damper, targetPosition; }
-    public struct JointMotor { public float targetVelocity, force; public bool freeSpin; }
     public class HingeJoint : Joint
     {
         public JointLimits limits;
         public JointSpring spring;
-        public JointMotor motor;
-        public bool useLimits, useSpring, useMotor;
+        public bool useLimits, useSpring;
         public float velocity => 0;
         public float angle => 0;
     }
-    public class FixedJoint : Joint { }
-    public class SpringJoint : Joint { public float spring, damper, minDistance, maxDistance; }
     public enum ConfigurableJointMotion { Locked, Limited, Free }
     public enum JointDriveMode { None, Position, Velocity, PositionAndVelocity }
-    public struct JointDrive { public JointDriveMode mode; public float positionSpring, positionDamper, maximumForce; }
-    public struct SoftJointLimit { public float limit, spring, damper, bounciness; }
+    public struct JointDrive { public JointDriveMode mode; public float positionSpring, maximumForce; }
+    public struct SoftJointLimit { public float limit; }
     public class ConfigurableJoint : Joint
     {
         public ConfigurableJointMotion xMotion, yMotion, zMotion, angularXMotion, angularYMotion, angularZMotion;
-        public SoftJointLimit linearLimit, lowAngularXLimit, highAngularXLimit, angularYLimit, angularZLimit;
-        public JointDrive xDrive, yDrive, zDrive, angularXDrive, angularYZDrive, slerpDrive;
-        public Vector3 targetPosition, targetVelocity, secondaryAxis;
-        public Quaternion targetRotation;
-        public bool configuredInWorldSpace;
+        public SoftJointLimit linearLimit;
+        public JointDrive zDrive;
+        public Vector3 targetPosition, targetVelocity;
     }
 
     public static class Physics
@@ -239,11 +203,8 @@ namespace UnityEngine
             hit = all.FirstOrDefault();
             return all.Length > 0;
         }
-        public static bool Raycast(Ray ray, float distance = Mathf.Infinity, int mask = kDefaultRaycastLayers) => Raycast(ray, out _, distance, mask);
         public static bool Raycast(Vector3 o, Vector3 dir, out RaycastHit hit, float distance = Mathf.Infinity, int mask = kDefaultRaycastLayers) => Raycast(new Ray(o, dir), out hit, distance, mask);
-        public static bool Raycast(Vector3 o, Vector3 dir, float distance = Mathf.Infinity, int mask = kDefaultRaycastLayers) => Raycast(new Ray(o, dir), out _, distance, mask);
         public static bool Linecast(Vector3 a, Vector3 b, out RaycastHit hit, int mask = kDefaultRaycastLayers) => Raycast(a, b - a, out hit, (b - a).magnitude, mask);
-        public static bool Linecast(Vector3 a, Vector3 b, int mask = kDefaultRaycastLayers) => Linecast(a, b, out _, mask);
         public static bool SphereCast(Vector3 o, float radius, Vector3 dir, out RaycastHit hit, float distance = Mathf.Infinity, int mask = kDefaultRaycastLayers)
         {
             hit = default;
@@ -259,8 +220,6 @@ namespace UnityEngine
         }
         public static Collider[] OverlapSphere(Vector3 p, float radius, int mask = kDefaultRaycastLayers)
             => All(mask).Where(c => { var b = c.bounds; var q = Vector3.Max(b.min, Vector3.Min(b.max, p)); return (q - p).magnitude <= radius; }).ToArray();
-        public static void IgnoreCollision(Collider a, Collider b, bool ignore = true) { }
-        public static void IgnoreLayerCollision(int a, int b, bool ignore = true) { }
 
         static bool RayBox(Ray ray, Bounds b, out float dist)
         {
