@@ -8,9 +8,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public class Texture : Object { public int width = 64, height = 64; public FilterMode filterMode; public TextureWrapMode wrapMode; }
-    public enum FilterMode { Point, Bilinear, Trilinear }
-    public enum TextureWrapMode { Repeat, Clamp }
+    public class Texture : Object { public int width = 64, height = 64; }
     public enum TextureFormat { Alpha8 = 1, RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }
     public class Texture2D : Texture
     {
@@ -19,117 +17,70 @@ namespace UnityEngine
         public Texture2D(int w, int h) { width = w; height = h; }
         public Texture2D(int w, int h, TextureFormat f, bool mipmap) : this(w, h) { }
         public void ReadPixels(Rect r, int x, int y) { }
-        public void Apply() { }
-        public void SetPixel(int x, int y, Color c) { }
-        public Color GetPixel(int x, int y) => Color.white;
         public byte[] EncodeToPNG() => BlankPng;
     }
     public class RenderTexture : Texture
     {
         public static RenderTexture active;
         public RenderTexture(int w, int h, int depth) { width = w; height = h; }
-        public void Release() { }
     }
     public class MovieTexture : Texture
     {
         float end = -1;
         public float duration = 1;
-        public bool loop;
-        public AudioClip audioClip;
         public bool isPlaying => Time.time < end;
         public void Play() => end = Time.time + duration;
-        public void Stop() => end = -1;
-        public void Pause() => end = -1;
     }
-    public class Font : Object { public Material material; }
-    public class TextAsset : Object { public string text = ""; public byte[] bytes = new byte[0]; }
+    public class Font : Object { }
+    public class TextAsset : Object { public string text = ""; }
     public class Shader : Object { public static Shader Find(string n) => new Shader { name = n }; }
     public class Material : Object
     {
         public Color color = Color.white;
         public Shader shader;
         public Texture mainTexture;
-        public Vector2 mainTextureOffset, mainTextureScale = new Vector2(1, 1);
         public Material() { }
         public Material(Material m) { color = m.color; shader = m.shader; mainTexture = m.mainTexture; name = m.name; }
-        public Material(Shader s) { shader = s; }
-        public void SetColor(string n, Color c) { if (n == "_Color") color = c; }
-        public Color GetColor(string n) => color;
-        public void SetFloat(string n, float v) { }
-        public void SetTexture(string n, Texture t) { }
     }
-    public class Mesh : Object { public Vector3[] vertices = new Vector3[0]; public int[] triangles = new int[0]; public Vector2[] uv; public Vector3[] normals; public Bounds bounds; public void RecalculateNormals() { } public void RecalculateBounds() { } public void Clear() { } }
-    public class MeshFilter : Component { public Mesh mesh = new Mesh(), sharedMesh; }
+    public class MeshFilter : Component { }
 
     public class Renderer : Component
     {
-        public bool enabled = true, castShadows = true, receiveShadows = true;
-        public int lightmapIndex = -1;
+        public bool enabled = true;
         Material[] mats = { new Material() };
         public Material material { get => mats[0]; set => mats[0] = value; }
-        public Material sharedMaterial { get => mats[0]; set => mats[0] = value; }
         public Material[] materials { get => mats; set => mats = value.Length > 0 ? value : new[] { new Material() }; }
-        public Material[] sharedMaterials { get => mats; set => materials = value; }
-        public Bounds bounds => new Bounds(transform.position, transform.lossyScale);
-        public bool isVisible => enabled;
         internal override Component CloneFor(GameObject owner) { var r = (Renderer)base.CloneFor(owner); r.mats = mats.Select(m => m == null ? null : new Material(m)).ToArray(); return r; }
     }
     public class MeshRenderer : Renderer { }
-    public class SkinnedMeshRenderer : Renderer { }
     public class LineRenderer : Renderer
     {
         public Vector3[] points = new Vector3[2];
-        public bool useWorldSpace = true;
-        public void SetVertexCount(int n) => Array.Resize(ref points, n);
         public void SetPosition(int i, Vector3 p) { if (i >= points.Length) Array.Resize(ref points, i + 1); points[i] = p; }
-        public void SetWidth(float a, float b) { }
-        public void SetColors(Color a, Color b) { }
     }
-    public class TrailRenderer : Renderer { public float time; }
-    public class ParticleRenderer : Renderer { }
     public class ParticleEmitter : Component
     {
-        public bool emit = true, enabled = true, useWorldSpace;
-        public float minSize, maxSize, minEnergy, maxEnergy, minEmission, maxEmission;
-        public Vector3 worldVelocity, localVelocity, rndVelocity;
-        public void Emit() { }
-        public void Emit(int n) { }
-        public void ClearParticles() { }
+        public bool emit = true;
+        public Vector3 worldVelocity;
     }
-    public class ParticleAnimator : Component { public bool autodestruct; public Vector3 force; }
-    public class Projector : Behaviour { public Material material; }
-    public class Skybox : Behaviour { public Material material; }
-    public class LensFlare : Behaviour { public float brightness; }
     public class Animation : Behaviour, IEnumerable
     {
         readonly System.Collections.Generic.Dictionary<string, AnimationState> states = new System.Collections.Generic.Dictionary<string, AnimationState>();
-        public bool playAutomatically = true, isPlaying;
-        public WrapMode wrapMode;
         public AnimationState this[string n] => states.TryGetValue(n, out var s) ? s : states[n] = new AnimationState { name = n };
-        public bool Play() => isPlaying = true;
-        public bool Play(string n) => isPlaying = true;
-        public void CrossFade(string n) => isPlaying = true;
-        public void Stop() => isPlaying = false;
         public IEnumerator GetEnumerator() => states.Values.GetEnumerator();
     }
-    public class AnimationState { public string name; public float speed = 1, time, weight = 1, normalizedTime; public bool enabled; public WrapMode wrapMode; }
-    public enum WrapMode { Default, Once, Loop = 2, PingPong = 4, ClampForever = 8 }
+    public class AnimationState { public string name; public float speed = 1; }
 
     public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
     public class Camera : Behaviour
     {
-        public float fieldOfView = 60, nearClipPlane = 0.3f, farClipPlane = 1000, depth, aspect = 4f / 3f, orthographicSize = 5;
-        public bool orthographic;
+        public float fieldOfView = 60, farClipPlane = 1000, depth;
         public int cullingMask = -1;
         public CameraClearFlags clearFlags = CameraClearFlags.Skybox;
         public Color backgroundColor = new Color(0.19f, 0.3f, 0.47f, 0);
         public RenderTexture targetTexture;
-        public Rect rect = new Rect(0, 0, 1, 1);
         public Rect pixelRect { get => new Rect(0, 0, Screen.width, Screen.height); set { } }
-        public float pixelWidth => Screen.width;
-        public float pixelHeight => Screen.height;
         public static Camera main { get { var g = GameObject.FindGameObjectWithTag("MainCamera"); return g ? g.camera : null; } }
-        public static Camera[] allCameras => Object.FindObjectsOfType(typeof(Camera)).Cast<Camera>().Where(c => c.enabled).ToArray();
         float Scale => (float)Math.Tan(fieldOfView * Mathf.Deg2Rad / 2);
         public Ray ScreenPointToRay(Vector3 p)
         {
@@ -144,29 +95,24 @@ namespace UnityEngine
             if (Math.Abs(l.z) < 1e-6f) l.z = 1e-6f;
             return new Vector3((l.x / (l.z * Scale * aspectNow) + 1) / 2 * Screen.width, (l.y / (l.z * Scale) + 1) / 2 * Screen.height, l.z);
         }
-        public Vector3 ScreenToWorldPoint(Vector3 p) => ScreenPointToRay(p).GetPoint(p.z);
-        public Vector3 WorldToViewportPoint(Vector3 w) { var s = WorldToScreenPoint(w); return new Vector3(s.x / Screen.width, s.y / Screen.height, s.z); }
         public void Render() { }
     }
-    public class GUILayer : Behaviour { }
-    public class FlareLayer : Behaviour { }
     public class AudioListener : Behaviour { public static float volume = 1; public static bool pause; }
     public enum LightType { Spot, Directional, Point }
-    public enum LightShadows { None, Hard, Soft }
-    public class Light : Behaviour { public Color color = Color.white; public float intensity = 1, range = 10, spotAngle = 30, shadowStrength = 1; public LightType type; public LightShadows shadows; }
+    public class Light : Behaviour { public Color color = Color.white; public LightType type; }
 
     public class GUIElement : Behaviour { }
     public class GUITexture : GUIElement { public Color color = new Color(0.5f, 0.5f, 0.5f, 0.5f); public Texture texture; public Rect pixelInset; }
-    public class GUIText : GUIElement { public string text = ""; public Material material; public Font font; public int fontSize; public Vector2 pixelOffset; public TextAnchor anchor; }
+    public class GUIText : GUIElement { public string text = ""; }
 
-    public class AudioClip : Object { public float length = 1; public int frequency = 44100, samples = 44100; public bool isReadyToPlay = true; }
+    public class AudioClip : Object { public float length = 1; }
     public enum AudioRolloffMode { Logarithmic, Linear, Custom }
     public enum AudioVelocityUpdateMode { Auto, Fixed, Dynamic }
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
-        public float volume = 1, pitch = 1, minDistance = 1, maxDistance = 500, dopplerLevel = 1, panLevel = 1, pan, spread, priority = 128, time;
-        public bool loop, playOnAwake = true, mute, ignoreListenerVolume, ignoreListenerPause, bypassEffects;
+        public float volume = 1, pitch = 1, minDistance = 1, maxDistance = 500, dopplerLevel = 1;
+        public bool loop, playOnAwake = true;
         public AudioRolloffMode rolloffMode;
         public AudioVelocityUpdateMode velocityUpdateMode;
         float started = float.NaN;
@@ -175,13 +121,8 @@ namespace UnityEngine
         internal void Wake() { if (!woke && playOnAwake && clip != null) Play(); woke = true; }
         public bool isPlaying => !float.IsNaN(started) && (loop || clip != null && Time.time - started < clip.length / Math.Max(Math.Abs(pitch), 0.01f));
         public void Play() => started = Time.time;
-        public void Play(ulong delay) => Play();
         public void Stop() => started = float.NaN;
         public void Pause() => started = float.NaN;
-        public void PlayOneShot(AudioClip c) { }
-        public void PlayOneShot(AudioClip c, float v) { }
-        public static void PlayClipAtPoint(AudioClip c, Vector3 p) { }
-        public static void PlayClipAtPoint(AudioClip c, Vector3 p, float v) { }
     }
 
     public enum FogMode { Linear = 1, Exponential, ExponentialSquared }
@@ -190,7 +131,7 @@ namespace UnityEngine
         public static bool fog;
         public static FogMode fogMode = FogMode.ExponentialSquared;
         public static Color fogColor = Color.gray, ambientLight = new Color(0.2f, 0.2f, 0.2f, 1);
-        public static float fogDensity = 0.01f, fogStartDistance, fogEndDistance = 300, haloStrength, flareStrength;
+        public static float fogStartDistance, fogEndDistance = 300;
         public static Material skybox;
     }
     public enum QualityLevel { Fastest, Fast, Simple, Good, Beautiful, Fantastic }
@@ -198,13 +139,9 @@ namespace UnityEngine
     {
         public static QualityLevel currentLevel = QualityLevel.Good;
         public static float shadowDistance = 150;
-        public static int pixelLightCount = 2, antiAliasing, masterTextureLimit;
-        public static void SetQualityLevel(int i) => currentLevel = (QualityLevel)i;
-        public static int GetQualityLevel() => (int)currentLevel;
     }
-    public enum LightmapsMode { Single, Dual, Directional }
     public class LightmapData { public Texture2D lightmapFar, lightmapNear; }
-    public static class LightmapSettings { public static LightmapData[] lightmaps = new LightmapData[0]; public static LightmapsMode lightmapsMode; }
+    public static class LightmapSettings { public static LightmapData[] lightmaps = new LightmapData[0]; }
 
     // A real GET; yielded from a coroutine, it resumes when the answer (or the failure) is in.
     public class WWW : IDisposable
@@ -215,11 +152,8 @@ namespace UnityEngine
         public WWW(string url) { this.url = url; task = http.GetByteArrayAsync(url); }
         // The frame that asks waits for the GET (fixed-step frames: a reply never depends on how fast frames run).
         public bool isDone => ((IAsyncResult)task).AsyncWaitHandle.WaitOne();
-        public float progress => isDone ? 1 : 0;
         public string error { get { if (!isDone) return null; return task.IsFaulted ? task.Exception.InnerException.Message : task.IsCanceled ? "timeout" : null; } }
         public byte[] bytes => isDone && task.Status == System.Threading.Tasks.TaskStatus.RanToCompletion ? task.Result : new byte[0];
-        public string text => System.Text.Encoding.UTF8.GetString(bytes);
-        public static string EscapeURL(string s) => Uri.EscapeDataString(s);
         public static string EscapeURL(string s, System.Text.Encoding e) => Uri.EscapeDataString(s);
         public void Dispose() { }
     }
