@@ -202,7 +202,7 @@ public class EditorTests
         Assert.Equal(1000, Camera.main.transform.position.x);
         // Without a bridge the first car drives off the left bank into the river.
         g.Run("key T", "wait 18");
-        Assert.True(GameObject.FindWithTag("Carro").transform.position.y < 60);
+        Assert.True(GameObject.FindGameObjectWithTag("Carro").transform.position.y < 60);
         Assert.Equal(1, globais.falhou);
     }
 

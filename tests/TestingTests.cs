@@ -17,7 +17,7 @@ public class TestingTests
         for (int i = 0; i < 1000 && !crash; i++) { g.Run("frames 1"); crash = GameObject.Find("Som_aux(Clone)"); }
         g.Run("wait 0.5");
         Assert.True(crash && crash.audio.isPlaying);
-        var car = GameObject.FindWithTag("Carro").transform.position;
+        var car = GameObject.FindGameObjectWithTag("Carro").transform.position;
         Assert.InRange(car.y - Terrain.activeTerrain.SampleHeight(car), 0, 1);
         Assert.True(car.y < b.altura_agua);
         Assert.Equal(1, b.falhou);
@@ -30,12 +30,12 @@ public class TestingTests
         using var g = Play(true);
         var b = g.Find<BGlobais>("BGlobais");
         g.Run("click img_autotest", "wait 1", "click img_navio01", "wait 8");
-        var ship = GameObject.FindWithTag("Carro").GetComponent<VehicleController>();
+        var ship = GameObject.FindGameObjectWithTag("Carro").GetComponent<VehicleController>();
         Assert.Equal((5, 0, 0), (ship.ligado, b.onda_testando, b.falhou));
 
         g.Run("key T", "wait 1", "key Alpha7", "point 0 32 0", "wait 1", "hold Mouse0", "release Mouse0");
         g.Run("click img_autotest", "wait 1", "click img_navio01", "wait 4");
-        ship = GameObject.FindWithTag("Carro").GetComponent<VehicleController>();
+        ship = GameObject.FindGameObjectWithTag("Carro").GetComponent<VehicleController>();
         Assert.Equal((6, 1, 1), (ship.ligado, ship.afundou, b.falhou));
         Assert.True(ship.transform.position.z < 0);
     }
@@ -116,7 +116,7 @@ public class TestingTests
         using var g = Play(true);
         var b = g.Find<BGlobais>("BGlobais");
         g.Run("click img_autotest", "wait 1", "click img_car01", "wait 2");
-        var car = GameObject.FindWithTag("Carro").GetComponent<VehicleController>();
+        var car = GameObject.FindGameObjectWithTag("Carro").GetComponent<VehicleController>();
         g.Run("key P");
         float x = car.transform.position.x;
         g.Run("wait 1");
@@ -128,7 +128,7 @@ public class TestingTests
         Assert.Equal(200, car.rpm_max);
         g.Run("key T", "wait 1");
         Assert.Equal(0, b.ligado);
-        Assert.Null(GameObject.FindWithTag("Carro"));
+        Assert.Null(GameObject.FindGameObjectWithTag("Carro"));
     }
 
     [Fact]

@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -24,7 +23,6 @@ namespace UnityEngine
         public override bool Equals(object o) => o == null ? !this : ReferenceEquals(this, o);
         public override int GetHashCode() => base.GetHashCode();
         public override string ToString() => name + " (" + GetType().Name + ")";
-        public int GetInstanceID() => base.GetHashCode();
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
@@ -33,13 +31,9 @@ namespace UnityEngine
             GameObject clone = Player.Clone(src, position, rotation);
             return original is Component oc ? clone.GetComponent(oc.GetType()) : clone;
         }
-        public static Object Instantiate(Object original) => original is GameObject g ? Instantiate(g, g.transform.position, g.transform.rotation) : Instantiate(original, Vector3.zero, Quaternion.identity);
         public static void Destroy(Object o) { if (o) Player.destroyQueue.Add(o); }
-        public static void Destroy(Object o, float t) { if (o) Player.Delay(t, () => Destroy(o)); }
-        public static void DestroyImmediate(Object o) => Player.DestroyNow(o);
         public static void DontDestroyOnLoad(Object o) { var g = o is Component c ? c.gameObject : o as GameObject; if (g) g.transform.root.gameObject.keep = true; }
         public static Object FindObjectOfType(Type t) => Player.scene.Where(g => g.activeInHierarchy).SelectMany(g => g.components).FirstOrDefault(c => t.IsInstanceOfType(c) && !c.destroyed);
-        public static Object[] FindObjectsOfType(Type t) => Player.scene.Where(g => g.activeInHierarchy).SelectMany(g => g.components).Where(c => t.IsInstanceOfType(c) && !c.destroyed).ToArray();
     }
 
     public class GameObject : Object
@@ -49,16 +43,13 @@ namespace UnityEngine
         public int layer;
         string _tag = "Untagged";
         public string tag { get => _tag; set => _tag = value; }
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name) { this.name = name; Player.Register(this); AddComponent<Transform>(); }
         internal GameObject(string name, bool prefab) { this.name = name; this.prefab = prefab; if (!prefab) Player.Register(this); AddComponent<Transform>(); }
         public Transform transform => (Transform)components[0];
         public GameObject gameObject => this;
         public bool active { get => activeSelf; set => activeSelf = value; }
         public bool activeInHierarchy => activeSelf && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
-        public void SetActive(bool v) => activeSelf = v;
         public void SetActiveRecursively(bool v) { activeSelf = v; foreach (var c in transform.children) c.gameObject.SetActiveRecursively(v); }
-        public bool CompareTag(string t) => tag == t;
 
         public static GameObject Find(string path)
         {
@@ -72,7 +63,6 @@ namespace UnityEngine
             }
             return null;
         }
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
         public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
         public static GameObject[] FindGameObjectsWithTag(string tag) => Player.scene.Where(g => g.tag == tag && g.activeInHierarchy).ToArray();
         public static GameObject CreatePrimitive(PrimitiveType type)
@@ -112,12 +102,10 @@ namespace UnityEngine
         public Component AddComponent(string name) { var t = Player.FindType(name); return t == null ? null : AddComponent(t); }
 
         public void SendMessage(string method) => SendMessage(method, null, SendMessageOptions.DontRequireReceiver);
-        public void SendMessage(string method, object value) => SendMessage(method, value, SendMessageOptions.DontRequireReceiver);
         public void SendMessage(string method, object value, SendMessageOptions options)
         {
             foreach (var mb in components.OfType<MonoBehaviour>().ToArray()) Player.Send(mb, method, value);
         }
-        public void BroadcastMessage(string method) { SendMessage(method); foreach (var ch in transform.children.ToArray()) ch.gameObject.BroadcastMessage(method); }
 
         public Rigidbody rigidbody => GetComponent<Rigidbody>();
         public Renderer renderer => GetComponent<Renderer>();
@@ -143,26 +131,16 @@ namespace UnityEngine
         public Transform transform => go?.transform;
         public override string name { get => go != null ? go.name : base.name; set { if (go != null) go.name = value; else base.name = value; } }
         public string tag { get => go.tag; set => go.tag = value; }
-        public Component GetComponent(Type t) => go.GetComponent(t);
         public T GetComponent<T>() where T : Component => go.GetComponent<T>();
         public Component GetComponent(string n) => go.GetComponent(n);
         public T[] GetComponents<T>() where T : Component => go.GetComponents<T>();
-        public Component GetComponentInChildren(Type t) => go.GetComponentInChildren(t);
-        public T GetComponentInChildren<T>() where T : Component => go.GetComponentInChildren<T>();
-        public T[] GetComponentsInChildren<T>() where T : Component => go.GetComponentsInChildren<T>();
         public void SendMessage(string method) => go.SendMessage(method);
-        public void SendMessage(string method, object value) => go.SendMessage(method, value);
-        public void SendMessage(string method, object value, SendMessageOptions o) => go.SendMessage(method, value, o);
-        public bool CompareTag(string t) => go.tag == t;
         public Rigidbody rigidbody => go.rigidbody;
         public Renderer renderer => go.renderer;
         public Collider collider => go.collider;
         public AudioSource audio => go.audio;
         public Camera camera => go.camera;
-        public Light light => go.light;
         public GUITexture guiTexture => go.guiTexture;
-        public GUIText guiText => go.guiText;
-        public HingeJoint hingeJoint => go.hingeJoint;
         public ParticleEmitter particleEmitter => go.particleEmitter;
         public Animation animation => go.animation;
         internal virtual Component CloneFor(GameObject owner) { var c = (Component)MemberwiseClone(); c.go = owner; return c; }
@@ -184,11 +162,6 @@ namespace UnityEngine
         internal bool started, awoken;
         public Coroutine StartCoroutine(IEnumerator routine) => Player.StartCoroutine(this, routine);
         public Coroutine StartCoroutine_Auto(IEnumerator routine) => Player.StartCoroutine(this, routine);
-        public Coroutine StartCoroutine(string method) => Player.StartCoroutine(this, (IEnumerator)GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(this, null));
-        public void StopAllCoroutines() => Player.coroutines.RemoveAll(r => r.owner == this);
-        public void Invoke(string method, float time) => Player.Delay(time, () => Player.Send(this, method, null));
-        public void CancelInvoke() { }
-        public bool useGUILayout { get; set; } = true;
         public static void print(object message) => Debug.Log(message);
     }
 
@@ -213,12 +186,7 @@ namespace UnityEngine
             }
         }
         public Transform root => _parent == null ? this : _parent.root;
-        public int childCount => children.Count;
-        public Transform GetChild(int i) => children[i];
-        public Transform Find(string n) => children.FirstOrDefault(c => c.name == n);
-        public Transform FindChild(string n) => Find(n);
         public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
-        public void DetachChildren() { foreach (var c in children.ToArray()) c.parent = null; }
 
         Vector3 LossyScale => _parent == null ? localScale : Vector3.Scale(_parent.LossyScale, localScale);
         public Vector3 lossyScale => LossyScale;
@@ -235,36 +203,22 @@ namespace UnityEngine
         public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
         public Vector3 localEulerAngles { get => localRotation.eulerAngles; set => localRotation = Quaternion.Euler(value); }
         public Vector3 forward { get => rotation * Vector3.forward; set => rotation = Quaternion.LookRotation(value); }
-        public Vector3 up => rotation * Vector3.up;
-        public Vector3 right => rotation * Vector3.right;
 
         public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(LossyScale, p);
-        public Vector3 TransformPoint(float x, float y, float z) => TransformPoint(new Vector3(x, y, z));
         public Vector3 InverseTransformPoint(Vector3 p)
         {
             Vector3 l = Quaternion.Inverse(rotation) * (p - position), s = LossyScale;
             return new Vector3(s.x == 0 ? 0 : l.x / s.x, s.y == 0 ? 0 : l.y / s.y, s.z == 0 ? 0 : l.z / s.z);
         }
         public Vector3 TransformDirection(Vector3 d) => rotation * d;
-        public Vector3 TransformDirection(float x, float y, float z) => rotation * new Vector3(x, y, z);
-        public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
         public void LookAt(Vector3 p) { if ((p - position).sqrMagnitude > 1e-12f) rotation = Quaternion.LookRotation(p - position); }
-        public void LookAt(Transform t) => LookAt(t.position);
         public void Rotate(Vector3 e) => Rotate(e, Space.Self);
-        public void Rotate(float x, float y, float z) => Rotate(new Vector3(x, y, z), Space.Self);
         public void Rotate(Vector3 e, Space space)
         {
             if (space == Space.Self) localRotation = localRotation * Quaternion.Euler(e);
             else rotation = Quaternion.Euler(e) * rotation;
         }
-        public void RotateAround(Vector3 point, Vector3 axis, float angle)
-        {
-            var q = Quaternion.AngleAxis(angle, axis);
-            position = point + q * (position - point);
-            rotation = q * rotation;
-        }
         public void Translate(Vector3 d) => Translate(d, Space.Self);
-        public void Translate(float x, float y, float z) => Translate(new Vector3(x, y, z), Space.Self);
         public void Translate(Vector3 d, Space space) => position += space == Space.Self ? TransformDirection(d) : d;
         internal override Component CloneFor(GameObject owner)
         {
