@@ -16,10 +16,8 @@ namespace UnityEngine
         public static List<GameObject> scene = new List<GameObject>();
         internal static List<Object> destroyQueue = new List<Object>();
         internal static List<Routine> coroutines = new List<Routine>();
-        static List<(float time, Action act)> delayed = new List<(float, Action)>();
         public static Action<int> sceneBuilder;
         public static Dictionary<string, int> levelNames = new Dictionary<string, int>();
-        public static Dictionary<string, Type> typeAliases = new Dictionary<string, Type>();
         public static int pendingLevel = -1;
         public static bool quit;
         public static int frameCount;
@@ -38,7 +36,7 @@ namespace UnityEngine
 
         public static void Reset()
         {
-            scene.Clear(); destroyQueue.Clear(); coroutines.Clear(); delayed.Clear();
+            scene.Clear(); destroyQueue.Clear(); coroutines.Clear();
             pendingLevel = -1; quit = false; frameCount = 0;
             Time.time = 0; Time.timeScale = 1; Application.loadedLevel = 0; Input.Clear();
             GUI.Reset(); Random.source = new System.Random(1);
@@ -49,7 +47,6 @@ namespace UnityEngine
         static Dictionary<string, Type> typeCache = new Dictionary<string, Type>();
         public static Type FindType(string name)
         {
-            if (typeAliases.TryGetValue(name, out var a)) return a;
             if (typeCache.TryGetValue(name, out var t)) return t;
             t = AppDomain.CurrentDomain.GetAssemblies().Select(asm => asm.GetType(name) ?? asm.GetType("UnityEngine." + name)).FirstOrDefault(x => x != null && typeof(Component).IsAssignableFrom(x));
             return typeCache[name] = t;
@@ -142,7 +139,6 @@ namespace UnityEngine
             Input.MouseEvents();
             foreach (var mb in Live()) if (mb.started) Send(mb, "Update", null);
             Resume(w => w == null || w is WaitForSeconds || w is Type || w is Coroutine c && c.done || w is WWW www && www.isDone || w is int || w is float || w is bool);
-            foreach (var (time, act) in delayed.ToArray()) if (Time.time >= time) { delayed.Remove((time, act)); act(); }
             foreach (var mb in Live()) if (mb.started) Send(mb, "LateUpdate", null);
             GUI.Begin();
             foreach (var mb in Live()) if (mb.started) Send(mb, "OnGUI", null);
@@ -157,8 +153,6 @@ namespace UnityEngine
             Time.realtimeSinceStartup += Time.fixedDeltaTime;
             if (pendingLevel >= 0) LoadNow(pendingLevel);
         }
-
-        internal static void Delay(float t, Action a) => delayed.Add((Time.time + t, a));
 
         internal static void DestroyNow(Object o)
         {
@@ -235,9 +229,8 @@ namespace UnityEngine
 
     public static class Time
     {
-        public static float deltaTime = 0.02f, fixedDeltaTime = 0.02f, time, timeScale = 1, realtimeSinceStartup, timeSinceLevelLoad;
+        public static float deltaTime = 0.02f, fixedDeltaTime = 0.02f, time, timeScale = 1, realtimeSinceStartup;
         public static int frameCount;
-        public static float smoothDeltaTime => deltaTime;
     }
 
     public static class Debug
@@ -246,8 +239,6 @@ namespace UnityEngine
         public static void LogError(object m) => Player.log("ERROR: " + m);
         public static void LogWarning(object m) => Player.log("WARNING: " + m);
         public static void Break() { }
-        public static void DrawLine(Vector3 a, Vector3 b) { }
-        public static void DrawLine(Vector3 a, Vector3 b, Color c) { }
     }
 
     public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, OSXWebPlayer, OSXDashboardPlayer, WindowsWebPlayer, WindowsEditor = 7, LinuxPlayer = 13 }
@@ -258,9 +249,6 @@ namespace UnityEngine
         public static bool isLoadingLevel;
         public static RuntimePlatform platform = RuntimePlatform.LinuxPlayer;
         public static string dataPath = ".";
-        public static string persistentDataPath = ".";
-        public static bool isEditor => false;
-        public static string loadedLevelName => Player.levelNames.FirstOrDefault(p => p.Value == loadedLevel).Key ?? "" + loadedLevel;
         public static void LoadLevel(int level) => Player.LoadLevel(level);
         public static void LoadLevel(string name) => Player.LoadLevel(Player.levelNames[name]);
         public static void Quit() => Player.quit = true;
@@ -268,17 +256,15 @@ namespace UnityEngine
         // Levels stream in over the first second of the run.
         public static bool CanStreamedLevelBeLoaded(int level) => GetStreamProgressForLevel(level) >= 1;
         public static float GetStreamProgressForLevel(int level) => Mathf.Clamp01(Time.time);
-        public static void OpenURL(string url) { }
     }
 
-    public struct Resolution { public int width, height, refreshRate; }
+    public struct Resolution { public int width, height; }
 
     public static class Screen
     {
         public static int width = 1024, height = 768;
-        public static bool fullScreen, showCursor = true, lockCursor;
+        public static bool fullScreen, showCursor = true;
         public static Resolution[] resolutions = { new Resolution { width = 800, height = 600 }, new Resolution { width = 1024, height = 768 }, new Resolution { width = 1280, height = 720 } };
-        public static Resolution currentResolution => new Resolution { width = width, height = height };
         public static void SetResolution(int w, int h, bool full) { width = w; height = h; fullScreen = full; }
     }
 }
