@@ -45,16 +45,12 @@ namespace UnityEngine
 
         public static bool GetKey(KeyCode k) => held.Contains(k);
         public static bool GetKeyDown(KeyCode k) => down.Contains(k);
-        public static bool GetKeyUp(KeyCode k) => up.Contains(k);
         public static bool GetKey(string k) => held.Contains(Code(k));
         public static bool GetKeyDown(string k) => down.Contains(Code(k));
-        public static bool GetKeyUp(string k) => up.Contains(Code(k));
         public static bool GetMouseButton(int b) => held.Contains(KeyCode.Mouse0 + b);
         public static bool GetMouseButtonDown(int b) => down.Contains(KeyCode.Mouse0 + b);
         public static bool GetMouseButtonUp(int b) => up.Contains(KeyCode.Mouse0 + b);
-        public static bool GetButton(string b) => false;
         public static bool anyKey => held.Count > 0;
-        public static bool anyKeyDown => down.Count > 0;
         public static float GetAxis(string axis) => axis == "Mouse X" ? mouseDelta.x * 0.1f : axis == "Mouse Y" ? mouseDelta.y * 0.1f : 0;
 
         // OnMouseOver / OnMouseExit / OnMouseDown on the collider under the mouse.
@@ -79,33 +75,18 @@ namespace UnityEngine
     {
         public EventType type = EventType.Repaint;
         public Vector2 delta;
-        public Vector2 mousePosition;
-        public KeyCode keyCode;
         public static Event current = new Event();
-        public void Use() { }
     }
 
     public class GUIContent
     {
         public string text = "", tooltip = "";
         public Texture image;
-        public GUIContent() { }
-        public GUIContent(string text) { this.text = text; }
         public GUIContent(string text, string tooltip) { this.text = text; this.tooltip = tooltip; }
-        public GUIContent(Texture image) { this.image = image; }
         public GUIContent(Texture image, string tooltip) { this.image = image; this.tooltip = tooltip; }
-        public GUIContent(string text, Texture image) { this.text = text; this.image = image; }
-        public GUIContent(string text, Texture image, string tooltip) { this.text = text; this.image = image; this.tooltip = tooltip; }
     }
 
-    public class GUIStyle { public Font font; public int fontSize; public GUIStyleState normal = new GUIStyleState(); public TextAnchor alignment; public bool wordWrap; }
-    public class GUIStyleState { public Color textColor; public Texture2D background; }
-    public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
-    public class GUISkin : Object
-    {
-        public Font font;
-        public GUIStyle box = new GUIStyle(), button = new GUIStyle(), label = new GUIStyle(), textField = new GUIStyle(), toggle = new GUIStyle(), window = new GUIStyle();
-    }
+    public class GUISkin : Object { }
 
     public static class GUI
     {
@@ -115,7 +96,7 @@ namespace UnityEngine
         public static string typed;
         static string hoverTip = "";
         public static GUISkin skin = new GUISkin();
-        public static Color color = Color.white, backgroundColor = Color.white, contentColor = Color.white;
+        public static Color color = Color.white;
         public static int depth;
         public static bool enabled = true;
         public static string tooltip = "";
@@ -138,42 +119,18 @@ namespace UnityEngine
         static bool Record(string kind, Rect r, GUIContent c) => Record(kind, r, c?.text, c?.image, c?.tooltip);
 
         public static bool Button(Rect r, string text) => Record("button", r, text, null, null);
-        public static bool Button(Rect r, string text, GUIStyle s) => Button(r, text);
-        public static bool Button(Rect r, Texture image) => Record("button", r, null, image, null);
-        public static bool Button(Rect r, Texture image, GUIStyle s) => Button(r, image);
         public static bool Button(Rect r, GUIContent c) => Record("button", r, c);
-        public static bool Button(Rect r, GUIContent c, GUIStyle s) => Button(r, c);
-        public static bool RepeatButton(Rect r, string text) => Button(r, text);
         public static void Label(Rect r, string text) => Record("label", r, text, null, null);
-        public static void Label(Rect r, string text, GUIStyle s) => Label(r, text);
-        public static void Label(Rect r, Texture image) => Record("label", r, null, image, null);
-        public static void Label(Rect r, Texture image, GUIStyle s) => Label(r, image);
         public static void Label(Rect r, GUIContent c) => Record("label", r, c);
-        public static void Label(Rect r, GUIContent c, GUIStyle s) => Label(r, c);
         public static void Box(Rect r, string text) => Record("box", r, text, null, null);
-        public static void Box(Rect r, string text, GUIStyle s) => Box(r, text);
-        public static void Box(Rect r, Texture image) => Record("box", r, null, image, null);
-        public static void Box(Rect r, Texture image, GUIStyle s) => Box(r, image);
-        public static void Box(Rect r, GUIContent c) => Record("box", r, c);
-        public static void Box(Rect r, GUIContent c, GUIStyle s) => Box(r, c);
         public static void DrawTexture(Rect r, Texture image) => Record("image", r, null, image, null);
-        public static void DrawTexture(Rect r, Texture image, ScaleMode m) => DrawTexture(r, image);
         public static bool Toggle(Rect r, bool v, string text) => Record("toggle", r, text, null, null, v ? "on" : "off") ? !v : v;
-        public static bool Toggle(Rect r, bool v, Texture image) => Record("toggle", r, null, image, null, v ? "on" : "off") ? !v : v;
-        public static bool Toggle(Rect r, bool v, GUIContent c) => Record("toggle", r, c?.text, c?.image, c?.tooltip, v ? "on" : "off") ? !v : v;
 
         // A click on a slider sets the value where it falls along the bar.
         public static float HorizontalSlider(Rect r, float v, float left, float right)
         {
             Vector2? c = click;
             if (Record("slider", r, null, null, null, "" + v) && c is Vector2 p) return left + (right - left) * Mathf.Clamp01((p.x - r.x - scroll.x) / r.width);
-            return v;
-        }
-        public static float HorizontalSlider(Rect r, float v, float left, float right, GUIStyle a, GUIStyle b) => HorizontalSlider(r, v, left, right);
-        public static float VerticalSlider(Rect r, float v, float top, float bottom)
-        {
-            Vector2? c = click;
-            if (Record("slider", r, null, null, null, "" + v) && c is Vector2 p) return top + (bottom - top) * Mathf.Clamp01((p.y - r.y - scroll.y) / r.height);
             return v;
         }
 
@@ -187,17 +144,8 @@ namespace UnityEngine
             if (focus == me && typed != null) { s = typed.Length > max ? typed.Substring(0, max) : typed; typed = null; }
             return s;
         }
-        public static string TextField(Rect r, string s, GUIStyle st) => TextField(r, s);
-        public static string TextField(Rect r, string s, int max, GUIStyle st) => TextField(r, s, max);
-        public static string TextArea(Rect r, string s) => TextField(r, s);
 
         public static Vector2 BeginScrollView(Rect r, Vector2 pos, Rect view) { scroll = new Vector2(r.x - pos.x - view.x, r.y - pos.y - view.y); return pos; }
         public static void EndScrollView() => scroll = Vector2.zero;
-        public static void BeginGroup(Rect r) => scroll = new Vector2(r.x, r.y);
-        public static void EndGroup() => scroll = Vector2.zero;
-        public static void FocusControl(string n) { }
-        public static void SetNextControlName(string n) { }
     }
-
-    public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
 }
