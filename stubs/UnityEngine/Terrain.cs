@@ -12,8 +12,8 @@ namespace UnityEngine
         public Color color, lightmapColor;
         public int prototypeIndex;
     }
-    public class TreePrototype { public GameObject prefab; public float bendFactor; }
-    public class SplatPrototype { public Texture2D texture; public Vector2 tileSize; }
+    public class TreePrototype { public GameObject prefab; }
+    public class SplatPrototype { public Texture2D texture; }
 
     public class TerrainData : Object
     {
@@ -35,7 +35,6 @@ namespace UnityEngine
         public int heightmapHeight => heights.GetLength(0);
         public int alphamapWidth => alpha.GetLength(1);
         public int alphamapHeight => alpha.GetLength(0);
-        public int alphamapResolution => alpha.GetLength(0);
         public float[,] GetHeights(int x, int y, int w, int h)
         {
             var r = new float[h, w];
@@ -72,7 +71,7 @@ namespace UnityEngine
     public class Terrain : MonoBehaviour
     {
         public TerrainData terrainData;
-        public float treeDistance = 5000, detailObjectDistance = 80, treeBillboardDistance = 50, heightmapPixelError = 5, basemapDistance = 1000;
+        public float treeDistance = 5000, detailObjectDistance = 80, treeBillboardDistance = 50;
         public static Terrain activeTerrain => (Terrain)FindObjectOfType(typeof(Terrain));
         public void AddTreeInstance(TreeInstance t) => terrainData.treeInstances = terrainData.treeInstances.Append(t).ToArray();
         public void Flush() { }
