@@ -1,12 +1,10 @@
 // Stand-in for the game's online scores server: the four pages BWeb asks by WWW GET (bridge_add.php,
 // bridge_map.php, bridge_list.php, bridge_end.php). A plain HTTP server on 127.0.0.1 that keeps the records
-// it is sent (in memory, and as a program also in scores.txt in its working folder, replayed at start) and
-// computes every answer from them, in the line layouts BWeb parses (LF-separated, shared/notes/formats.md §7).
+// it is sent in memory and computes every answer from them, in the line layouts BWeb parses (LF-separated).
 // Port: the first argument, else the SCORES_PORT setting, else 8088 (the host reads the same setting).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -20,21 +18,18 @@ public sealed class ScoresServer : IDisposable
     class Rec { public int id, mapa; public string nome; public double valor, pecas, peso; }
     readonly List<Rec> recs = new List<Rec>();
     readonly HttpListener listener = new HttpListener();
-    readonly string file;
     int lastId = 1000;
 
     public static void Main(string[] args)
     {
         int port = int.Parse(args.Length > 0 ? args[0] : Environment.GetEnvironmentVariable("SCORES_PORT") ?? "8088");
-        using var server = new ScoresServer(port, "scores.txt");
+        using var server = new ScoresServer(port);
         Console.WriteLine("scores server on http://127.0.0.1:" + port + "/");
         Thread.Sleep(Timeout.Infinite);
     }
 
-    public ScoresServer(int port, string file = null)
+    public ScoresServer(int port)
     {
-        this.file = file;
-        if (file != null && File.Exists(file)) foreach (var l in File.ReadAllLines(file)) Answer(l, false);
         listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         listener.Start();
         Task.Run(async () =>
@@ -57,7 +52,7 @@ public sealed class ScoresServer : IDisposable
     public void Dispose() => listener.Close();
 
     // One request: path and query as sent; null for an unknown page.
-    public string Answer(string request, bool keep = true)
+    public string Answer(string request)
     {
         int at = request.IndexOf('?');
         var q = HttpUtility.ParseQueryString(at < 0 ? "" : request.Substring(at + 1));
@@ -73,7 +68,6 @@ public sealed class ScoresServer : IDisposable
                 case "bridge_add.php":
                     if (id == 0) id = ++lastId; else lastId = Math.Max(lastId, id);
                     recs.Add(new Rec { id = id, mapa = mapa, nome = q["nome"] ?? "", valor = N("valor"), pecas = N("pecas"), peso = N("peso") });
-                    if (keep && file != null) File.AppendAllText(file, request + "\n");
                     var cost = Board(map, keys[0], false);
                     // OK, world-record holder, its cost, this player's rank by cost, records on the map, id.
                     return Lines("OK", cost[0].nome, cost[0].v, Rank(cost, id), cost.Count, id);
@@ -92,7 +86,6 @@ public sealed class ScoresServer : IDisposable
                 case "bridge_end.php":
                     if (id == 0) id = ++lastId; else lastId = Math.Max(lastId, id);
                     recs.Add(new Rec { id = id, mapa = -1, nome = q["nome"] ?? "", valor = N("pontos") });
-                    if (keep && file != null) File.AppendAllText(file, request + "\n");
                     var totals = Board(recs.Where(r => r.mapa == -1), r => r.valor, true);
                     // OK, world rank by total points, records, id.
                     return Lines("OK", Rank(totals, id), totals.Count, id);
