@@ -291,7 +291,7 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
     public string YourBridgeCostLabel;
     public string TypeYourNameLabel;
     public string FinishedLabel;
-    public string NextLevelOption;
+    public string NextMapOption;
     public string ContinueLevelOption;
     public string TotalCostPrefix;
     public string TotalWeightPrefix;
@@ -833,7 +833,7 @@ public class LocalizationStrings : UnityEngine.MonoBehaviour
         YourBridgeCostLabel = "Sua ponte";
         TypeYourNameLabel = "Entre seu nome: ";
         FinishedLabel = "Finalizado: ";
-        NextLevelOption = "Próximo mapa";
+        NextMapOption = "Próximo mapa";
         ContinueLevelOption = "Continuar jogando este mapa";
         TotalCostPrefix = "Custo total: ";
         TotalWeightPrefix = "Peso total: ";

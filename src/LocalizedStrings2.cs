@@ -287,7 +287,7 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
     public string YourBridgeCostLabel;
     public string TypeYourNameLabel;
     public string FinishedPrefix;
-    public string NextLevelOption;
+    public string NextLevelButton;
     public string ContinueLevelOption;
     public string ResultCostLabel;
     public string ResultWeightLabel;
@@ -832,7 +832,7 @@ public class LocalizedStrings2 : UnityEngine.MonoBehaviour
         // The trailing space leaves room before the name the player types.
         this.TypeYourNameLabel = "Tapez votre nom\u00A0: ";
         this.FinishedPrefix = "Terminé\u00A0: ";
-        this.NextLevelOption = "Niveau suivant";
+        this.NextLevelButton = "Niveau suivant";
         this.ContinueLevelOption = "Continuer à ce niveau";
         this.ResultCostLabel = "Coût total\u00A0:";
         this.ResultWeightLabel = "Poids total\u00A0: ";
