@@ -182,8 +182,8 @@ public static partial class Scenes
         Box("Agua", new Vector3(0, info.altura_agua / 2, width / 2), new Vector3(2 * half, info.altura_agua, width + 40), true);
         Box("Area1", new Vector3(half + 60, road + 2, width / 2), new Vector3(4, 8, width), true);
         Box("Area2", new Vector3(-half - 60, road + 2, width / 2), new Vector3(4, 8, width), true);
-        At(Obj("Path-lado11"), -half - 80, road, width / 4); At(Obj("Path-lado12"), half + 80, road, width / 4);
-        At(Obj("Path-lado21"), half + 80, road, 3 * width / 4); At(Obj("Path-lado22"), -half - 80, road, 3 * width / 4);
+        At(Obj("Path-lado11"), -half - 80, road, width / 4); At(Obj("Path-lado12"), -half - 8, road, width / 4);
+        At(Obj("Path-lado21"), half + 80, road, 3 * width / 4); At(Obj("Path-lado22"), half + 8, road, 3 * width / 4);
         var falso = Obj("Falso", typeof(LineRenderer));
         falso.layer = 17;
         Fill(falso.AddComponent<BFalso>());

@@ -13,8 +13,6 @@ public static partial class Scenes
     {
         Obj("Path-lado1"); Obj("Path-lado2");
         var info = GameObject.Find("1_Info").GetComponent<BInfo>();
-        At(GameObject.Find("Path-lado12"), -24, info.altura_pista, info.largura_ponte / 4);
-        At(GameObject.Find("Path-lado22"), 24, info.altura_pista, 3 * info.largura_ponte / 4);
         // The rails shown while a train runs.
         At(Obj("Trilhos1", typeof(MeshRenderer)), -116, info.altura_pista, info.largura_ponte / 2);
         At(Obj("Trilhos2", typeof(MeshRenderer)), 116, info.altura_pista, info.largura_ponte / 2);
