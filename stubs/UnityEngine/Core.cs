@@ -101,10 +101,9 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
         public Component AddComponent(string name) { var t = Player.FindType(name); return t == null ? null : AddComponent(t); }
 
-        public void SendMessage(string method) => SendMessage(method, null, SendMessageOptions.DontRequireReceiver);
-        public void SendMessage(string method, object value, SendMessageOptions options)
+        public void SendMessage(string method)
         {
-            foreach (var mb in components.OfType<MonoBehaviour>().ToArray()) Player.Send(mb, method, value);
+            foreach (var mb in components.OfType<MonoBehaviour>().ToArray()) Player.Send(mb, method, null);
         }
 
         public Rigidbody rigidbody => GetComponent<Rigidbody>();
@@ -120,8 +119,7 @@ namespace UnityEngine
         public Animation animation => GetComponent<Animation>();
     }
 
-    public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane }
-    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
+    public enum PrimitiveType { Sphere, Capsule, Cube }
     public enum Space { World, Self }
 
     public class Component : Object

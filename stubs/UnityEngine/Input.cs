@@ -70,7 +70,7 @@ namespace UnityEngine
         }
     }
 
-    public enum EventType { MouseDown, MouseUp, MouseMove, MouseDrag, KeyDown, KeyUp, ScrollWheel, Repaint, Layout }
+    public enum EventType { ScrollWheel, Repaint }
     public class Event
     {
         public EventType type = EventType.Repaint;

@@ -94,7 +94,7 @@ namespace UnityEngine
         public CollisionFlags Move(Vector3 motion) { transform.position += motion; return CollisionFlags.None; }
         internal override (Vector3, Vector3) LocalBox => (Vector3.zero, new Vector3(radius, height / 2, radius));
     }
-    public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
+    public enum CollisionFlags { None = 0 }
 
     public struct Bounds
     {
@@ -119,10 +119,9 @@ namespace UnityEngine
     {
         public Collider collider;
         public GameObject gameObject => collider.gameObject;
-        public Vector3 relativeVelocity;
     }
 
-    public enum RigidbodyConstraints { None = 0, FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8, FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64, FreezePosition = 14, FreezeRotation = 112, FreezeAll = 126 }
+    public enum RigidbodyConstraints { None = 0, FreezePositionX = 2, FreezePositionZ = 8, FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64 }
 
     public class Rigidbody : Component
     {
@@ -169,8 +168,8 @@ namespace UnityEngine
         public float velocity => 0;
         public float angle => 0;
     }
-    public enum ConfigurableJointMotion { Locked, Limited, Free }
-    public enum JointDriveMode { None, Position, Velocity, PositionAndVelocity }
+    public enum ConfigurableJointMotion { Locked, Limited }
+    public enum JointDriveMode { Velocity }
     public struct JointDrive { public JointDriveMode mode; public float positionSpring, maximumForce; }
     public struct SoftJointLimit { public float limit; }
     public class ConfigurableJoint : Joint
@@ -359,7 +358,7 @@ namespace UnityEngine
         static void Notify(Collider me, Collider other, bool trigger, string phase)
         {
             if (!me || !other) return;
-            object arg = trigger ? other : new Collision { collider = other, relativeVelocity = (me.attachedRigidbody ? me.attachedRigidbody.velocity : Vector3.zero) - (other.attachedRigidbody ? other.attachedRigidbody.velocity : Vector3.zero) };
+            object arg = trigger ? other : new Collision { collider = other };
             string msg = (trigger ? "OnTrigger" : "OnCollision") + phase;
             foreach (var mb in me.gameObject.GetComponents<MonoBehaviour>()) if (mb.enabled) Player.Send(mb, msg, arg);
             var body = me.attachedRigidbody;

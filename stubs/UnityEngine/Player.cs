@@ -20,7 +20,6 @@ namespace UnityEngine
         public static Dictionary<string, int> levelNames = new Dictionary<string, int>();
         public static int pendingLevel = -1;
         public static bool quit;
-        public static int frameCount;
         public static Action<string> log = Console.WriteLine;
 
         internal static void Register(GameObject g) => scene.Add(g);
@@ -37,7 +36,7 @@ namespace UnityEngine
         public static void Reset()
         {
             scene.Clear(); destroyQueue.Clear(); coroutines.Clear();
-            pendingLevel = -1; quit = false; frameCount = 0;
+            pendingLevel = -1; quit = false;
             Time.time = 0; Time.timeScale = 1; Application.loadedLevel = 0; Input.Clear();
             GUI.Reset(); Random.source = new System.Random(1);
             Screen.SetResolution(1024, 768, false);
@@ -130,7 +129,6 @@ namespace UnityEngine
 
         public static void Frame()
         {
-            frameCount++;
             foreach (var a in scene.ToArray().Where(g => g.activeInHierarchy && !g.prefab).SelectMany(g => g.GetComponents<AudioSource>())) a.Wake();
             foreach (var mb in Live()) if (!mb.started) { mb.started = true; Send(mb, "Start", null); }
             Physics.Step();
@@ -147,7 +145,6 @@ namespace UnityEngine
             foreach (var o in destroyQueue.ToArray()) DestroyNow(o);
             destroyQueue.Clear();
             Input.EndFrame();
-            Time.frameCount++;
             Time.deltaTime = Time.fixedDeltaTime * Time.timeScale;
             Time.time += Time.deltaTime;
             Time.realtimeSinceStartup += Time.fixedDeltaTime;
@@ -230,7 +227,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime = 0.02f, fixedDeltaTime = 0.02f, time, timeScale = 1, realtimeSinceStartup;
-        public static int frameCount;
     }
 
     public static class Debug
@@ -241,7 +237,7 @@ namespace UnityEngine
         public static void Break() { }
     }
 
-    public enum RuntimePlatform { OSXEditor, OSXPlayer, WindowsPlayer, OSXWebPlayer, OSXDashboardPlayer, WindowsWebPlayer, WindowsEditor = 7, LinuxPlayer = 13 }
+    public enum RuntimePlatform { OSXPlayer, LinuxPlayer = 13 }
 
     public static class Application
     {

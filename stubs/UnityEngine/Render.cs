@@ -9,7 +9,7 @@ using System.Linq;
 namespace UnityEngine
 {
     public class Texture : Object { public int width = 64, height = 64; }
-    public enum TextureFormat { Alpha8 = 1, RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }
+    public enum TextureFormat { RGB24 = 3 }
     public class Texture2D : Texture
     {
         // A 1x1 blank PNG: what a screenshot writes here.
@@ -38,9 +38,8 @@ namespace UnityEngine
     {
         public Color color = Color.white;
         public Shader shader;
-        public Texture mainTexture;
         public Material() { }
-        public Material(Material m) { color = m.color; shader = m.shader; mainTexture = m.mainTexture; name = m.name; }
+        public Material(Material m) { color = m.color; shader = m.shader; name = m.name; }
     }
     public class MeshFilter : Component { }
 
@@ -71,7 +70,7 @@ namespace UnityEngine
     }
     public class AnimationState { public string name; public float speed = 1; }
 
-    public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
+    public enum CameraClearFlags { Skybox = 1, SolidColor = 2, Depth = 3, Nothing = 4 }
     public class Camera : Behaviour
     {
         public float fieldOfView = 60, farClipPlane = 1000, depth;
@@ -98,7 +97,7 @@ namespace UnityEngine
         public void Render() { }
     }
     public class AudioListener : Behaviour { public static float volume = 1; public static bool pause; }
-    public enum LightType { Spot, Directional, Point }
+    public enum LightType { Directional }
     public class Light : Behaviour { public Color color = Color.white; public LightType type; }
 
     public class GUIElement : Behaviour { }
@@ -106,8 +105,8 @@ namespace UnityEngine
     public class GUIText : GUIElement { public string text = ""; }
 
     public class AudioClip : Object { public float length = 1; }
-    public enum AudioRolloffMode { Logarithmic, Linear, Custom }
-    public enum AudioVelocityUpdateMode { Auto, Fixed, Dynamic }
+    public enum AudioRolloffMode { Logarithmic, Linear }
+    public enum AudioVelocityUpdateMode { Dynamic }
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
@@ -125,7 +124,7 @@ namespace UnityEngine
         public void Pause() => started = float.NaN;
     }
 
-    public enum FogMode { Linear = 1, Exponential, ExponentialSquared }
+    public enum FogMode { Linear = 1, ExponentialSquared }
     public static class RenderSettings
     {
         public static bool fog;
@@ -134,7 +133,7 @@ namespace UnityEngine
         public static float fogStartDistance, fogEndDistance = 300;
         public static Material skybox;
     }
-    public enum QualityLevel { Fastest, Fast, Simple, Good, Beautiful, Fantastic }
+    public enum QualityLevel { Fastest, Good, Fantastic }
     public static class QualitySettings
     {
         public static QualityLevel currentLevel = QualityLevel.Good;
