@@ -626,8 +626,8 @@ public class BAncora : MonoBehaviour
 			ancora2.gameObject.layer = 14;
 			// The sub-cubes may only spin about Z, so the split hinge can open only in the bridge
 			// plane.
-			ancora1.rigidbody.constraints = RigidbodyConstraints.FreezeRotationZ;
-			ancora2.rigidbody.constraints = RigidbodyConstraints.FreezeRotationZ;
+			ancora1.rigidbody.constraints = RigidbodyConstraints.FreezeRotationX | RigidbodyConstraints.FreezeRotationY;
+			ancora2.rigidbody.constraints = RigidbodyConstraints.FreezeRotationX | RigidbodyConstraints.FreezeRotationY;
 			Tranca_junta();
 		}
 		// If the lock hinge was broken while the bridge is not opening, it is rebuilt during the
