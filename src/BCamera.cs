@@ -980,6 +980,7 @@ public class BCamera : UnityEngine.MonoBehaviour
 						}
 					}
 					int multiplicador = 1;
+					float escala_tempo = Time.timeScale <= 0 ? 0f : 1 / Time.timeScale;
 					if (Input.GetKey(KeyCode.LeftControl) || Input.GetKey(KeyCode.RightControl))
 					{
 						// Ctrl doubles key speed, since 2.5 truncates to 2.
@@ -989,27 +990,27 @@ public class BCamera : UnityEngine.MonoBehaviour
 					{
 						angulos = transform.eulerAngles;
 						// Dividing by timeScale keeps the camera speed in real time when the
-						// simulation is slowed; a timeScale of 0 makes this infinite, which is why
-						// the movement below checks it first.
-						angulos.x -= forca_angulo_cima * (float)multiplicador * Time.deltaTime * (1 / Time.timeScale);
+						// simulation is slowed; with a timeScale of 0 the factor is 0, as the
+						// movement below also checks it first.
+						angulos.x -= forca_angulo_cima * (float)multiplicador * Time.deltaTime * escala_tempo;
 						transform.eulerAngles = angulos;
 					}
 					if (Input.GetKey(KeyCode.DownArrow))
 					{
 						angulos = transform.eulerAngles;
-						angulos.x += forca_angulo_cima * (float)multiplicador * Time.deltaTime * (1 / Time.timeScale);
+						angulos.x += forca_angulo_cima * (float)multiplicador * Time.deltaTime * escala_tempo;
 						transform.eulerAngles = angulos;
 					}
 					if (Input.GetKey(KeyCode.LeftArrow))
 					{
 						angulos = transform.eulerAngles;
-						angulos.y -= forca_angulo_cima * (float)multiplicador * Time.deltaTime * (1 / Time.timeScale);
+						angulos.y -= forca_angulo_cima * (float)multiplicador * Time.deltaTime * escala_tempo;
 						transform.eulerAngles = angulos;
 					}
 					if (Input.GetKey(KeyCode.RightArrow))
 					{
 						angulos = transform.eulerAngles;
-						angulos.y += forca_angulo_cima * (float)multiplicador * Time.deltaTime * (1 / Time.timeScale);
+						angulos.y += forca_angulo_cima * (float)multiplicador * Time.deltaTime * escala_tempo;
 						transform.eulerAngles = angulos;
 					}
 					if (usa_menu == 0 && pontos == 0)
@@ -1017,10 +1018,10 @@ public class BCamera : UnityEngine.MonoBehaviour
 						if (Input.GetMouseButton(1) && !Input.GetKey(KeyCode.LeftControl) && !Input.GetKey(KeyCode.RightControl))
 						{
 							angulos = transform.eulerAngles;
-							angulos.x -= Input.GetAxis("Mouse Y") * forca_angulo_cima_mouse * Time.deltaTime * (1 / Time.timeScale);
+							angulos.x -= Input.GetAxis("Mouse Y") * forca_angulo_cima_mouse * Time.deltaTime * escala_tempo;
 							transform.eulerAngles = angulos;
 							angulos = transform.eulerAngles;
-							angulos.y += Input.GetAxis("Mouse X") * forca_angulo_lado_mouse * Time.deltaTime * (1 / Time.timeScale);
+							angulos.y += Input.GetAxis("Mouse X") * forca_angulo_lado_mouse * Time.deltaTime * escala_tempo;
 							transform.eulerAngles = angulos;
 							foco_clic = 0;
 							// Icon 6 set by the cursor object is kept instead of the rotate icon.
@@ -1048,25 +1049,25 @@ public class BCamera : UnityEngine.MonoBehaviour
 						if (Input.GetKey("w"))
 						{
 							angulos = transform.eulerAngles;
-							angulos.x -= forca_angulo_cima * Time.deltaTime * (1 / Time.timeScale);
+							angulos.x -= forca_angulo_cima * Time.deltaTime * escala_tempo;
 							transform.eulerAngles = angulos;
 						}
 						if (Input.GetKey("s"))
 						{
 							angulos = transform.eulerAngles;
-							angulos.x += forca_angulo_cima * Time.deltaTime * (1 / Time.timeScale);
+							angulos.x += forca_angulo_cima * Time.deltaTime * escala_tempo;
 							transform.eulerAngles = angulos;
 						}
 						if (Input.GetKey("a"))
 						{
 							angulos = transform.eulerAngles;
-							angulos.y -= forca_angulo_cima * Time.deltaTime * (1 / Time.timeScale);
+							angulos.y -= forca_angulo_cima * Time.deltaTime * escala_tempo;
 							transform.eulerAngles = angulos;
 						}
 						if (Input.GetKey("d"))
 						{
 							angulos = transform.eulerAngles;
-							angulos.y += forca_angulo_cima * Time.deltaTime * (1 / Time.timeScale);
+							angulos.y += forca_angulo_cima * Time.deltaTime * escala_tempo;
 							transform.eulerAngles = angulos;
 						}
 					}
