@@ -718,7 +718,7 @@ public class BCursor : MonoBehaviour
 					RaycastHit hitInfo3 = default(RaycastHit);
 					// If anything but the named area or observer objects lies between the cursor
 					// and the camera, nothing can be placed this frame.
-					if (Physics.Linecast(inicio_linha, cam_obj.transform.position, out hitInfo3) && hitInfo3.transform.gameObject.name != "Observer" && hitInfo3.transform.gameObject.name != "Areac" && hitInfo3.transform.gameObject.name != "Area1" && hitInfo3.transform.gameObject.name != "Area2")
+					if (Physics.Linecast(inicio_linha, cam_obj.transform.position, out hitInfo3) && hitInfo3.transform.gameObject.name != "Observer" && hitInfo3.transform.gameObject.name != "AreaC" && hitInfo3.transform.gameObject.name != "Area1" && hitInfo3.transform.gameObject.name != "Area2")
 					{
 						return;
 					}
@@ -1580,8 +1580,8 @@ public class BCursor : MonoBehaviour
 										if (mirror == 1)
 										{
 											// Mirror mode needs both mirror anchors; if one is
-											// missing the build stops after barra was already
-											// created and recorded.
+											// missing the barra already created is removed and
+											// the build stops.
 											if (m_ponto2_obj && m_ponto1_obj)
 											{
 												cube_mirror = GameObject.CreatePrimitive(PrimitiveType.Cube);
@@ -1595,6 +1595,7 @@ public class BCursor : MonoBehaviour
 											{
 												Debug.LogError("ancora SEM MIRROR .... barra erro");
 												RuntimeServices.SetProperty(globais.GetComponent("BGlobais"), "mensagem", 99);
+												Destroy(barra);
 												pontos = 0;
 												return;
 											}
@@ -1814,6 +1815,10 @@ public class BCursor : MonoBehaviour
 														deck.transform.eulerAngles = ajuste;
 													}
 													tipo_material = material_original;
+												}
+												else
+												{
+													cria_deck_auto = 0;
 												}
 											}
 										}
