@@ -969,10 +969,10 @@ public class BDados : MonoBehaviour
         Terrain.activeTerrain.treeDistance = 3000f;
       }
     }
-    if (bdados.modo_vegetacao == 1)
+    if (bdados.modo_vegetacao == 1 && (UnityEngine.Object) menu != (UnityEngine.Object) null)
     {
-      // This call and those for effects and shadows below use menu without the null check used
-      // elsewhere. A scene without "Menu" throws at that point when the option is off.
+      // This call and those for effects and shadows below use the same null check on menu as
+      // elsewhere. A scene without "Menu" skips them.
       menu.GetComponent<BStart>().Desliga_arvores();
     }
     if ((UnityEngine.Object) menu != (UnityEngine.Object) null)
@@ -1010,9 +1010,9 @@ public class BDados : MonoBehaviour
       Runtime.RuntimeServices.SetProperty((object) globais.GetComponent("BGlobais"), "auto_camera_on", (object) bdados.auto_camera_on);
       Runtime.RuntimeServices.SetProperty((object) globais.GetComponent("BGlobais"), "mostrar_quebras", (object) bdados.mostrar_quebras);
     }
-    if (bdados.usar_efeitos == 0)
+    if (bdados.usar_efeitos == 0 && (UnityEngine.Object) menu != (UnityEngine.Object) null)
       menu.GetComponent<BStart>().Desliga_efeitos_camera();
-    if (bdados.usar_sombra == 0)
+    if (bdados.usar_sombra == 0 && (UnityEngine.Object) menu != (UnityEngine.Object) null)
       menu.GetComponent<BStart>().Desliga_sombra();
   }
 
