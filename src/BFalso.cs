@@ -491,19 +491,19 @@ public class BFalso : MonoBehaviour
 
 						if (!(tamanho > 8) && tamanho_usado != 8) {
 
-							Destroy(visual.gameObject);
+							if (visual) Destroy(visual.gameObject);
 
-							Destroy(visual_mirror.gameObject);
+							if (visual_mirror) Destroy(visual_mirror.gameObject);
 
-							Destroy(visual_x1.gameObject);
+							if (visual_x1) Destroy(visual_x1.gameObject);
 
-							Destroy(visual_x2.gameObject);
+							if (visual_x2) Destroy(visual_x2.gameObject);
 
-							Destroy(visual_talo1.gameObject);
+							if (visual_talo1) Destroy(visual_talo1.gameObject);
 
-							Destroy(visual_talo2.gameObject);
+							if (visual_talo2) Destroy(visual_talo2.gameObject);
 
-							Destroy(visual_deck.gameObject);
+							if (visual_deck) Destroy(visual_deck.gameObject);
 
 							if (tipo_material == 1) {
 
@@ -601,19 +601,19 @@ public class BFalso : MonoBehaviour
 
 						if (tamanho > 8 && tamanho <= 16 && tamanho_usado != 16) {
 
-							Destroy(visual.gameObject);
+							if (visual) Destroy(visual.gameObject);
 
-							Destroy(visual_mirror.gameObject);
+							if (visual_mirror) Destroy(visual_mirror.gameObject);
 
-							Destroy(visual_x1.gameObject);
+							if (visual_x1) Destroy(visual_x1.gameObject);
 
-							Destroy(visual_x2.gameObject);
+							if (visual_x2) Destroy(visual_x2.gameObject);
 
-							Destroy(visual_talo1.gameObject);
+							if (visual_talo1) Destroy(visual_talo1.gameObject);
 
-							Destroy(visual_talo2.gameObject);
+							if (visual_talo2) Destroy(visual_talo2.gameObject);
 
-							Destroy(visual_deck.gameObject);
+							if (visual_deck) Destroy(visual_deck.gameObject);
 
 							if (tipo_material == 1) {
 
@@ -711,19 +711,19 @@ public class BFalso : MonoBehaviour
 
 						if (tamanho > 16 && tamanho <= 24 && tamanho_usado != 24) {
 
-							Destroy(visual.gameObject);
+							if (visual) Destroy(visual.gameObject);
 
-							Destroy(visual_mirror.gameObject);
+							if (visual_mirror) Destroy(visual_mirror.gameObject);
 
-							Destroy(visual_x1.gameObject);
+							if (visual_x1) Destroy(visual_x1.gameObject);
 
-							Destroy(visual_x2.gameObject);
+							if (visual_x2) Destroy(visual_x2.gameObject);
 
-							Destroy(visual_talo1.gameObject);
+							if (visual_talo1) Destroy(visual_talo1.gameObject);
 
-							Destroy(visual_talo2.gameObject);
+							if (visual_talo2) Destroy(visual_talo2.gameObject);
 
-							Destroy(visual_deck.gameObject);
+							if (visual_deck) Destroy(visual_deck.gameObject);
 
 							if (tipo_material == 1) {
 
@@ -821,19 +821,19 @@ public class BFalso : MonoBehaviour
 
 						if (tamanho > 24 && tamanho_usado != 32) {
 
-							Destroy(visual.gameObject);
+							if (visual) Destroy(visual.gameObject);
 
-							Destroy(visual_x1.gameObject);
+							if (visual_x1) Destroy(visual_x1.gameObject);
 
-							Destroy(visual_x2.gameObject);
+							if (visual_x2) Destroy(visual_x2.gameObject);
 
-							Destroy(visual_mirror.gameObject);
+							if (visual_mirror) Destroy(visual_mirror.gameObject);
 
-							Destroy(visual_talo1.gameObject);
+							if (visual_talo1) Destroy(visual_talo1.gameObject);
 
-							Destroy(visual_talo2.gameObject);
+							if (visual_talo2) Destroy(visual_talo2.gameObject);
 
-							Destroy(visual_deck.gameObject);
+							if (visual_deck) Destroy(visual_deck.gameObject);
 
 							if (tipo_material == 1) {
 
