@@ -408,11 +408,10 @@ public class BFile : MonoBehaviour
 		int index = 0;
 		GameObject[] arrancoras = ancoras;
 		int index_final = arrancoras.Length;
-		// Only anchors with fixo 0 are removed. Fixed anchors belong to the scene and stay, so the
-		// file's fixed anchors are created alongside them.
+		// Every anchor is removed, fixed ones included, because the file holds the fixed anchors
+		// too and they are created again from it.
 		while (index < index_final) {
-			if (RuntimeServices.EqualityOperator (UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "fixo"), 0))
-				UnityEngine.Object.Destroy (arrancoras [index].gameObject);
+			UnityEngine.Object.Destroy (arrancoras [index].gameObject);
 			++index;
 		}
 		GameObject[] objs = null;

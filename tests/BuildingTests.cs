@@ -99,6 +99,10 @@ public class BuildingTests
         var deck = GameObject.Find("D-W11").GetComponent<BPeca>();
         Assert.Equal(new[] { "A5", "A6" }, new[] { deck.conecta1.name, deck.conecta2.name });
         Assert.Equal("AF3", GameObject.Find("B-W7").GetComponent<BPeca>().conecta2.name);
+        // A pillar's fixed anchors are saved with the bridge and come back once.
+        g.Run("key Alpha7", "point 0 32 0", "hold Mouse0", "release Mouse0", "wait 1");
+        g.Run("key F9", "wait 2", "key Return", "wait 1", "key F10", "click img_sim", "wait 3");
+        Assert.Equal(new[] { "AF7", "AF8" }, GameObject.FindGameObjectsWithTag("Ancora").Select(a => a.name).OrderBy(n => n));
     }
 
     [Fact]
