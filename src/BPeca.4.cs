@@ -284,12 +284,12 @@ public partial class BPeca : MonoBehaviour
 		cabo1 = conecta1.transform.position;
 		cabo2 = conecta2.transform.position;
 		dist = Vector3.Distance(cabo1, cabo2);
-		// There is one rope joint per 3 units, truncated. For a distance of 10 that gives 3
-		// joints, segmentos = round(10/3) = 3 and resto = 10 - 3*3 = 1.
-		num_juntas = (int)(dist/3);
+		// There is one rope joint per 3 units, truncated, with at least one. For a distance of 10
+		// that gives 3 joints, segmentos = round(10/3) = 3 and resto = 10 - 3*3 = 1.
+		num_juntas = Mathf.Max(1, (int)(dist/3));
 		segmentos = Vector3.Distance(cabo1, cabo2)/num_juntas;
 		comp = Vector3.Distance(cabo1, cabo2)/num_juntas;
-		segmentos = Mathf.Round(segmentos);
+		segmentos = Mathf.Max(1f, Mathf.Round(segmentos));
 		resto = dist - segmentos*num_juntas;
 		Vector3 posicao;
 		// passo has length dist/comp, which equals num_juntas. With 10 units and 3 joints each
