@@ -273,7 +273,7 @@ public partial class BPeca : MonoBehaviour
 		distancia_reta = Vector3.Distance(ponto_a, ponto_b);
 		segmentos = Vector3.Distance(ponto_a, ponto_b) / tam_segmento;
 		distancia_real = Vector3.Distance(ponto_a, ponto_b) / tam_segmento;
-		segmentos = Mathf.Round(segmentos);
+		segmentos = Mathf.Max(1f, Mathf.Round(segmentos));
 		segmentos_total = (int)segmentos;
 		// sobra is the signed gap left by rounding the segment count; with a span of 100 it is 100
 		// - 3*32 = 4, and with 80 it is 80 - 3*32 = -16, so the last segment can also shrink.
