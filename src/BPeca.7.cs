@@ -64,7 +64,7 @@ public partial class BPeca : MonoBehaviour
 				}
 				// The first segment links conecta1 to its own spacer, so the chain starts at the
 				// anchor.
-				if(i == 0) {
+				if(i == 0 && i != joints.Length - 2) {
 					hinge.connectedBody = conecta1.rigidbody;
 					((BSegsus) link.GetComponent("BSegsus")).entre_junta1 = conecta1;
 					
@@ -123,10 +123,10 @@ public partial class BPeca : MonoBehaviour
 					}
 				}
 				// The second-to-last segment closes the chain: its first hinge goes to the
-				// previous spacer, its second to conecta2. Needs at least two segments, since i -
-				// 1 is read here.
+				// previous spacer, its second to conecta2. With a single segment the first hinge
+				// goes to conecta1.
 				if(i == joints.Length - 2) {
-					entrej_ant = entre_juntas[i - 1];
+					entrej_ant = (i > 0) ? entre_juntas[i - 1] : conecta1;
 					hinge.connectedBody = entrej_ant.rigidbody;
 					((BSegsus) link.GetComponent("BSegsus")).entre_junta1 = entrej_ant;
 					HingeJoint hinge2 = (HingeJoint) link.AddComponent("HingeJoint");
