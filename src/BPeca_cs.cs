@@ -319,13 +319,13 @@ public partial class BPeca : MonoBehaviour
         
     }
     /// <summary>
-    /// Reverses the merge by reactivating this piece and taking selection back. unificada is set to
-    /// 1 here as well. The other piece is cleared only if it still exists and is on layer 9.
+    /// Reverses the merge by reactivating this piece and taking selection back. unificada is reset to
+    /// 0 here. The other piece is cleared only if it still exists and is on layer 9.
     /// </summary>
     public virtual void Desunifica_peca(
     )
     {
-        unificada = 1;
+        unificada = 0;
         this.gameObject.SetActiveRecursively(true);
         em_selecao = 1;
         if (((bool)(uni_objeto)) && uni_objeto.layer == 9)
