@@ -92,6 +92,7 @@ public class BSet : MonoBehaviour {
 	/// string or its ToString.
 	/// </summary>
 	string Texto (string nome) {
+		if(strings == null)return null;
 		System.Type tipo = strings.GetType();
 		object valor = null;
 		FieldInfo campo = tipo.GetField(nome);
@@ -628,7 +629,7 @@ if (GUI.Button (new Rect(a,b,80,80), new GUIContent("", aux_hint))) {
 	print("ERRO - sem dados obj - salvando estado");
 	}
 	
-	StartCoroutine(Inicia_jogo());
+	if(dados_obj)StartCoroutine(Inicia_jogo());
 	
 }
 GUI.DrawTexture(new Rect(a,b,80,80),img_jogar);
