@@ -40,6 +40,8 @@ public class BVagao : MonoBehaviour
 
     public int lado_anda;
 
+    private bool contado;
+
     public BVagao() //Line: 8
     {
         this.lado_anda = 1;
@@ -166,17 +168,19 @@ public class BVagao : MonoBehaviour
             }
             this.agua = 1;
         }
-        // ligado 10 keeps one entry from counting twice, and making the collider a trigger stops
+        // contado keeps one entry from counting twice, and making the collider a trigger stops
         // it colliding physically afterwards. Direction 1 counts at Area1, direction 2 at Area2,
         // and master must be set.
-        if (this.lado_anda == 1 && nome == "Area1" && this.ligado != 10)
+        if (this.lado_anda == 1 && nome == "Area1" && !this.contado)
         {
+            this.contado = true;
             RuntimeServices.SetProperty(this.master.GetComponent("VehicleController"), "vagoes_passaram", RuntimeServices.InvokeBinaryOperator("op_Addition", UnityRuntimeServices.GetProperty(this.master.GetComponent("VehicleController"), "vagoes_passaram"), 1));
             this.ligado = 10;
             this.collider.isTrigger = true;
         }
-        if (this.lado_anda == 2 && nome == "Area2" && this.ligado != 10)
+        if (this.lado_anda == 2 && nome == "Area2" && !this.contado)
         {
+            this.contado = true;
             RuntimeServices.SetProperty(this.master.GetComponent("VehicleController"), "vagoes_passaram", RuntimeServices.InvokeBinaryOperator("op_Addition", UnityRuntimeServices.GetProperty(this.master.GetComponent("VehicleController"), "vagoes_passaram"), 1));
             this.ligado = 10;
             this.collider.isTrigger = true;
