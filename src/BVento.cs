@@ -154,7 +154,10 @@ public class BVento : MonoBehaviour
             if (this.passaros == 0)
             {
                 this.passaros = 1;
-                this.AuxSound.audio.Stop();
+                if (((bool) this.AuxSound))
+                {
+                    this.AuxSound.audio.Stop();
+                }
                 this.audio.Stop();
                 this.audio.clip = this.som_passaros;
                 this.audio.Play();
