@@ -264,8 +264,8 @@ public class FloatingVehicle : MonoBehaviour
 				globais.GetComponent<BGlobais>().falhou=1;
 				globais.GetComponent<BGlobais>().mensagem=1;
 			}
+			GameObject som=ligado!=3 ? GameObject.Find("Som1") : null;
 			ligado=3;
-			GameObject som=GameObject.Find("Som1");
 			if(som)
 			{
 				som.audio.clip=som_mergulha;
