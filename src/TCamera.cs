@@ -278,13 +278,13 @@ public class TCamera : UnityEngine.MonoBehaviour
             object margem_esq = UnityRuntimeServices.GetProperty(((BInfo)info_obj.GetComponent("BInfo")), "margem_esquerda");
             object margem_dir = UnityRuntimeServices.GetProperty(((BInfo)info_obj.GetComponent("BInfo")), "margem_direita");
             // The observer is placed at the midpoint of the two margins, moved back 128 in z, then
-            // raised by (left.x - right.x) + 128. For example, margins at x 0 and 200 give a rise
-            // of -200 + 128 = -72.
+            // raised by (right.x - left.x) + 128. For example, margins at x 0 and 200 give a rise
+            // of 200 + 128 = 328.
             observer.transform.position = (Vector3)(RuntimeServices.InvokeBinaryOperator("op_Division", RuntimeServices.InvokeBinaryOperator("op_Addition", margem_esq, margem_dir), 2));
             float z2 = (float)observer.transform.position.z - 128;
             Vector3 position2 = observer.transform.position;
             observer.transform.position = new Vector3(position2.x, position2.y, z2);
-            object z3 = RuntimeServices.InvokeBinaryOperator("op_Addition", observer.transform.position.y, RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(margem_esq, "x"), UnityRuntimeServices.GetProperty(margem_dir, "x")));
+            object z3 = RuntimeServices.InvokeBinaryOperator("op_Addition", observer.transform.position.y, RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(margem_dir, "x"), UnityRuntimeServices.GetProperty(margem_esq, "x")));
             Vector3 position3 = observer.transform.position;
             observer.transform.position = new Vector3(position3.x, RuntimeServices.UnboxSingle(z3), position3.z);
             float y = observer.transform.position.y + 128;
