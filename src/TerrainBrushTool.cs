@@ -142,8 +142,8 @@ public class TerrainBrushTool : MonoBehaviour {
 				alpha_maps = data.GetAlphamaps((int)basex, (int)basey, brush, brush);
 				Debug.Log(((((("ALPHA MAPS: " + basex) + "   ") + basey) + " 1: ") + alpha_maps[0,0,0] + " 2: " + alpha_maps[1,1,1]) + " 3: " + alpha_maps[2,2,2]);
 			} else if ((brush_modo == 1) && Input.GetMouseButton(0)){
-				basex = pos_calculada.x;
-				basey = pos_calculada.y;
+				basex = Mathf.Clamp(pos_calculada.x, 0, terreno_x - brush);
+				basey = Mathf.Clamp(pos_calculada.y, 0, terreno_y - brush);
 				Debug.Log(((("Aplicou: " + basex) + "   ") + basey) + " alt: " + altura);
 				// Uses the unrounded position here, so the (int) cast truncates instead of
 				// rounding as in texture mode.
@@ -178,7 +178,7 @@ public class TerrainBrushTool : MonoBehaviour {
 									forca_click += (step * (j / altura_holder));
 								}
 								if (j == altura_holder){
-									forca_click = step;
+									forca_click += step;
 								}
 								if (j > altura_holder){
 									forca_click += (step * (1 - ((j - altura_holder) / altura_holder)));
