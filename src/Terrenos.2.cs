@@ -154,6 +154,21 @@ public partial class Terrenos : UnityEngine.MonoBehaviour
 				// while the mouse is over it.
 				if( UnityEngine.Input.mousePosition.y < 150 )
 				{
+					if( UnityEngine.Input.GetMouseButtonUp(0) )
+					{
+						if( this.pegou_alphas == 1 )
+						{
+							this.pegou_alphas = 0;
+							this.t_acao_atual = 2;
+							this.Undo_add(null);
+						}
+						if( this.pegou_alturas == 1 )
+						{
+							this.pegou_alturas = 0;
+							this.t_acao_atual = 3;
+							this.Undo_add(null);
+						}
+					}
 					return;
 				}
 				// Leaving anchor mode clears anchor placement in BGlobais too and moves both
