@@ -219,8 +219,8 @@ public partial class Terrenos : UnityEngine.MonoBehaviour
         Boo.Lang.Runtime.RuntimeServices.SetProperty(info_obj.GetComponent("BInfo"), "vao_ponte", tamanho_ponte / 6.4f);
         Boo.Lang.Runtime.RuntimeServices.SetProperty(info_obj.GetComponent("BInfo"), "altura_pista", anc1.transform.position.y);
         Boo.Lang.Runtime.RuntimeServices.SetProperty(info_obj.GetComponent("BInfo"), "altura_agua", agua_obj.transform.position.y);
-        Boo.Lang.Runtime.RuntimeServices.SetProperty(info_obj.GetComponent("BInfo"), "margem_direita", anc1.transform.position);
-        Boo.Lang.Runtime.RuntimeServices.SetProperty(info_obj.GetComponent("BInfo"), "margem_esquerda", anc3.transform.position);
+        Boo.Lang.Runtime.RuntimeServices.SetProperty(info_obj.GetComponent("BInfo"), "margem_direita", anc3.transform.position);
+        Boo.Lang.Runtime.RuntimeServices.SetProperty(info_obj.GetComponent("BInfo"), "margem_esquerda", anc1.transform.position);
         Boo.Lang.Runtime.RuntimeServices.SetProperty(globais.GetComponent("BGlobais"), "vao_ponte", tamanho_ponte / 6.4f);
         Boo.Lang.Runtime.RuntimeServices.SetProperty(globais.GetComponent("BGlobais"), "altura_deck", anc1.transform.position.y);
         Boo.Lang.Runtime.RuntimeServices.SetProperty(cursor_real.GetComponent("BCursor"), "altura_deck", anc1.transform.position.y);

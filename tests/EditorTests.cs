@@ -184,7 +184,7 @@ public class EditorTests
         g.Run("mouse 500 400", "hold Mouse1", "mouse 600 400", "release Mouse1");
         Assert.NotEqual(yaw, cam.eulerAngles.y);
         g.Run("key F3");
-        Assert.Equal(1096, cam.position.x, 1);
+        Assert.Equal(904, cam.position.x, 1);
     }
 
     [Fact]
