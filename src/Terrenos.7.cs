@@ -276,7 +276,7 @@ public virtual void Joga_mapa()
 		// BStart must each hold at least ten entries.
 		for ( i = 0 ; i < 10 ; i++ )
 		{
-			info_obj.GetComponent<BInfo>().ondas[i] = globais.GetComponent<BGlobais>().ondas[i] ;
+			if ( info_obj ) info_obj.GetComponent<BInfo>().ondas[i] = globais.GetComponent<BGlobais>().ondas[i] ;
 			menu_obj.GetComponent<BStart>().ondas[i] = globais.GetComponent<BGlobais>().ondas[i] ;
 		}
 		globais.GetComponent<BGlobais>().StartCoroutine(globais.GetComponent<BGlobais>().Recalc_budget()) ;
@@ -458,11 +458,10 @@ public virtual void Faz_undo()
 					break ;
 				}
 				
-				k = 0;
 				i2 = 0 ;
-				for (j = 0; j < num; j ++)
+				for (j = 0; j < vetor.Count; j ++)
 				{
-					arv2 = data.treeInstances[j];
+					arv2 = vetor[j];
 					if ( arv2.position.x == 0 )
 					{
 						break ;
@@ -475,17 +474,13 @@ public virtual void Faz_undo()
 					dif = Vector3.Distance(vetor2, vetor1) ;
 					if ( (dif <= 0.03f) && (arv1.prototypeIndex == arv2.prototypeIndex) ) 
 					{
-						// Each earlier removal shifts later entries of vetor down by one, so j (an
-						// index into the unchanged data.treeInstances) minus k, the removals so
-						// far, gives the same tree's index in vetor. Example: matches at j=3 then
-						// j=7 remove vetor[3] then vetor[6].
-						i2 = j - k ;
+						// vetor is scanned as it shrinks, so each tree is removed once and j steps
+						// back to read the tree moved into the freed slot.
+						i2 = j ;
 						vetor.RemoveAt(i2) ;
 						k ++ ;
 						Debug.Log("UNDO == REMOVENDO i: " + j + " ind_final: " + i2 + " removidas: " + k) ;
-						// num drops with every removal, so the inner scan stops that many entries
-						// before the end of data.treeInstances.
-						num-- ;
+						j -- ;
 					}
 				}
 			}

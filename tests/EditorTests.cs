@@ -97,12 +97,15 @@ public class EditorTests
     {
         using var g = NewMap();
         g.Run("click img_arvore");
+        g.Run(At(850, 120, 700));
         g.Run(Slider(0, 0.5f));
         g.Run(Slider(1, 0.999f));
         Assert.Equal(51, Ed(g).brush);
         Assert.Equal(10, Mathf.RoundToInt(Ed(g).brush_forca));
         g.Run(At(1150, 120, 700));
-        Assert.Equal(17, Data.treeInstances.Length);
+        Assert.Equal(18, Data.treeInstances.Length);
+        g.Run("click img_undo");
+        Assert.Single(Data.treeInstances);
     }
 
     [Fact]
