@@ -144,28 +144,28 @@ public partial class Terrenos : MonoBehaviour
                 Owner.anc2.transform.parent = Owner.grupo_esq.transform;
                 Owner.anc3.transform.parent = Owner.grupo_dir.transform;
                 Owner.anc4.transform.parent = Owner.grupo_dir.transform;
-                // float.Parse uses the current culture. A file written with '.' decimals fails to
-                // parse under a comma-decimal locale.
+                // Values are parsed the same way under every culture, accepting '.' or ',' as the
+                // decimal mark.
                 TextValue = FileReader.ReadLine();
                 // The first two values set grupo_dir's x and y. The third and fourth values (held
                 // in OffsetZ and ScaleX) set grupo_esq's x and y. The variable names do not match
                 // the axes they are written to.
-                OffsetX = float.Parse(TextValue);
+                OffsetX = ParseInvariantFloat(TextValue);
                 VectorOffsetX = Owner.grupo_dir.transform.position;
                 VectorOffsetX.x = OffsetX;
                 Owner.grupo_dir.transform.position = VectorOffsetX;
                 TextValue = FileReader.ReadLine();
-                OffsetY = float.Parse(TextValue);
+                OffsetY = ParseInvariantFloat(TextValue);
                 VectorOffsetY = Owner.grupo_dir.transform.position;
                 VectorOffsetY.y = OffsetY;
                 Owner.grupo_dir.transform.position = VectorOffsetY;
                 TextValue = FileReader.ReadLine();
-                OffsetZ = float.Parse(TextValue);
+                OffsetZ = ParseInvariantFloat(TextValue);
                 VectorOffsetZ = Owner.grupo_esq.transform.position;
                 VectorOffsetZ.x = OffsetZ;
                 Owner.grupo_esq.transform.position = VectorOffsetZ;
                 TextValue = FileReader.ReadLine();
-                ScaleX = float.Parse(TextValue);
+                ScaleX = ParseInvariantFloat(TextValue);
                 VectorScaleX = Owner.grupo_esq.transform.position;
                 VectorScaleX.y = ScaleX;
                 Owner.grupo_esq.transform.position = VectorScaleX;
@@ -173,7 +173,7 @@ public partial class Terrenos : MonoBehaviour
                 // altura_pista is a normalised height. Multiplying by 600 turns it into world y,
                 // so 600 is presumably the terrain's height scale. Example: 0.1 gives 60, which
                 // puts areac at 73 and foco1 at 64.
-                Owner.altura_pista = float.Parse(TextValue);
+                Owner.altura_pista = ParseInvariantFloat(TextValue);
                 ScaleY = Owner.altura_pista * 600 + 13;
                 VectorScaleY = Owner.areac.transform.position;
                 VectorScaleY.y = ScaleY;
@@ -187,7 +187,7 @@ public partial class Terrenos : MonoBehaviour
                 VectorScaleZ.y = ScaleZ;
                 Owner.foco1.transform.position = VectorScaleZ;
                 TextValue = FileReader.ReadLine();
-                Owner.altura_agua = float.Parse(TextValue);
+                Owner.altura_agua = ParseInvariantFloat(TextValue);
                 // The water surface uses the same ×600 scale. The trigger's centre is lowered by
                 // half its own y scale so its top lines up with the surface. Example: altura_agua
                 // 0.05 with a trigger 10 high gives a surface at 30 and a trigger centre at 25.
@@ -202,30 +202,30 @@ public partial class Terrenos : MonoBehaviour
                 TextValue = FileReader.ReadLine();
                 // MarkerColor is reused here as a scratch colour. The first RGB triple sets both
                 // the ambient light and the sun colour. Alpha is forced to 1.
-                MarkerColor.r = float.Parse(TextValue);
+                MarkerColor.r = ParseInvariantFloat(TextValue);
                 TextValue = FileReader.ReadLine();
-                MarkerColor.g = float.Parse(TextValue);
+                MarkerColor.g = ParseInvariantFloat(TextValue);
                 TextValue = FileReader.ReadLine();
-                MarkerColor.b = float.Parse(TextValue);
+                MarkerColor.b = ParseInvariantFloat(TextValue);
                 MarkerColor.a = 1;
                 UnityEngine.RenderSettings.ambientLight = MarkerColor;
                 ((UnityEngine.Light)Owner.sol.light).color = MarkerColor;
                 TextValue = FileReader.ReadLine();
-                UnityEngine.RenderSettings.fogEndDistance = float.Parse(TextValue);
+                UnityEngine.RenderSettings.fogEndDistance = ParseInvariantFloat(TextValue);
                 // The second RGB triple is the fog colour. MarkerColor is overwritten again, and
                 // the ambient and sun colours keep the values already assigned.
                 TextValue = FileReader.ReadLine();
-                MarkerColor.r = float.Parse(TextValue);
+                MarkerColor.r = ParseInvariantFloat(TextValue);
                 TextValue = FileReader.ReadLine();
-                MarkerColor.g = float.Parse(TextValue);
+                MarkerColor.g = ParseInvariantFloat(TextValue);
                 TextValue = FileReader.ReadLine();
-                MarkerColor.b = float.Parse(TextValue);
+                MarkerColor.b = ParseInvariantFloat(TextValue);
                 MarkerColor.a = 1;
                 UnityEngine.RenderSettings.fogColor = MarkerColor;
                 TextValue = FileReader.ReadLine();
                 // sky_num is stored as a float and truncated to int. Values outside 1–7 leave the
                 // current skybox unchanged.
-                Owner.sky_num = checked((int)float.Parse(TextValue));
+                Owner.sky_num = checked((int)ParseInvariantFloat(TextValue));
                 if (Owner.sky_num == 1) UnityEngine.RenderSettings.skybox = Owner.sky01;
                 if (Owner.sky_num == 2) UnityEngine.RenderSettings.skybox = Owner.sky02;
                 if (Owner.sky_num == 3) UnityEngine.RenderSettings.skybox = Owner.sky03;
@@ -237,35 +237,35 @@ public partial class Terrenos : MonoBehaviour
                 // Material budgets, vehicle counts, wind and earthquake are each stored as floats
                 // and truncated toward zero. Example: "2.9" becomes 2. checked throws on values
                 // beyond the int range.
-                Owner.madeira_dar = checked((int)float.Parse(TextValue));
+                Owner.madeira_dar = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.aco_dar = checked((int)float.Parse(TextValue));
+                Owner.aco_dar = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.cabos_dar = checked((int)float.Parse(TextValue));
+                Owner.cabos_dar = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.deck_dar = checked((int)float.Parse(TextValue));
+                Owner.deck_dar = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.pistao_dar = checked((int)float.Parse(TextValue));
+                Owner.pistao_dar = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.ferro_dar = checked((int)float.Parse(TextValue));
+                Owner.ferro_dar = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.concreto_dar = checked((int)float.Parse(TextValue));
+                Owner.concreto_dar = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.suspensao_dar = checked((int)float.Parse(TextValue));
+                Owner.suspensao_dar = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.quantos_carros = checked((int)float.Parse(TextValue));
+                Owner.quantos_carros = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.quantos_caminhoes = checked((int)float.Parse(TextValue));
+                Owner.quantos_caminhoes = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.quantos_trens = checked((int)float.Parse(TextValue));
+                Owner.quantos_trens = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.quantos_navios = checked((int)float.Parse(TextValue));
+                Owner.quantos_navios = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.quantos_tanques = checked((int)float.Parse(TextValue));
+                Owner.quantos_tanques = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.quanto_vento = checked((int)float.Parse(TextValue));
+                Owner.quanto_vento = checked((int)ParseInvariantFloat(TextValue));
                 TextValue = FileReader.ReadLine();
-                Owner.quanto_terremoto = checked((int)float.Parse(TextValue));
+                Owner.quanto_terremoto = checked((int)ParseInvariantFloat(TextValue));
                 // GetHeights returns a [terreno_x, terreno_y] array, but only indices 0..size-2
                 // are read from the file. The last row and column keep the terrain's current
                 // heights, so the file holds (x-1)·(y-1) height lines.
@@ -279,7 +279,7 @@ public partial class Terrenos : MonoBehaviour
                         TextValue = FileReader.ReadLine();
                         // Only the first height value is logged, as a sample.
                         if (RowIndex == 0 && ColumnIndex == 0) UnityEngine.Debug.Log(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("aux_read: ", TextValue), " i "), (object)RowIndex), " j "), (object)ColumnIndex));
-                        Owner.alturas.SetValue((object)(float.Parse(TextValue)), new int[] { RowIndex, ColumnIndex });
+                        Owner.alturas.SetValue((object)(ParseInvariantFloat(TextValue)), new int[] { RowIndex, ColumnIndex });
                         ColumnIndex = checked(ColumnIndex + 1);
                     }
 
@@ -301,21 +301,21 @@ public partial class Terrenos : MonoBehaviour
                         // Eight weights are read per cell, one per splat layer 0–7. The terrain
                         // must have at least eight textures or SetValue throws on index 7.
                         TextValue = FileReader.ReadLine();
-                        Owner.alpha_maps.SetValue((object)(float.Parse(TextValue)), new int[] { RowIndex, ColumnIndex, 0 });
+                        Owner.alpha_maps.SetValue((object)(ParseInvariantFloat(TextValue)), new int[] { RowIndex, ColumnIndex, 0 });
                         TextValue = FileReader.ReadLine();
-                        Owner.alpha_maps.SetValue((object)(float.Parse(TextValue)), new int[] { RowIndex, ColumnIndex, 1 });
+                        Owner.alpha_maps.SetValue((object)(ParseInvariantFloat(TextValue)), new int[] { RowIndex, ColumnIndex, 1 });
                         TextValue = FileReader.ReadLine();
-                        Owner.alpha_maps.SetValue((object)(float.Parse(TextValue)), new int[] { RowIndex, ColumnIndex, 2 });
+                        Owner.alpha_maps.SetValue((object)(ParseInvariantFloat(TextValue)), new int[] { RowIndex, ColumnIndex, 2 });
                         TextValue = FileReader.ReadLine();
-                        Owner.alpha_maps.SetValue((object)(float.Parse(TextValue)), new int[] { RowIndex, ColumnIndex, 3 });
+                        Owner.alpha_maps.SetValue((object)(ParseInvariantFloat(TextValue)), new int[] { RowIndex, ColumnIndex, 3 });
                         TextValue = FileReader.ReadLine();
-                        Owner.alpha_maps.SetValue((object)(float.Parse(TextValue)), new int[] { RowIndex, ColumnIndex, 4 });
+                        Owner.alpha_maps.SetValue((object)(ParseInvariantFloat(TextValue)), new int[] { RowIndex, ColumnIndex, 4 });
                         TextValue = FileReader.ReadLine();
-                        Owner.alpha_maps.SetValue((object)(float.Parse(TextValue)), new int[] { RowIndex, ColumnIndex, 5 });
+                        Owner.alpha_maps.SetValue((object)(ParseInvariantFloat(TextValue)), new int[] { RowIndex, ColumnIndex, 5 });
                         TextValue = FileReader.ReadLine();
-                        Owner.alpha_maps.SetValue((object)(float.Parse(TextValue)), new int[] { RowIndex, ColumnIndex, 6 });
+                        Owner.alpha_maps.SetValue((object)(ParseInvariantFloat(TextValue)), new int[] { RowIndex, ColumnIndex, 6 });
                         TextValue = FileReader.ReadLine();
-                        Owner.alpha_maps.SetValue((object)(float.Parse(TextValue)), new int[] { RowIndex, ColumnIndex, 7 });
+                        Owner.alpha_maps.SetValue((object)(ParseInvariantFloat(TextValue)), new int[] { RowIndex, ColumnIndex, 7 });
                         ColumnIndex = checked(ColumnIndex + 1);
                     }
 
@@ -340,15 +340,15 @@ public partial class Terrenos : MonoBehaviour
                         break;
                     }
 
-                    PositionA.x = float.Parse(TextValue);
+                    PositionA.x = ParseInvariantFloat(TextValue);
                     TextValue = FileReader.ReadLine();
-                    PositionA.y = float.Parse(TextValue);
+                    PositionA.y = ParseInvariantFloat(TextValue);
                     TextValue = FileReader.ReadLine();
-                    PositionA.z = float.Parse(TextValue);
+                    PositionA.z = ParseInvariantFloat(TextValue);
                     TextValue = FileReader.ReadLine();
                     // The prototype index is truncated from a float. It must be below the
                     // terrain's prototype count.
-                    IndexValue = checked((int)float.Parse(TextValue));
+                    IndexValue = checked((int)ParseInvariantFloat(TextValue));
                     TreeB.prototypeIndex = IndexValue;
                     TreeB.color = UnityEngine.Color.white;
                     TreeB.lightmapColor = UnityEngine.Color.white;
@@ -369,16 +369,16 @@ public partial class Terrenos : MonoBehaviour
                         break;
                     }
 
-                    PositionA.x = float.Parse(TextValue);
+                    PositionA.x = ParseInvariantFloat(TextValue);
                     TextValue = FileReader.ReadLine();
-                    PositionA.y = float.Parse(TextValue);
+                    PositionA.y = ParseInvariantFloat(TextValue);
                     TextValue = FileReader.ReadLine();
-                    PositionA.z = float.Parse(TextValue);
+                    PositionA.z = ParseInvariantFloat(TextValue);
                     TextValue = FileReader.ReadLine();
                     // This value is applied as the prop's yaw in degrees, not as a height.
-                    HeightValue = float.Parse(TextValue);
+                    HeightValue = ParseInvariantFloat(TextValue);
                     TextValue = FileReader.ReadLine();
-                    IndexValue = checked((int)float.Parse(TextValue));
+                    IndexValue = checked((int)ParseInvariantFloat(TextValue));
                     // Valid prop ids are 1–16, 201–216, 301–316 and 401–416. Any other id leaves
                     // MarkerObject holding the previous prop, or null on the first record, and
                     // that object is then renamed and rotated again.
@@ -473,11 +473,11 @@ public partial class Terrenos : MonoBehaviour
                         break;
                     }
 
-                    PositionA.x = float.Parse(TextValue);
+                    PositionA.x = ParseInvariantFloat(TextValue);
                     TextValue = FileReader.ReadLine();
-                    PositionA.y = float.Parse(TextValue);
+                    PositionA.y = ParseInvariantFloat(TextValue);
                     TextValue = FileReader.ReadLine();
-                    PositionA.z = float.Parse(TextValue);
+                    PositionA.z = ParseInvariantFloat(TextValue);
                     // Only the primary fake_ancora is tagged "Pilar". The mirror and the two
                     // spheres are reached through BPilar's fields, which the cleanup loop depends
                     // on.
@@ -548,6 +548,12 @@ public partial class Terrenos : MonoBehaviour
                 Owner.areac.transform.position = StepVector;
                 YieldDefault(1);
                 return false;
+            }
+
+            // Reads a saved number with either '.' or ',' as the decimal mark.
+            private static float ParseInvariantFloat(string text)
+            {
+                return float.Parse(text == null ? text : text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
             }
         }
     }
