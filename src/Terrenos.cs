@@ -903,7 +903,8 @@ public partial class Terrenos : MonoBehaviour
             Boo.Lang.Runtime.RuntimeServices.SetProperty(dados_obj.GetComponent("BDados"), "load_custom", 0);
             // The pending name is kept as ultimo_custom. A later start with an empty
             // load_custom_name can then still find which map to open.
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(dados_obj.GetComponent("BDados"), "ultimo_custom", this.load_custom_name);
+            if (!string.IsNullOrEmpty(this.load_custom_name))
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(dados_obj.GetComponent("BDados"), "ultimo_custom", this.load_custom_name);
             mapa_antes_editor = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(global::UnityScript.Lang.UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "mapa_antes_editor"));
             custom_entra_menu = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(global::UnityScript.Lang.UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "custom_entra_menu"));
         }
