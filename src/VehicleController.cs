@@ -1657,7 +1657,7 @@ public class VehicleController : MonoBehaviour
 		modo_path = 1;
 
 		// reseta variáveis
-		ponto_atual = 0;
+		ponto_atual = 1;
 		
 		// faz tudo ficar imóvel inicialmente
 		if (rigidbody) rigidbody.isKinematic = true;
