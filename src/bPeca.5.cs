@@ -149,7 +149,7 @@ public partial class BPeca : MonoBehaviour {
 
 	private HingeJoint Cria_junta(GameObject segmento, Vector3 ancora, float forca, float torque, float min, float max, float bounce_min, float bounce_max) {
 		HingeJoint junta = segmento.AddComponent<HingeJoint>();
-		junta.axis = Vector3.zero;
+		junta.axis = Vector3.right;
 		junta.anchor = ancora;
 		junta.breakForce = forca;
 		junta.breakTorque = torque;
