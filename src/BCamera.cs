@@ -629,7 +629,7 @@ public class BCamera : UnityEngine.MonoBehaviour
 				}
 				// With no CameraV in the scene, the overview is placed at the midpoint of the two
 				// track margins, 128 back on z, raised by 128 plus the x difference of the margins
-				// (left minus right).
+				// (right minus left).
 				if (!(bool)camerav)
 				{
 					object margem_esquerda = UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "margem_esquerda");
@@ -638,7 +638,7 @@ public class BCamera : UnityEngine.MonoBehaviour
 					posicao = observer.transform.position;
 					posicao.z -= 128;
 					observer.transform.position = posicao;
-					object altura = RuntimeServices.InvokeBinaryOperator("op_Addition", observer.transform.position.y, RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(margem_esquerda, "x"), UnityRuntimeServices.GetProperty(margem_direita, "x")));
+					object altura = RuntimeServices.InvokeBinaryOperator("op_Addition", observer.transform.position.y, RuntimeServices.InvokeBinaryOperator("op_Subtraction", UnityRuntimeServices.GetProperty(margem_direita, "x"), UnityRuntimeServices.GetProperty(margem_esquerda, "x")));
 					posicao = observer.transform.position;
 					posicao.y = RuntimeServices.UnboxSingle(altura);
 					posicao.y += 128;
