@@ -13,7 +13,8 @@ public partial class Terrenos : UnityEngine.MonoBehaviour
     private string LocalizedString(string key)
     {
         // Looks the key up by name on the strings object at run time, so a key it does not have
-        // shows up only when the menu is drawn.
+        // shows up only when the menu is drawn. Before Define_textos sets the table there is no text.
+        if (this.strings == null) return null;
         object value = UnityRuntimeServices.GetProperty(this.strings, key);
         if (!(value is string))
         {
