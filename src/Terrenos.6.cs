@@ -87,29 +87,29 @@ public partial class Terrenos : MonoBehaviour
         anc3.transform.parent = grupo_dir.transform;
         anc4.transform.parent = grupo_dir.transform;
         aux_read = ((string) (sr.ReadLine()));
-        // float.Parse uses the current culture, so files written with a different decimal
-        // separator fail or read wrongly.
-        float dir_x = float.Parse(aux_read);
+        // Values are parsed the same way under every culture, accepting '.' or ',' as the
+        // decimal mark.
+        float dir_x = ParseInvariantFloat(aux_read);
         UnityEngine.Vector3 pos_dir = grupo_dir.transform.position;
         pos_dir.x = dir_x;
         grupo_dir.transform.position = pos_dir;
         aux_read = ((string) (sr.ReadLine()));
-        float dir_y = float.Parse(aux_read);
+        float dir_y = ParseInvariantFloat(aux_read);
         UnityEngine.Vector3 pos_dir_y = grupo_dir.transform.position;
         pos_dir_y.y = dir_y;
         grupo_dir.transform.position = pos_dir_y;
         aux_read = ((string) (sr.ReadLine()));
-        float esq_x = float.Parse(aux_read);
+        float esq_x = ParseInvariantFloat(aux_read);
         UnityEngine.Vector3 pos_esq = grupo_esq.transform.position;
         pos_esq.x = esq_x;
         grupo_esq.transform.position = pos_esq;
         aux_read = ((string) (sr.ReadLine()));
-        float esq_y = float.Parse(aux_read);
+        float esq_y = ParseInvariantFloat(aux_read);
         UnityEngine.Vector3 pos_esq_y = grupo_esq.transform.position;
         pos_esq_y.y = esq_y;
         grupo_esq.transform.position = pos_esq_y;
         aux_read = ((string) (sr.ReadLine()));
-        altura_pista = ((float) (float.Parse(aux_read)));
+        altura_pista = ((float) (ParseInvariantFloat(aux_read)));
         // Track height is stored in normalized terrain units. Multiplying by 600 gives world
         // height, and +13 puts the area above the track. For example, 0.1 becomes 73.
         float areac_y = (float) altura_pista * 600 + 13;
@@ -126,7 +126,7 @@ public partial class Terrenos : MonoBehaviour
         pos_foco.y = foco_y;
         foco1.transform.position = pos_foco;
         aux_read = ((string) (sr.ReadLine()));
-        altura_agua = ((float) (float.Parse(aux_read)));
+        altura_agua = ((float) (ParseInvariantFloat(aux_read)));
         float agua_y = (float) altura_agua * 600;
         UnityEngine.Vector3 pos_agua = agua_obj.transform.position;
         pos_agua.y = agua_y;
@@ -138,11 +138,11 @@ public partial class Terrenos : MonoBehaviour
         pos_trigger.y = trigger_y;
         agua_trigger.transform.position = pos_trigger;
         aux_read = ((string) (sr.ReadLine()));
-        aux_cor.r = float.Parse(aux_read);
+        aux_cor.r = ParseInvariantFloat(aux_read);
         aux_read = ((string) (sr.ReadLine()));
-        aux_cor.g = float.Parse(aux_read);
+        aux_cor.g = ParseInvariantFloat(aux_read);
         aux_read = ((string) (sr.ReadLine()));
-        aux_cor.b = float.Parse(aux_read);
+        aux_cor.b = ParseInvariantFloat(aux_read);
         // Alpha is forced to 1 because the file stores only RGB.
         aux_cor.a = 1;
         UnityEngine.RenderSettings.ambientLight = aux_cor;
@@ -150,20 +150,20 @@ public partial class Terrenos : MonoBehaviour
         // values.
         sol.light.color = aux_cor;
         aux_read = ((string) (sr.ReadLine()));
-        UnityEngine.RenderSettings.fogEndDistance = float.Parse(aux_read);
+        UnityEngine.RenderSettings.fogEndDistance = ParseInvariantFloat(aux_read);
         aux_read = ((string) (sr.ReadLine()));
-        aux_cor.r = float.Parse(aux_read);
+        aux_cor.r = ParseInvariantFloat(aux_read);
         aux_read = ((string) (sr.ReadLine()));
-        aux_cor.g = float.Parse(aux_read);
+        aux_cor.g = ParseInvariantFloat(aux_read);
         aux_read = ((string) (sr.ReadLine()));
-        aux_cor.b = float.Parse(aux_read);
+        aux_cor.b = ParseInvariantFloat(aux_read);
         aux_cor.a = 1;
         UnityEngine.RenderSettings.fogColor = aux_cor;
         aux_read = ((string) (sr.ReadLine()));
         // Values are parsed as float, then truncated to int. checked makes an out-of-range value
         // throw instead of wrapping. Only 1 to 7 change the skybox, and any other number keeps the
         // current one.
-        sky_num = checked((int) float.Parse(aux_read));
+        sky_num = checked((int) ParseInvariantFloat(aux_read));
         if (sky_num == 1) UnityEngine.RenderSettings.skybox = sky01;
         if (sky_num == 2) UnityEngine.RenderSettings.skybox = sky02;
         if (sky_num == 3) UnityEngine.RenderSettings.skybox = sky03;
@@ -172,35 +172,35 @@ public partial class Terrenos : MonoBehaviour
         if (sky_num == 6) UnityEngine.RenderSettings.skybox = sky06;
         if (sky_num == 7) UnityEngine.RenderSettings.skybox = sky07;
         aux_read = ((string) (sr.ReadLine()));
-        madeira_dar = checked((int) float.Parse(aux_read));
+        madeira_dar = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        aco_dar = checked((int) float.Parse(aux_read));
+        aco_dar = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        cabos_dar = checked((int) float.Parse(aux_read));
+        cabos_dar = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        deck_dar = checked((int) float.Parse(aux_read));
+        deck_dar = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        pistao_dar = checked((int) float.Parse(aux_read));
+        pistao_dar = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        ferro_dar = checked((int) float.Parse(aux_read));
+        ferro_dar = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        concreto_dar = checked((int) float.Parse(aux_read));
+        concreto_dar = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        suspensao_dar = checked((int) float.Parse(aux_read));
+        suspensao_dar = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        quantos_carros = checked((int) float.Parse(aux_read));
+        quantos_carros = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        quantos_caminhoes = checked((int) float.Parse(aux_read));
+        quantos_caminhoes = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        quantos_trens = checked((int) float.Parse(aux_read));
+        quantos_trens = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        quantos_navios = checked((int) float.Parse(aux_read));
+        quantos_navios = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        quantos_tanques = checked((int) float.Parse(aux_read));
+        quantos_tanques = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        quanto_vento = checked((int) float.Parse(aux_read));
+        quanto_vento = checked((int) ParseInvariantFloat(aux_read));
         aux_read = ((string) (sr.ReadLine()));
-        quanto_terremoto = checked((int) float.Parse(aux_read));
+        quanto_terremoto = checked((int) ParseInvariantFloat(aux_read));
         // Heights are fetched first so the array has the terrain's shape. Cells not covered by the
         // loop keep the values they had.
         alturas = ((float[,]) (data.GetHeights(0, 0, terreno_x, terreno_y)));
@@ -222,7 +222,7 @@ public partial class Terrenos : MonoBehaviour
                 }
                 // The array is indexed [ix, j]. GetHeights returns [y, x], so ix walks the first
                 // index of the returned array.
-                alturas.SetValue(((object) (float.Parse(aux_read))), new int[] {ix, j});
+                alturas.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j});
             }
         }
         // Only one SetHeights call for the whole grid, instead of one per cell.
@@ -242,21 +242,21 @@ public partial class Terrenos : MonoBehaviour
             for (; j < lim_ty; j = checked(j + 1))
             {
                 aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (float.Parse(aux_read))), new int[] {ix, j, 0});
+                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 0});
                 aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (float.Parse(aux_read))), new int[] {ix, j, 1});
+                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 1});
                 aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (float.Parse(aux_read))), new int[] {ix, j, 2});
+                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 2});
                 aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (float.Parse(aux_read))), new int[] {ix, j, 3});
+                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 3});
                 aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (float.Parse(aux_read))), new int[] {ix, j, 4});
+                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 4});
                 aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (float.Parse(aux_read))), new int[] {ix, j, 5});
+                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 5});
                 aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (float.Parse(aux_read))), new int[] {ix, j, 6});
+                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 6});
                 aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (float.Parse(aux_read))), new int[] {ix, j, 7});
+                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 7});
             }
         }
         data.SetAlphamaps(0, 0, alpha_maps);
@@ -269,18 +269,18 @@ public partial class Terrenos : MonoBehaviour
         {
             aux_read = ((string) (sr.ReadLine()));
             // If the file ends early, ReadLine returns null. null equals the marker only if the
-            // marker is null; otherwise float.Parse throws.
+            // marker is null; otherwise ParseInvariantFloat throws.
             if (aux_read == marcador1_str)
             {
                 break;
             }
-            aux_pos.x = float.Parse(aux_read);
+            aux_pos.x = ParseInvariantFloat(aux_read);
             aux_read = ((string) (sr.ReadLine()));
-            aux_pos.y = float.Parse(aux_read);
+            aux_pos.y = ParseInvariantFloat(aux_read);
             aux_read = ((string) (sr.ReadLine()));
-            aux_pos.z = float.Parse(aux_read);
+            aux_pos.z = ParseInvariantFloat(aux_read);
             aux_read = ((string) (sr.ReadLine()));
-            aux_tipo = checked((int) float.Parse(aux_read));
+            aux_tipo = checked((int) ParseInvariantFloat(aux_read));
             tempInstance.prototypeIndex = aux_tipo;
             tempInstance.color = UnityEngine.Color.white;
             tempInstance.lightmapColor = UnityEngine.Color.white;
@@ -300,15 +300,15 @@ public partial class Terrenos : MonoBehaviour
             {
                 break;
             }
-            aux_pos.x = float.Parse(aux_read);
+            aux_pos.x = ParseInvariantFloat(aux_read);
             aux_read = ((string) (sr.ReadLine()));
-            aux_pos.y = float.Parse(aux_read);
+            aux_pos.y = ParseInvariantFloat(aux_read);
             aux_read = ((string) (sr.ReadLine()));
-            aux_pos.z = float.Parse(aux_read);
+            aux_pos.z = ParseInvariantFloat(aux_read);
             aux_read = ((string) (sr.ReadLine()));
-            aux_ang = float.Parse(aux_read);
+            aux_ang = ParseInvariantFloat(aux_read);
             aux_read = ((string) (sr.ReadLine()));
-            aux_tipo = checked((int) float.Parse(aux_read));
+            aux_tipo = checked((int) ParseInvariantFloat(aux_read));
             if (aux_tipo == 1) obj_atual = ((UnityEngine.GameObject)((UnityEngine.Object) UnityEngine.Object.Instantiate(((UnityEngine.Object) obj01), aux_pos, UnityEngine.Quaternion.identity)));
             if (aux_tipo == 2) obj_atual = ((UnityEngine.GameObject)((UnityEngine.Object) UnityEngine.Object.Instantiate(((UnityEngine.Object) obj02), aux_pos, UnityEngine.Quaternion.identity)));
             if (aux_tipo == 3) obj_atual = ((UnityEngine.GameObject)((UnityEngine.Object) UnityEngine.Object.Instantiate(((UnityEngine.Object) obj03), aux_pos, UnityEngine.Quaternion.identity)));
@@ -407,11 +407,11 @@ public partial class Terrenos : MonoBehaviour
             {
                 break;
             }
-            aux_pos.x = float.Parse(aux_read);
+            aux_pos.x = ParseInvariantFloat(aux_read);
             aux_read = ((string) (sr.ReadLine()));
-            aux_pos.y = float.Parse(aux_read);
+            aux_pos.y = ParseInvariantFloat(aux_read);
             aux_read = ((string) (sr.ReadLine()));
-            aux_pos.z = float.Parse(aux_read);
+            aux_pos.z = ParseInvariantFloat(aux_read);
             // Only the first pillar is tagged "Pilar". The mirror is reached through meu_mirror,
             // so the cleanup loop does not visit it twice.
             UnityEngine.GameObject pilar1 = ((UnityEngine.GameObject)((UnityEngine.Object) UnityEngine.Object.Instantiate(((UnityEngine.Object) fake_ancora), aux_pos, UnityEngine.Quaternion.identity)));
@@ -497,5 +497,11 @@ public partial class Terrenos : MonoBehaviour
             pos_areac_fora.y = areac_baixo;
             areac.transform.position = pos_areac_fora;
         }
+    }
+
+    // Reads a saved number with either '.' or ',' as the decimal mark.
+    private static float ParseInvariantFloat(string text)
+    {
+        return float.Parse(text == null ? text : text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
     }
 }

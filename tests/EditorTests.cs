@@ -258,6 +258,10 @@ public class EditorTests
         (Vector3 pos, float yaw) obj = (prop.position, prop.eulerAngles.y);
         var pilar = GameObject.FindGameObjectWithTag("Pilar").transform.position;
 
+        // The map is written with '.' decimals and read back where ',' is the decimal mark.
+        var comma = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.InvariantCulture.Clone();
+        comma.NumberFormat.NumberDecimalSeparator = ",";
+        System.Globalization.CultureInfo.CurrentCulture = comma;
         Player.LoadLevel(49);
         g.Run("wait 1", "click img_check2", "click img_play01", "click vale.BLD", "click img_play01", "wait 0.5");
         var t = Ed(g);
