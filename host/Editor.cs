@@ -17,7 +17,7 @@ public static partial class Scenes
         info.margem_esquerda = new Vector3(10000, road, z0);
         info.margem_direita = new Vector3(-10000, road, z0);
 
-        // The editor's state as its "open editor" button leaves the other scripts (Terrenos.3.cs ed51).
+        // The editor's state as its "open editor" button leaves the other scripts (Terrenos.OnGUI.cs ed51).
         GameObject.Find("BGlobais").GetComponent<BGlobais>().mapa_editor = 1;
         GameObject.Find("Menu").GetComponent<BStart>().mapa_editor = 1;
         GameObject.Find("Cursor").GetComponent<BCursor>().mapa_editor = 1;

@@ -1,10 +1,11 @@
-// The prefabs the test waves instantiate (BGlobais.4.cs cria_*, BGlobais.6.cs Liga_vento / Liga_terremoto):
-// vehicles with VehicleController, a body, a box and an engine sound; wheeled ones stand and drive on roda1
-// and roda2 (WheelCollider); the train drags its wagons (vagao1_modelo, BVagao) by the rear joint
-// junta_tras; the wind and quake effects. The lanes' paths lead from the far end of each bank to its edge:
-// the vehicle drives on by itself from there (VehicleController "modo dirige") over the bridge to
-// Area1 / Area2. The ship starts at Path-navio1, 8.5 above the water (as the editor keeps it), and sails
-// down the river (+z) under the bridge to its own finish line, an Area1 that Path-navio1 carries.
+// The prefabs the test waves instantiate (BGlobais.VehiclesRecordsAndStats.cs cria_*,
+// BGlobais.SimulationAndBudget.cs Liga_vento / Liga_terremoto): vehicles with VehicleController, a body, a
+// box and an engine sound; wheeled ones stand and drive on roda1 and roda2 (WheelCollider); the train drags
+// its wagons (vagao1_modelo, BVagao) by the rear joint junta_tras; the wind and quake effects. The lanes'
+// paths lead from the far end of each bank to its edge: the vehicle drives on by itself from there
+// (VehicleController "modo dirige") over the bridge to Area1 / Area2. The ship starts at Path-navio1, 8.5
+// above the water (as the editor keeps it), and sails down the river (+z) under the bridge to its own finish
+// line, an Area1 that Path-navio1 carries.
 using UnityEngine;
 
 public static partial class Scenes

@@ -6,9 +6,9 @@ using Boo.Lang.Runtime;
 
 public partial class Terrenos : MonoBehaviour
 {
-    internal sealed partial class DeleteMapGenerator : GenericGenerator<WaitForSeconds>
+    internal sealed partial class LoadMapGenerator : GenericGenerator<WaitForSeconds>
     {
-        internal sealed partial class DeleteMapEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class LoadMapEnumerator : GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
             /// <summary>
             /// Coroutine step for loading a custom level. State 0 (the default case) does the whole
