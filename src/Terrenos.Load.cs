@@ -30,32 +30,28 @@ public partial class Terrenos : MonoBehaviour
         UnityEngine.GameObject[] objetos = null;
         objetos = UnityEngine.GameObject.FindGameObjectsWithTag("Objeto");
         int i = 0;
-        UnityEngine.GameObject[] arr = objetos;
-        int g = ((System.Array) (arr)).Length;
         // Destroy is deferred to the end of the frame, so the found objects still exist for the
         // rest of this call, but none of them survive into the next frame.
-        for (; i < g; i = System.Convert.ToInt32(checked(i + 1)))
-            UnityEngine.Object.Destroy(((UnityEngine.Object) (objetos[i].gameObject)));
+        for (; i < objetos.Length; i = checked(i + 1))
+            UnityEngine.Object.Destroy(objetos[i].gameObject);
         UnityEngine.GameObject[] fixas = null;
         UnityEngine.GameObject aux_apaga = null;
         fixas = UnityEngine.GameObject.FindGameObjectsWithTag("Pilar");
         int m = 0;
-        UnityEngine.GameObject[] arr2 = fixas;
-        int r = ((System.Array) (arr2)).Length;
-        for (; m < r; m = System.Convert.ToInt32(checked(m + 1)))
+        for (; m < fixas.Length; m = checked(m + 1))
         {
             // Each pillar owns a mirror pillar and two anchor spheres, all linked through its
             // BPilar component. They carry no "Pilar" tag, so they must be destroyed through these
             // references or they would be left behind.
-            aux_apaga = ((UnityEngine.GameObject) (Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.GetProperty(((object) (fixas[m].GetComponent("BPilar"))), "meu_mirror"), typeof(UnityEngine.GameObject))));
-            UnityEngine.Object.Destroy(((UnityEngine.Object) (aux_apaga)));
-            aux_apaga = ((UnityEngine.GameObject) (Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.GetProperty(((object) (fixas[m].GetComponent("BPilar"))), "anc1"), typeof(UnityEngine.GameObject))));
-            UnityEngine.Object.Destroy(((UnityEngine.Object) (aux_apaga)));
-            aux_apaga = ((UnityEngine.GameObject) (Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.GetProperty(((object) (fixas[m].GetComponent("BPilar"))), "anc2"), typeof(UnityEngine.GameObject))));
-            UnityEngine.Object.Destroy(((UnityEngine.Object) (aux_apaga)));
+            aux_apaga = ((UnityEngine.GameObject) (Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.GetProperty(fixas[m].GetComponent("BPilar"), "meu_mirror"), typeof(UnityEngine.GameObject))));
+            UnityEngine.Object.Destroy(aux_apaga);
+            aux_apaga = ((UnityEngine.GameObject) (Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.GetProperty(fixas[m].GetComponent("BPilar"), "anc1"), typeof(UnityEngine.GameObject))));
+            UnityEngine.Object.Destroy(aux_apaga);
+            aux_apaga = ((UnityEngine.GameObject) (Boo.Lang.Runtime.RuntimeServices.Coerce(UnityScript.Lang.UnityRuntimeServices.GetProperty(fixas[m].GetComponent("BPilar"), "anc2"), typeof(UnityEngine.GameObject))));
+            UnityEngine.Object.Destroy(aux_apaga);
             // The pillar itself goes last, because the three reads above go through its BPilar
             // component.
-            UnityEngine.Object.Destroy(((UnityEngine.Object) (fixas[m].gameObject)));
+            UnityEngine.Object.Destroy(fixas[m].gameObject);
         }
         float aux_ang = 0f;
         string aux_read = string.Empty;
@@ -64,12 +60,12 @@ public partial class Terrenos : MonoBehaviour
         int aux_tipo = 0;
         UnityEngine.GameObject obj_atual = null;
         UnityEngine.Color aux_cor = default(UnityEngine.Color);
-        string arquivo_mapa = ((string) (Boo.Lang.Runtime.RuntimeServices.op_Addition(diretorio, file_sel)));
+        string arquivo_mapa = Boo.Lang.Runtime.RuntimeServices.op_Addition(diretorio, file_sel);
         // A missing file resets the custom-play flags and sends the menu to state 7 before
         // anything is read. Objects, pillars and trees have already been cleared by then.
         if (!(System.IO.File.Exists(arquivo_mapa)))
         {
-            UnityEngine.Debug.Log(((object) (Boo.Lang.Runtime.RuntimeServices.op_Addition("CUSTOM NAO EXISTE ********* - auto menu file: ", arquivo_mapa))));
+            UnityEngine.Debug.Log(Boo.Lang.Runtime.RuntimeServices.op_Addition("CUSTOM NAO EXISTE ********* - auto menu file: ", arquivo_mapa));
             jogando_custom = 0;
             load_custom = 0;
             menu_atual = 7;
@@ -79,37 +75,37 @@ public partial class Terrenos : MonoBehaviour
         // The reader is closed only at the end of a successful read. A parse exception on any line
         // leaves it open and stops the coroutine partway through.
         System.IO.StreamReader sr = new System.IO.StreamReader(arquivo_mapa);
-        UnityEngine.Debug.Log(((object) (Boo.Lang.Runtime.RuntimeServices.op_Addition("LOADING TERRENO: ", arquivo_mapa))));
+        UnityEngine.Debug.Log(Boo.Lang.Runtime.RuntimeServices.op_Addition("LOADING TERRENO: ", arquivo_mapa));
         // The four anchors are parented to the left and right groups before the groups move, so
         // they follow the new positions set just below.
         anc1.transform.parent = grupo_esq.transform;
         anc2.transform.parent = grupo_esq.transform;
         anc3.transform.parent = grupo_dir.transform;
         anc4.transform.parent = grupo_dir.transform;
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         // Values are parsed the same way under every culture, accepting '.' or ',' as the
         // decimal mark.
         float dir_x = ParseInvariantFloat(aux_read);
         UnityEngine.Vector3 pos_dir = grupo_dir.transform.position;
         pos_dir.x = dir_x;
         grupo_dir.transform.position = pos_dir;
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         float dir_y = ParseInvariantFloat(aux_read);
         UnityEngine.Vector3 pos_dir_y = grupo_dir.transform.position;
         pos_dir_y.y = dir_y;
         grupo_dir.transform.position = pos_dir_y;
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         float esq_x = ParseInvariantFloat(aux_read);
         UnityEngine.Vector3 pos_esq = grupo_esq.transform.position;
         pos_esq.x = esq_x;
         grupo_esq.transform.position = pos_esq;
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         float esq_y = ParseInvariantFloat(aux_read);
         UnityEngine.Vector3 pos_esq_y = grupo_esq.transform.position;
         pos_esq_y.y = esq_y;
         grupo_esq.transform.position = pos_esq_y;
-        aux_read = ((string) (sr.ReadLine()));
-        altura_pista = ((float) (ParseInvariantFloat(aux_read)));
+        aux_read = sr.ReadLine();
+        altura_pista = ParseInvariantFloat(aux_read);
         // Track height is stored in normalized terrain units. Multiplying by 600 gives world
         // height, and +13 puts the area above the track. For example, 0.1 becomes 73.
         float areac_y = (float) altura_pista * 600 + 13;
@@ -118,15 +114,15 @@ public partial class Terrenos : MonoBehaviour
         areac.transform.position = pos_areac;
         // pos_inicial is set before Reset_pos, so the reset uses the new height rather than the
         // previous level's.
-        Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (areac.GetComponent("BAreac"))), "pos_inicial", ((object) (areac.transform.position)));
-        UnityScript.Lang.UnityRuntimeServices.Invoke(((object) (areac.GetComponent("BAreac"))), "Reset_pos", new object[0], typeof(UnityEngine.MonoBehaviour));
+        Boo.Lang.Runtime.RuntimeServices.SetProperty(areac.GetComponent("BAreac"), "pos_inicial", areac.transform.position);
+        UnityScript.Lang.UnityRuntimeServices.Invoke(areac.GetComponent("BAreac"), "Reset_pos", new object[0], typeof(UnityEngine.MonoBehaviour));
         // The light sits 4 units above the track surface. For example, 0.1 becomes 64.
         float foco_y = (float) altura_pista * 600 + 4;
         UnityEngine.Vector3 pos_foco = foco1.transform.position;
         pos_foco.y = foco_y;
         foco1.transform.position = pos_foco;
-        aux_read = ((string) (sr.ReadLine()));
-        altura_agua = ((float) (ParseInvariantFloat(aux_read)));
+        aux_read = sr.ReadLine();
+        altura_agua = ParseInvariantFloat(aux_read);
         float agua_y = (float) altura_agua * 600;
         UnityEngine.Vector3 pos_agua = agua_obj.transform.position;
         pos_agua.y = agua_y;
@@ -137,11 +133,11 @@ public partial class Terrenos : MonoBehaviour
         UnityEngine.Vector3 pos_trigger = agua_trigger.transform.position;
         pos_trigger.y = trigger_y;
         agua_trigger.transform.position = pos_trigger;
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         aux_cor.r = ParseInvariantFloat(aux_read);
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         aux_cor.g = ParseInvariantFloat(aux_read);
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         aux_cor.b = ParseInvariantFloat(aux_read);
         // Alpha is forced to 1 because the file stores only RGB.
         aux_cor.a = 1;
@@ -149,17 +145,17 @@ public partial class Terrenos : MonoBehaviour
         // The sun takes the same colour as the ambient light. Both come from one set of file
         // values.
         sol.light.color = aux_cor;
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         UnityEngine.RenderSettings.fogEndDistance = ParseInvariantFloat(aux_read);
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         aux_cor.r = ParseInvariantFloat(aux_read);
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         aux_cor.g = ParseInvariantFloat(aux_read);
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         aux_cor.b = ParseInvariantFloat(aux_read);
         aux_cor.a = 1;
         UnityEngine.RenderSettings.fogColor = aux_cor;
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         // Values are parsed as float, then truncated to int. checked makes an out-of-range value
         // throw instead of wrapping. Only 1 to 7 change the skybox, and any other number keeps the
         // current one.
@@ -171,35 +167,35 @@ public partial class Terrenos : MonoBehaviour
         if (sky_num == 5) UnityEngine.RenderSettings.skybox = sky05;
         if (sky_num == 6) UnityEngine.RenderSettings.skybox = sky06;
         if (sky_num == 7) UnityEngine.RenderSettings.skybox = sky07;
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         madeira_dar = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         aco_dar = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         cabos_dar = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         deck_dar = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         pistao_dar = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         ferro_dar = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         concreto_dar = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         suspensao_dar = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         quantos_carros = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         quantos_caminhoes = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         quantos_trens = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         quantos_navios = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         quantos_tanques = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         quanto_vento = checked((int) ParseInvariantFloat(aux_read));
-        aux_read = ((string) (sr.ReadLine()));
+        aux_read = sr.ReadLine();
         quanto_terremoto = checked((int) ParseInvariantFloat(aux_read));
         // Heights are fetched first so the array has the terrain's shape. Cells not covered by the
         // loop keep the values they had.
@@ -215,19 +211,19 @@ public partial class Terrenos : MonoBehaviour
             int lim_y = checked(terreno_y - 1);
             for (; j < lim_y; j = checked(j + 1))
             {
-                aux_read = ((string) (sr.ReadLine()));
+                aux_read = sr.ReadLine();
                 if (ix == 0 && j == 0)
                 {
-                    UnityEngine.Debug.Log(((object) (Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("aux_read: ", aux_read), " i "), ix), " j "), j))));
+                    UnityEngine.Debug.Log(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("aux_read: ", aux_read), " i "), ix), " j "), j));
                 }
                 // The array is indexed [ix, j]. GetHeights returns [y, x], so ix walks the first
                 // index of the returned array.
-                alturas.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j});
+                alturas.SetValue(ParseInvariantFloat(aux_read), new int[] {ix, j});
             }
         }
         // Only one SetHeights call for the whole grid, instead of one per cell.
         data.SetHeights(0, 0, alturas);
-        UnityEngine.Debug.Log(((object) (Boo.Lang.Runtime.RuntimeServices.op_Addition("LOADING TERRENO: alturas - set :", arquivo_mapa))));
+        UnityEngine.Debug.Log(Boo.Lang.Runtime.RuntimeServices.op_Addition("LOADING TERRENO: alturas - set :", arquivo_mapa));
         // The alphamap holds eight texture layers per cell. Each cell reads eight lines, in layer
         // order 0 to 7.
         alpha_maps = ((float[,,]) (data.GetAlphamaps(0, 0, checked((int) (textura_sizex)), checked((int) (textura_sizey)))));
@@ -241,33 +237,33 @@ public partial class Terrenos : MonoBehaviour
             int lim_ty = checked(((int) (textura_sizex)) - 1);
             for (; j < lim_ty; j = checked(j + 1))
             {
-                aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 0});
-                aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 1});
-                aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 2});
-                aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 3});
-                aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 4});
-                aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 5});
-                aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 6});
-                aux_read = ((string) (sr.ReadLine()));
-                alpha_maps.SetValue(((object) (ParseInvariantFloat(aux_read))), new int[] {ix, j, 7});
+                aux_read = sr.ReadLine();
+                alpha_maps.SetValue(ParseInvariantFloat(aux_read), new int[] {ix, j, 0});
+                aux_read = sr.ReadLine();
+                alpha_maps.SetValue(ParseInvariantFloat(aux_read), new int[] {ix, j, 1});
+                aux_read = sr.ReadLine();
+                alpha_maps.SetValue(ParseInvariantFloat(aux_read), new int[] {ix, j, 2});
+                aux_read = sr.ReadLine();
+                alpha_maps.SetValue(ParseInvariantFloat(aux_read), new int[] {ix, j, 3});
+                aux_read = sr.ReadLine();
+                alpha_maps.SetValue(ParseInvariantFloat(aux_read), new int[] {ix, j, 4});
+                aux_read = sr.ReadLine();
+                alpha_maps.SetValue(ParseInvariantFloat(aux_read), new int[] {ix, j, 5});
+                aux_read = sr.ReadLine();
+                alpha_maps.SetValue(ParseInvariantFloat(aux_read), new int[] {ix, j, 6});
+                aux_read = sr.ReadLine();
+                alpha_maps.SetValue(ParseInvariantFloat(aux_read), new int[] {ix, j, 7});
             }
         }
         data.SetAlphamaps(0, 0, alpha_maps);
-        UnityEngine.Debug.Log(((object) (Boo.Lang.Runtime.RuntimeServices.op_Addition("LOADING TERRENO: texturas - set :", arquivo_mapa))));
+        UnityEngine.Debug.Log(Boo.Lang.Runtime.RuntimeServices.op_Addition("LOADING TERRENO: texturas - set :", arquivo_mapa));
         UnityEngine.Terrain terrain = ((UnityEngine.Terrain) (UnityEngine.Object.FindObjectOfType(typeof(UnityEngine.Terrain))));
         UnityEngine.TreeInstance tempInstance = default(UnityEngine.TreeInstance);
         // Tree records are four lines: x, y, z and prototype index. The list ends at a
         // marcador1_str line. The position is passed straight to AddTreeInstance as stored.
         for (; ; )
         {
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             // If the file ends early, ReadLine returns null. null equals the marker only if the
             // marker is null; otherwise ParseInvariantFloat throws.
             if (aux_read == marcador1_str)
@@ -275,11 +271,11 @@ public partial class Terrenos : MonoBehaviour
                 break;
             }
             aux_pos.x = ParseInvariantFloat(aux_read);
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             aux_pos.y = ParseInvariantFloat(aux_read);
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             aux_pos.z = ParseInvariantFloat(aux_read);
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             aux_tipo = checked((int) ParseInvariantFloat(aux_read));
             tempInstance.prototypeIndex = aux_tipo;
             tempInstance.color = UnityEngine.Color.white;
@@ -287,27 +283,27 @@ public partial class Terrenos : MonoBehaviour
             tempInstance.position = aux_pos;
             // Size is random per load, from 2 up to 3.6 on each axis, so the same file gives
             // slightly different trees each time.
-            tempInstance.heightScale = 2 + UnityEngine.Random.Range(((float) (0)), 1.6f);
-            tempInstance.widthScale = 2 + UnityEngine.Random.Range(((float) (0)), 1.6f);
+            tempInstance.heightScale = 2 + UnityEngine.Random.Range(0f, 1.6f);
+            tempInstance.widthScale = 2 + UnityEngine.Random.Range(0f, 1.6f);
             terrain.AddTreeInstance(tempInstance);
         }
         // Scenery records are five lines: x, y, z, y angle and type. The type picks the prefab: 1
         // to 16, 201 to 216, 301 to 316 or 401 to 416.
         for (; ; )
         {
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             if (aux_read == marcador1_str)
             {
                 break;
             }
             aux_pos.x = ParseInvariantFloat(aux_read);
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             aux_pos.y = ParseInvariantFloat(aux_read);
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             aux_pos.z = ParseInvariantFloat(aux_read);
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             aux_ang = ParseInvariantFloat(aux_read);
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             aux_tipo = checked((int) ParseInvariantFloat(aux_read));
             if (aux_tipo == 1) obj_atual = ((UnityEngine.GameObject)((UnityEngine.Object) UnityEngine.Object.Instantiate(((UnityEngine.Object) obj01), aux_pos, UnityEngine.Quaternion.identity)));
             if (aux_tipo == 2) obj_atual = ((UnityEngine.GameObject)((UnityEngine.Object) UnityEngine.Object.Instantiate(((UnityEngine.Object) obj02), aux_pos, UnityEngine.Quaternion.identity)));
@@ -377,11 +373,11 @@ public partial class Terrenos : MonoBehaviour
             // 12 gives "Obj12".
             if (aux_tipo < 10)
             {
-                ((UnityEngine.Object) obj_atual.gameObject).name = ((string) (Boo.Lang.Runtime.RuntimeServices.op_Addition("Obj0", aux_tipo)));
+                ((UnityEngine.Object) obj_atual.gameObject).name = Boo.Lang.Runtime.RuntimeServices.op_Addition("Obj0", aux_tipo);
             }
             else
             {
-                ((UnityEngine.Object) obj_atual.gameObject).name = ((string) (Boo.Lang.Runtime.RuntimeServices.op_Addition("Obj", aux_tipo)));
+                ((UnityEngine.Object) obj_atual.gameObject).name = Boo.Lang.Runtime.RuntimeServices.op_Addition("Obj", aux_tipo);
             }
             float ang_y = aux_ang;
             // Only the yaw comes from the file. Instantiation used identity rotation, so x and z
@@ -402,15 +398,15 @@ public partial class Terrenos : MonoBehaviour
         // pair spans the same depth as the fixed anchors.
         for (; ; )
         {
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             if (aux_read == marcador1_str)
             {
                 break;
             }
             aux_pos.x = ParseInvariantFloat(aux_read);
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             aux_pos.y = ParseInvariantFloat(aux_read);
-            aux_read = ((string) (sr.ReadLine()));
+            aux_read = sr.ReadLine();
             aux_pos.z = ParseInvariantFloat(aux_read);
             // Only the first pillar is tagged "Pilar". The mirror is reached through meu_mirror,
             // so the cleanup loop does not visit it twice.
@@ -431,49 +427,49 @@ public partial class Terrenos : MonoBehaviour
             // reads meu_mirror, anc1 and anc2 from BPilar to destroy the mirror pillar and both
             // anchor spheres.
             UnityEngine.Component pilar_scri = ((UnityEngine.Component) (pilar1.AddComponent("BPilar")));
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (pilar_scri)), "meu_mirror", ((object) (pilar2)));
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (pilar_scri)), "anc1", ((object) (ponto1_obj)));
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (pilar_scri)), "anc2", ((object) (m_ponto1_obj)));
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(pilar_scri, "meu_mirror", pilar2);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(pilar_scri, "anc1", ponto1_obj);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(pilar_scri, "anc2", m_ponto1_obj);
             // The two spheres point at each other so either side can find its pair.
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (ponto1_obj.GetComponent("BAncora"))), "meu_mirror", ((object) (m_ponto1_obj)));
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (m_ponto1_obj.GetComponent("BAncora"))), "meu_mirror", ((object) (ponto1_obj)));
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ponto1_obj.GetComponent("BAncora"), "meu_mirror", m_ponto1_obj);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(m_ponto1_obj.GetComponent("BAncora"), "meu_mirror", ponto1_obj);
             // fixo = 1 marks both spheres as fixed anchors, not ones placed by the player.
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (ponto1_obj.GetComponent("BAncora"))), "fixo", 1);
-            Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (m_ponto1_obj.GetComponent("BAncora"))), "fixo", 1);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(ponto1_obj.GetComponent("BAncora"), "fixo", 1);
+            Boo.Lang.Runtime.RuntimeServices.SetProperty(m_ponto1_obj.GetComponent("BAncora"), "fixo", 1);
         }
         // Flush pushes the tree and terrain changes to the renderer after all instances are added.
         terrain.Flush();
         sr.Close();
         // The area heights are cached after the load, so play code can restore them later,
         // including after the else branch moves them to -2000.
-        obj_area1_y = ((float) (obj_area1.transform.position.y));
-        obj_area1b_y = ((float) (obj_area1b.transform.position.y));
-        obj_area2_y = ((float) (obj_area2.transform.position.y));
-        obj_areac_y = ((float) (areac.transform.position.y));
+        obj_area1_y = obj_area1.transform.position.y;
+        obj_area1b_y = obj_area1b.transform.position.y;
+        obj_area2_y = obj_area2.transform.position.y;
+        obj_areac_y = areac.transform.position.y;
         Seta_info_geral();
         salvando = 0;
-        UnityEngine.Debug.Log(((object) ("PASSEI AQUI - final load custom")));
+        UnityEngine.Debug.Log("PASSEI AQUI - final load custom");
         if (jogando_custom == 1)
         {
             // A one-frame-scale wait lets the Destroy calls above take effect before play starts.
             yield return new UnityEngine.WaitForSeconds(0.1f);
-            UnityEngine.Debug.Log(((object) ("AUTO PLAY CUSTOM MAP")));
+            UnityEngine.Debug.Log("AUTO PLAY CUSTOM MAP");
             Joga_mapa();
             if (custom_entra_menu == 0)
             {
-                Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (menu_obj.GetComponent("BStart"))), "modo_menu", 6);
-                Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (menu_obj.GetComponent("BStart"))), "tempo_menu6", 12f);
-                UnityScript.Lang.UnityRuntimeServices.Invoke(((object) (menu_obj.GetComponent("BStart"))), "ativa_path", new object[0], typeof(UnityEngine.MonoBehaviour));
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(menu_obj.GetComponent("BStart"), "modo_menu", 6);
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(menu_obj.GetComponent("BStart"), "tempo_menu6", 12f);
+                UnityScript.Lang.UnityRuntimeServices.Invoke(menu_obj.GetComponent("BStart"), "ativa_path", new object[0], typeof(UnityEngine.MonoBehaviour));
             }
             else
             {
                 // The one-shot flag is cleared both on BDados and locally, so the next load takes
                 // the normal path.
-                Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (dados_obj.GetComponent("BDados"))), "custom_entra_menu", 0);
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(dados_obj.GetComponent("BDados"), "custom_entra_menu", 0);
                 custom_entra_menu = 0;
-                Boo.Lang.Runtime.RuntimeServices.SetProperty(((object) (menu_obj.GetComponent("BStart"))), "modo_menu", 1);
-                UnityScript.Lang.UnityRuntimeServices.Invoke(((object) (menu_obj.GetComponent("BStart"))), "ativa_path", new object[0], typeof(UnityEngine.MonoBehaviour));
-                UnityEngine.Debug.Log(((object) ("ATIVA MAIN MENU = FROM START GAME")));
+                Boo.Lang.Runtime.RuntimeServices.SetProperty(menu_obj.GetComponent("BStart"), "modo_menu", 1);
+                UnityScript.Lang.UnityRuntimeServices.Invoke(menu_obj.GetComponent("BStart"), "ativa_path", new object[0], typeof(UnityEngine.MonoBehaviour));
+                UnityEngine.Debug.Log("ATIVA MAIN MENU = FROM START GAME");
             }
         }
         else
