@@ -59,26 +59,26 @@ public partial class Terrenos : MonoBehaviour
                 // Props spawned by an earlier load carry the "Objeto" tag, set further down in
                 // this method. Destroying them here stops a reload from stacking a second copy.
                 ObjectsArray = UnityEngine.GameObject.FindGameObjectsWithTag("Objeto");
-                CountValue = 0;
-                PathObjects = (UnityEngine.GameObject[])((object)ObjectsArray);
-                Counter = ((System.Array)PathObjects).Length;
-                for (; CountValue < Counter; CountValue = checked(CountValue + 1))
+                objeto_indice = 0;
+                objetos = (UnityEngine.GameObject[])((object)ObjectsArray);
+                total_objetos = ((System.Array)objetos).Length;
+                for (; objeto_indice < total_objetos; objeto_indice = checked(objeto_indice + 1))
                 {
-                    UnityEngine.Object.Destroy(PathObjects[CountValue].gameObject);
+                    UnityEngine.Object.Destroy(objetos[objeto_indice].gameObject);
                 }
 
-                ObjectList = null;
-                SecondObject = null;
+                fixas = null;
+                aux_apaga = null;
                 // Each "Pilar" object owns three companions through its BPilar component: the
                 // mirror and the two anchor spheres. All of them are destroyed along with it,
                 // otherwise orphan anchors from the last load would stay in the scene.
-                ObjectList = UnityEngine.GameObject.FindGameObjectsWithTag("Pilar");
-                LimitValue = 0;
-                GameObjects = (UnityEngine.GameObject[])((object)ObjectList);
-                PositionIndex = ((System.Array)GameObjects).Length;
-                while (LimitValue < PositionIndex)
+                fixas = UnityEngine.GameObject.FindGameObjectsWithTag("Pilar");
+                pilar_indice = 0;
+                pilares = (UnityEngine.GameObject[])((object)fixas);
+                total_pilares = ((System.Array)pilares).Length;
+                while (pilar_indice < total_pilares)
                 {
-                    object mirrorValue = (object)UnityRuntimeServices.GetProperty((object)((UnityEngine.GameObject)GameObjects[LimitValue]).GetComponent("BPilar"), "meu_mirror");
+                    object mirrorValue = (object)UnityRuntimeServices.GetProperty((object)((UnityEngine.GameObject)pilares[pilar_indice]).GetComponent("BPilar"), "meu_mirror");
                     if (!(mirrorValue is UnityEngine.GameObject))
                     {
                         // GetProperty returns an untyped object, so Coerce converts it before the
@@ -87,29 +87,29 @@ public partial class Terrenos : MonoBehaviour
                         mirrorValue = (object)RuntimeServices.Coerce(mirrorValue, typeof(UnityEngine.GameObject));
                     }
 
-                    SecondObject = (UnityEngine.GameObject)mirrorValue;
-                    UnityEngine.Object.Destroy(SecondObject);
-                    object anchor1Value = (object)UnityRuntimeServices.GetProperty((object)((UnityEngine.GameObject)GameObjects[LimitValue]).GetComponent("BPilar"), "anc1");
+                    aux_apaga = (UnityEngine.GameObject)mirrorValue;
+                    UnityEngine.Object.Destroy(aux_apaga);
+                    object anchor1Value = (object)UnityRuntimeServices.GetProperty((object)((UnityEngine.GameObject)pilares[pilar_indice]).GetComponent("BPilar"), "anc1");
                     if (!(anchor1Value is UnityEngine.GameObject))
                     {
                         anchor1Value = (object)RuntimeServices.Coerce(anchor1Value, typeof(UnityEngine.GameObject));
                     }
 
-                    SecondObject = (UnityEngine.GameObject)anchor1Value;
-                    UnityEngine.Object.Destroy(SecondObject);
-                    object anchor2Value = (object)UnityRuntimeServices.GetProperty((object)((UnityEngine.GameObject)GameObjects[LimitValue]).GetComponent("BPilar"), "anc2");
+                    aux_apaga = (UnityEngine.GameObject)anchor1Value;
+                    UnityEngine.Object.Destroy(aux_apaga);
+                    object anchor2Value = (object)UnityRuntimeServices.GetProperty((object)((UnityEngine.GameObject)pilares[pilar_indice]).GetComponent("BPilar"), "anc2");
                     if (!(anchor2Value is UnityEngine.GameObject))
                     {
                         anchor2Value = (object)RuntimeServices.Coerce(anchor2Value, typeof(UnityEngine.GameObject));
                     }
 
-                    SecondObject = (UnityEngine.GameObject)anchor2Value;
-                    UnityEngine.Object.Destroy(SecondObject);
-                    UnityEngine.Object.Destroy(GameObjects[LimitValue].gameObject);
-                    LimitValue = checked(LimitValue + 1);
+                    aux_apaga = (UnityEngine.GameObject)anchor2Value;
+                    UnityEngine.Object.Destroy(aux_apaga);
+                    UnityEngine.Object.Destroy(pilares[pilar_indice].gameObject);
+                    pilar_indice = checked(pilar_indice + 1);
                 }
 
-                HeightValue = 0;
+                aux_ang = 0;
                 TextValue = string.Empty;
                 PositionA = default(UnityEngine.Vector3);
                 PositionB = default(UnityEngine.Vector3);
@@ -147,58 +147,57 @@ public partial class Terrenos : MonoBehaviour
                 // Values are parsed the same way under every culture, accepting '.' or ',' as the
                 // decimal mark.
                 TextValue = FileReader.ReadLine();
-                // The first two values set grupo_dir's x and y. The third and fourth values (held
-                // in OffsetZ and ScaleX) set grupo_esq's x and y. The variable names do not match
-                // the axes they are written to.
-                OffsetX = ParseInvariantFloat(TextValue);
-                VectorOffsetX = Owner.grupo_dir.transform.position;
-                VectorOffsetX.x = OffsetX;
-                Owner.grupo_dir.transform.position = VectorOffsetX;
+                // The first two values set grupo_dir's x and y, the third and fourth grupo_esq's x
+                // and y.
+                dir_x = ParseInvariantFloat(TextValue);
+                pos_dir = Owner.grupo_dir.transform.position;
+                pos_dir.x = dir_x;
+                Owner.grupo_dir.transform.position = pos_dir;
                 TextValue = FileReader.ReadLine();
-                OffsetY = ParseInvariantFloat(TextValue);
-                VectorOffsetY = Owner.grupo_dir.transform.position;
-                VectorOffsetY.y = OffsetY;
-                Owner.grupo_dir.transform.position = VectorOffsetY;
+                dir_y = ParseInvariantFloat(TextValue);
+                pos_dir_y = Owner.grupo_dir.transform.position;
+                pos_dir_y.y = dir_y;
+                Owner.grupo_dir.transform.position = pos_dir_y;
                 TextValue = FileReader.ReadLine();
-                OffsetZ = ParseInvariantFloat(TextValue);
-                VectorOffsetZ = Owner.grupo_esq.transform.position;
-                VectorOffsetZ.x = OffsetZ;
-                Owner.grupo_esq.transform.position = VectorOffsetZ;
+                esq_x = ParseInvariantFloat(TextValue);
+                pos_esq = Owner.grupo_esq.transform.position;
+                pos_esq.x = esq_x;
+                Owner.grupo_esq.transform.position = pos_esq;
                 TextValue = FileReader.ReadLine();
-                ScaleX = ParseInvariantFloat(TextValue);
-                VectorScaleX = Owner.grupo_esq.transform.position;
-                VectorScaleX.y = ScaleX;
-                Owner.grupo_esq.transform.position = VectorScaleX;
+                esq_y = ParseInvariantFloat(TextValue);
+                pos_esq_y = Owner.grupo_esq.transform.position;
+                pos_esq_y.y = esq_y;
+                Owner.grupo_esq.transform.position = pos_esq_y;
                 TextValue = FileReader.ReadLine();
                 // altura_pista is a normalised height. Multiplying by 600 turns it into world y,
                 // so 600 is presumably the terrain's height scale. Example: 0.1 gives 60, which
                 // puts areac at 73 and foco1 at 64.
                 Owner.altura_pista = ParseInvariantFloat(TextValue);
-                ScaleY = Owner.altura_pista * 600 + 13;
-                VectorScaleY = Owner.areac.transform.position;
-                VectorScaleY.y = ScaleY;
-                Owner.areac.transform.position = VectorScaleY;
+                areac_y = Owner.altura_pista * 600 + 13;
+                pos_areac = Owner.areac.transform.position;
+                pos_areac.y = areac_y;
+                Owner.areac.transform.position = pos_areac;
                 // pos_inicial is refreshed after the move so that Reset_pos returns areac to the
                 // loaded height and not the previous one.
                 RuntimeServices.SetProperty(((UnityEngine.GameObject)Owner.areac).GetComponent("BAreac"), "pos_inicial", (object)(Owner.areac.transform.position));
                 UnityRuntimeServices.Invoke(((UnityEngine.GameObject)Owner.areac).GetComponent("BAreac"), "Reset_pos", new object[0] {  }, typeof(UnityEngine.MonoBehaviour));
-                ScaleZ = Owner.altura_pista * 600 + 4;
-                VectorScaleZ = Owner.foco1.transform.position;
-                VectorScaleZ.y = ScaleZ;
-                Owner.foco1.transform.position = VectorScaleZ;
+                foco_y = Owner.altura_pista * 600 + 4;
+                pos_foco = Owner.foco1.transform.position;
+                pos_foco.y = foco_y;
+                Owner.foco1.transform.position = pos_foco;
                 TextValue = FileReader.ReadLine();
                 Owner.altura_agua = ParseInvariantFloat(TextValue);
                 // The water surface uses the same ×600 scale. The trigger's centre is lowered by
                 // half its own y scale so its top lines up with the surface. Example: altura_agua
                 // 0.05 with a trigger 10 high gives a surface at 30 and a trigger centre at 25.
-                RotationX = Owner.altura_agua * 600;
-                VectorRotationX = Owner.agua_obj.transform.position;
-                VectorRotationX.y = RotationX;
-                Owner.agua_obj.transform.position = VectorRotationX;
-                RotationY = Owner.altura_agua * 600 - Owner.agua_trigger.transform.localScale.y / 2;
-                VectorRotationY = Owner.agua_trigger.transform.position;
-                VectorRotationY.y = RotationY;
-                Owner.agua_trigger.transform.position = VectorRotationY;
+                agua_y = Owner.altura_agua * 600;
+                pos_agua = Owner.agua_obj.transform.position;
+                pos_agua.y = agua_y;
+                Owner.agua_obj.transform.position = pos_agua;
+                trigger_y = Owner.altura_agua * 600 - Owner.agua_trigger.transform.localScale.y / 2;
+                pos_trigger = Owner.agua_trigger.transform.position;
+                pos_trigger.y = trigger_y;
+                Owner.agua_trigger.transform.position = pos_trigger;
                 TextValue = FileReader.ReadLine();
                 // MarkerColor is reused here as a scratch colour. The first RGB triple sets both
                 // the ambient light and the sun colour. Alpha is forced to 1.
@@ -375,8 +374,8 @@ public partial class Terrenos : MonoBehaviour
                     TextValue = FileReader.ReadLine();
                     PositionA.z = ParseInvariantFloat(TextValue);
                     TextValue = FileReader.ReadLine();
-                    // This value is applied as the prop's yaw in degrees, not as a height.
-                    HeightValue = ParseInvariantFloat(TextValue);
+                    // This value is applied as the prop's yaw in degrees.
+                    aux_ang = ParseInvariantFloat(TextValue);
                     TextValue = FileReader.ReadLine();
                     IndexValue = checked((int)ParseInvariantFloat(TextValue));
                     // Valid prop ids are 1–16, 201–216, 301–316 and 401–416. Any other id leaves
@@ -450,10 +449,10 @@ public partial class Terrenos : MonoBehaviour
                     // "Obj12" and id 203 becomes "Obj203".
                     if (IndexValue < 10) ((UnityEngine.Object)MarkerObject.gameObject).name = RuntimeServices.op_Addition("Obj0", (object)IndexValue);
                     else ((UnityEngine.Object)MarkerObject.gameObject).name = RuntimeServices.op_Addition("Obj", (object)IndexValue);
-                    RotationZ = HeightValue;
-                    VectorRotationZ = MarkerObject.transform.eulerAngles;
-                    VectorRotationZ.y = RotationZ;
-                    MarkerObject.transform.eulerAngles = VectorRotationZ;
+                    ang_y = aux_ang;
+                    rot_obj = MarkerObject.transform.eulerAngles;
+                    rot_obj.y = ang_y;
+                    MarkerObject.transform.eulerAngles = rot_obj;
                     // Layer 13 and the "Objeto" tag are what the cleanup at the top of this method
                     // searches for on the next load.
                     if (MarkerObject)
@@ -530,22 +529,22 @@ public partial class Terrenos : MonoBehaviour
 
                 // In editing mode the four area markers are dropped to y = -2000, far below the
                 // level, which hides them without destroying them.
-                StepX = -2000;
-                StepVectorX = Owner.obj_area1.transform.position;
-                StepVectorX.y = StepX;
-                Owner.obj_area1.transform.position = StepVectorX;
-                StepY = -2000;
-                StepVectorY = Owner.obj_area1b.transform.position;
-                StepVectorY.y = StepY;
-                Owner.obj_area1b.transform.position = StepVectorY;
-                StepZ = -2000;
-                StepVectorZ = Owner.obj_area2.transform.position;
-                StepVectorZ.y = StepZ;
-                Owner.obj_area2.transform.position = StepVectorZ;
-                StepIndex = -2000;
-                StepVector = Owner.areac.transform.position;
-                StepVector.y = StepIndex;
-                Owner.areac.transform.position = StepVector;
+                area1_baixo = -2000;
+                pos_area1 = Owner.obj_area1.transform.position;
+                pos_area1.y = area1_baixo;
+                Owner.obj_area1.transform.position = pos_area1;
+                area1b_baixo = -2000;
+                pos_area1b = Owner.obj_area1b.transform.position;
+                pos_area1b.y = area1b_baixo;
+                Owner.obj_area1b.transform.position = pos_area1b;
+                area2_baixo = -2000;
+                pos_area2 = Owner.obj_area2.transform.position;
+                pos_area2.y = area2_baixo;
+                Owner.obj_area2.transform.position = pos_area2;
+                areac_baixo = -2000;
+                pos_areac_fora = Owner.areac.transform.position;
+                pos_areac_fora.y = areac_baixo;
+                Owner.areac.transform.position = pos_areac_fora;
                 YieldDefault(1);
                 return false;
             }
