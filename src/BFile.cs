@@ -85,16 +85,16 @@ public class BFile : MonoBehaviour
 		int numero_mapa = 0;
 		if (info_obj)
 			numero_mapa = RuntimeServices.UnboxInt32 (UnityRuntimeServices.GetProperty (info_obj.GetComponent ("BInfo"), "mapa_numero"));
-		Debug.Log (RuntimeServices.op_Addition ("SAVING - Map numero: ", (object)numero_mapa));
+		Debug.Log (RuntimeServices.op_Addition ("SAVING - Map numero: ", numero_mapa));
 		// Map 99 has no fixed number, so it needs a custom name. With an empty name, or with no
 		// TCodigo object, the routine stops before any file is touched.
 		if (numero_mapa == 99) {
 			GameObject t_cod = GameObject.Find ("TCodigo");
 			if (t_cod) {
-				object coisa = (object)UnityRuntimeServices.GetProperty (t_cod.GetComponent ("Terrenos"), "load_custom_name");
+				object coisa = UnityRuntimeServices.GetProperty (t_cod.GetComponent ("Terrenos"), "load_custom_name");
 				if (!(coisa is string))
 					coisa = RuntimeServices.Coerce (coisa, typeof(string));
-				nome_custom = (string)(object)coisa;
+				nome_custom = (string)coisa;
 				if (nome_custom != string.Empty) {
 					arquivo_nome = nome_custom;
 					Debug.Log (RuntimeServices.op_Addition ("SALVANDO - CUSTOM NOME :", nome_custom));
@@ -129,9 +129,9 @@ public class BFile : MonoBehaviour
 		// Example: dir_base ".", profile 2, tipo 0, map 3 gives ".//PROFILE2//Bridge-map3.txt".
 		// For map 99 with custom name "Ponte", the result is ".//PROFILE2//Ponte.txt".
 		if (numero_mapa == 99)
-			arquivo_mapa = RuntimeServices.op_Addition (RuntimeServices.op_Addition (diretorio, arquivo_nome), (object)arquivo_ext);
+			arquivo_mapa = RuntimeServices.op_Addition (RuntimeServices.op_Addition (diretorio, arquivo_nome), arquivo_ext);
 		else
-			arquivo_mapa = RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition (diretorio, arquivo_nome), (object)numero_mapa), (object)arquivo_ext);
+			arquivo_mapa = RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition (diretorio, arquivo_nome), numero_mapa), arquivo_ext);
 		// If no part exists, message 65 is shown and no file is written. This leaves any earlier
 		// save intact.
 		GameObject teste_obj = GameObject.FindGameObjectWithTag ("Peca");
@@ -161,29 +161,29 @@ public class BFile : MonoBehaviour
 		// Load_map reads exactly this count. Adding or removing a line here shifts every later
 		// record.
 		while (index < index_final) {
-			aux_var = ((UnityEngine.Object)arrancoras [index].gameObject).name;
+			aux_var = arrancoras [index].gameObject.name;
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrancoras [index].transform.position.x);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrancoras [index].transform.position.x);
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrancoras [index].transform.position.y);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrancoras [index].transform.position.y);
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrancoras [index].transform.position.z);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrancoras [index].transform.position.z);
 			file1.WriteLine (aux_var);
-			object coisa = (object)UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "meu_mirror");
+			object coisa = UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "meu_mirror");
 			if (!(coisa is GameObject))
 				coisa = RuntimeServices.Coerce (coisa, typeof(GameObject));
-			aux_obj = (GameObject)(object)coisa;
+			aux_obj = (GameObject)coisa;
 			if (aux_obj)
-				aux_var = ((UnityEngine.Object)aux_obj.gameObject).name;
+				aux_var = aux_obj.gameObject.name;
 			else
 				aux_var = "none";
 			file1.WriteLine (aux_var);
-			object coisa2 = (object)UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "talo");
+			object coisa2 = UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "talo");
 			if (!(coisa2 is GameObject))
 				coisa2 = RuntimeServices.Coerce (coisa2, typeof(GameObject));
-			aux_obj = (GameObject)(object)coisa2;
+			aux_obj = (GameObject)coisa2;
 			if (aux_obj)
-				aux_var = ((UnityEngine.Object)aux_obj.gameObject).name;
+				aux_var = aux_obj.gameObject.name;
 			else
 				aux_var = "none";
 			file1.WriteLine (aux_var);
@@ -225,86 +225,86 @@ public class BFile : MonoBehaviour
 		// x/y/z, mirror name, conecta1 to conecta4, Extra1, Extra2, susp_grupo. Load_map expects
 		// the same order.
 		while (index2 < index_final2) {
-			aux_var = ((UnityEngine.Object)arrobjs [index2].gameObject).name;
+			aux_var = arrobjs [index2].gameObject.name;
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrobjs [index2].transform.position.x);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrobjs [index2].transform.position.x);
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrobjs [index2].transform.position.y);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrobjs [index2].transform.position.y);
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrobjs [index2].transform.position.z);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrobjs [index2].transform.position.z);
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrobjs [index2].transform.eulerAngles.x);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrobjs [index2].transform.eulerAngles.x);
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrobjs [index2].transform.eulerAngles.y);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrobjs [index2].transform.eulerAngles.y);
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrobjs [index2].transform.eulerAngles.z);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrobjs [index2].transform.eulerAngles.z);
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrobjs [index2].transform.localScale.x);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrobjs [index2].transform.localScale.x);
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrobjs [index2].transform.localScale.y);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrobjs [index2].transform.localScale.y);
 			file1.WriteLine (aux_var);
-			aux_var = RuntimeServices.op_Addition (string.Empty, (object)arrobjs [index2].transform.localScale.z);
+			aux_var = RuntimeServices.op_Addition (string.Empty, arrobjs [index2].transform.localScale.z);
 			file1.WriteLine (aux_var);
-			object coisa7 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "meu_mirror");
+			object coisa7 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "meu_mirror");
 			if (!(coisa7 is GameObject))
 				coisa7 = RuntimeServices.Coerce (coisa7, typeof(GameObject));
-			aux_obj = (GameObject)(object)coisa7;
+			aux_obj = (GameObject)coisa7;
 			if (aux_obj)
-				aux_var = ((UnityEngine.Object)aux_obj.gameObject).name;
+				aux_var = aux_obj.gameObject.name;
 			else
 				aux_var = "none";
 			file1.WriteLine (aux_var);
-			object coisa8 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta1");
+			object coisa8 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta1");
 			if (!(coisa8 is GameObject))
 				coisa8 = RuntimeServices.Coerce (coisa8, typeof(GameObject));
-			aux_obj = (GameObject)(object)coisa8;
+			aux_obj = (GameObject)coisa8;
 			if (aux_obj)
-				aux_var = ((UnityEngine.Object)aux_obj.gameObject).name;
+				aux_var = aux_obj.gameObject.name;
 			else
 				aux_var = "none";
 			file1.WriteLine (aux_var);
-			object coisa9 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta2");
+			object coisa9 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta2");
 			if (!(coisa9 is GameObject))
 				coisa9 = RuntimeServices.Coerce (coisa9, typeof(GameObject));
-			aux_obj = (GameObject)(object)coisa9;
+			aux_obj = (GameObject)coisa9;
 			if (aux_obj)
-				aux_var = ((UnityEngine.Object)aux_obj.gameObject).name;
+				aux_var = aux_obj.gameObject.name;
 			else
 				aux_var = "none";
 			file1.WriteLine (aux_var);
-			object coisa10 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta3");
+			object coisa10 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta3");
 			if (!(coisa10 is GameObject))
 				coisa10 = RuntimeServices.Coerce (coisa10, typeof(GameObject));
-			aux_obj = (GameObject)(object)coisa10;
+			aux_obj = (GameObject)coisa10;
 			if (aux_obj)
-				aux_var = ((UnityEngine.Object)aux_obj.gameObject).name;
+				aux_var = aux_obj.gameObject.name;
 			else
 				aux_var = "none";
 			file1.WriteLine (aux_var);
-			object coisa11 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta4");
+			object coisa11 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta4");
 			if (!(coisa11 is GameObject))
 				coisa11 = RuntimeServices.Coerce (coisa11, typeof(GameObject));
-			aux_obj = (GameObject)(object)coisa11;
+			aux_obj = (GameObject)coisa11;
 			if (aux_obj)
-				aux_var = ((UnityEngine.Object)aux_obj.gameObject).name;
+				aux_var = aux_obj.gameObject.name;
 			else
 				aux_var = "none";
 			file1.WriteLine (aux_var);
-			object coisa12 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "Extra1");
+			object coisa12 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "Extra1");
 			if (!(coisa12 is GameObject))
 				coisa12 = RuntimeServices.Coerce (coisa12, typeof(GameObject));
-			aux_obj = (GameObject)(object)coisa12;
+			aux_obj = (GameObject)coisa12;
 			if (aux_obj)
-				aux_var = ((UnityEngine.Object)aux_obj.gameObject).name;
+				aux_var = aux_obj.gameObject.name;
 			else
 				aux_var = "none";
 			file1.WriteLine (aux_var);
-			object coisa13 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "Extra2");
+			object coisa13 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "Extra2");
 			if (!(coisa13 is GameObject))
 				coisa13 = RuntimeServices.Coerce (coisa13, typeof(GameObject));
-			aux_obj = (GameObject)(object)coisa13;
+			aux_obj = (GameObject)coisa13;
 			if (aux_obj)
-				aux_var = ((UnityEngine.Object)aux_obj.gameObject).name;
+				aux_var = aux_obj.gameObject.name;
 			else
 				aux_var = "none";
 			file1.WriteLine (aux_var);
@@ -320,7 +320,7 @@ public class BFile : MonoBehaviour
 		// the routine is cut short.
 		file1.Close ();
 
-		Debug.Log (RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition ("Final SAVE ********************** Final BARRAS: ", (object)total_barras), "  Final ANCORAS: "), (object)total_ancoras));
+		Debug.Log (RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition ("Final SAVE ********************** Final BARRAS: ", total_barras), "  Final ANCORAS: "), total_ancoras));
 		if (globais) {
 			yield return new WaitForSeconds (0.1f);
 			// Only a normal save (tipo 0) shows message 5. Autosave and solution saves stay silent
@@ -373,15 +373,15 @@ public class BFile : MonoBehaviour
 		
 		// This numbered path is the default. For map 99 it is replaced below only while a custom
 		// map is being played.
-		arquivo_mapa = RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition (diretorio, arquivo_nome), (object)numero_mapa), (object)arquivo_ext);
+		arquivo_mapa = RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition (diretorio, arquivo_nome), numero_mapa), arquivo_ext);
       
 		if (numero_mapa == 99) {
 			GameObject t_cod = GameObject.Find ("TCodigo");
 			if (t_cod) {
-				object coisa = (object)UnityRuntimeServices.GetProperty (t_cod.GetComponent ("Terrenos"), "load_custom_name");
+				object coisa = UnityRuntimeServices.GetProperty (t_cod.GetComponent ("Terrenos"), "load_custom_name");
 				if (!(coisa is string))
 					coisa = RuntimeServices.Coerce (coisa, typeof(string));
-				nome_custom = (string)(object)coisa;
+				nome_custom = (string)coisa;
 				if (nome_custom != string.Empty) {
 					// With a custom name but jogando_custom not 1, nothing is loaded. This keeps
 					// an edited custom map from being overwritten. An empty custom name falls
@@ -467,7 +467,7 @@ public class BFile : MonoBehaviour
 					// loop consume the full ten lines.
 					barra = GameObject.CreatePrimitive (PrimitiveType.Sphere);
 					if (barra) {
-						((UnityEngine.Object)barra.gameObject).name = lines [i];
+						barra.gameObject.name = lines [i];
 						++i;
 						vetor_aux = barra.transform.position;
 						vetor_aux.x = UnityScript.Lang.UnityBuiltins.parseFloat (lines [i]);
@@ -496,7 +496,7 @@ public class BFile : MonoBehaviour
 						++i;
 						RuntimeServices.SetProperty (barra.GetComponent ("BAncora"), "susp_grupo", UnityScript.Lang.UnityBuiltins.parseFloat (lines [i]));
 						barra.tag = "Ancora";
-						aux = ((UnityEngine.Object)barra.gameObject).name;
+						aux = barra.gameObject.name;
 						tam_aux = UnityScript.Lang.Extensions.get_length (aux);
 						// nome_save holds the name without the trailing '\r' on non-OSX players.
 						// The GameObject name itself keeps it, which is also why Find with the
@@ -504,7 +504,7 @@ public class BFile : MonoBehaviour
 						if (Application.platform != RuntimePlatform.OSXPlayer)
 							--tam_aux;
 						aux = aux.Substring (0, tam_aux);
-						RuntimeServices.SetProperty (barra.GetComponent ("BAncora"), "nome_save", (object)aux);
+						RuntimeServices.SetProperty (barra.GetComponent ("BAncora"), "nome_save", aux);
 						++contancoras;
 					}
 				}
@@ -514,7 +514,7 @@ public class BFile : MonoBehaviour
 				// of the loop consume the eighteen-line record.
 				bloco = GameObject.CreatePrimitive (PrimitiveType.Cube);
 				if (bloco) {
-					((UnityEngine.Object)bloco.gameObject).name = lines [i];
+					bloco.gameObject.name = lines [i];
 					++i;
 					vetor_aux = bloco.transform.position;
 					vetor_aux.x = UnityScript.Lang.UnityBuiltins.parseFloat (lines [i]);
@@ -557,9 +557,9 @@ public class BFile : MonoBehaviour
 					// Material and species come from the first three characters of the part's
 					// name. The name must therefore have at least three characters, or indexing
 					// throws. Names matching none of the codes keep the BPeca defaults.
-					aux = RuntimeServices.op_Addition (string.Empty, (object)((UnityEngine.Object)bloco.gameObject).name [0]);
-					aux = RuntimeServices.op_Addition (aux, (object)RuntimeServices.op_Addition (string.Empty, (object)((UnityEngine.Object)bloco.gameObject).name [1]));
-					aux = RuntimeServices.op_Addition (aux, (object)RuntimeServices.op_Addition (string.Empty, (object)((UnityEngine.Object)bloco.gameObject).name [2]));
+					aux = RuntimeServices.op_Addition (string.Empty, bloco.gameObject.name [0]);
+					aux = RuntimeServices.op_Addition (aux, RuntimeServices.op_Addition (string.Empty, bloco.gameObject.name [1]));
+					aux = RuntimeServices.op_Addition (aux, RuntimeServices.op_Addition (string.Empty, bloco.gameObject.name [2]));
 					if (aux == "B-W") {
 						RuntimeServices.SetProperty (bloco.GetComponent ("BPeca"), "tipo_material", 1);
 						RuntimeServices.SetProperty (bloco.GetComponent ("BPeca"), "especie", 1);
@@ -630,12 +630,12 @@ public class BFile : MonoBehaviour
 					RuntimeServices.SetProperty (bloco.GetComponent ("BPeca"), "nome_x2", lines [i]);
 					++i;
 					RuntimeServices.SetProperty (bloco.GetComponent ("BPeca"), "susp_grupo", UnityScript.Lang.UnityBuiltins.parseFloat (lines [i]));
-					aux = ((UnityEngine.Object)bloco.gameObject).name;
+					aux = bloco.gameObject.name;
 					tam_aux = UnityScript.Lang.Extensions.get_length (aux);
 					if (Application.platform != RuntimePlatform.OSXPlayer)
 						--tam_aux;
 					aux = aux.Substring (0, tam_aux);
-					RuntimeServices.SetProperty (bloco.GetComponent ("BPeca"), "nome_save", (object)aux);
+					RuntimeServices.SetProperty (bloco.GetComponent ("BPeca"), "nome_save", aux);
 				}
 				// contbarras counts every pass through this branch, whether or not the cube was
 				// created.
@@ -643,7 +643,7 @@ public class BFile : MonoBehaviour
 			}
 			++i;
 		}
-		Debug.Log (RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition ("Loading MAP... DONE!  ******* Total Ancoras: ", (object)contancoras), "  TOTAL BARRAS: "), (object)contbarras));
+		Debug.Log (RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition ("Loading MAP... DONE!  ******* Total Ancoras: ", contancoras), "  TOTAL BARRAS: "), contbarras));
 		StartCoroutine_Auto (Reconecta_pecas ());
 	}
 
@@ -670,14 +670,14 @@ public class BFile : MonoBehaviour
 		GameObject[] arrancoras = ancoras;
 		int index_final = arrancoras.Length;
 		while (index < index_final) {
-			object coisa = (object)UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "nome_mirror");
+			object coisa = UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "nome_mirror");
 			if (!(coisa is string))
 				coisa = RuntimeServices.Coerce (coisa, typeof(string));
 			aux_nome = (string)coisa;
 			// On OSX the name is used as stored. Elsewhere its last character, the '\r' left by
 			// the split, is dropped. An empty name on a non-OSX player would make Substring throw.
 			if (Application.platform == RuntimePlatform.OSXPlayer) {
-				object coisa2 = (object)UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "nome_mirror");
+				object coisa2 = UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "nome_mirror");
 				if (!(coisa2 is string))
 					coisa2 = RuntimeServices.Coerce (coisa2, typeof(string));
 				aux_nome = (string)coisa2;
@@ -689,12 +689,12 @@ public class BFile : MonoBehaviour
 			obj1 = GameObject.Find (aux_nome);
 			if (obj1)
 				RuntimeServices.SetProperty (arrancoras [index].GetComponent ("BAncora"), "meu_mirror", obj1);
-			object coisa3 = (object)UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "nome_talo");
+			object coisa3 = UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "nome_talo");
 			if (!(coisa3 is string))
 				coisa3 = RuntimeServices.Coerce (coisa3, typeof(string));
 			aux_nome = (string)coisa3;
 			if (Application.platform == RuntimePlatform.OSXPlayer) {
-				object coisa4 = (object)UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "nome_talo");
+				object coisa4 = UnityRuntimeServices.GetProperty (arrancoras [index].GetComponent ("BAncora"), "nome_talo");
 				if (!(coisa4 is string))
 					coisa4 = RuntimeServices.Coerce (coisa4, typeof(string));
 				aux_nome = (string)coisa4;
@@ -707,7 +707,7 @@ public class BFile : MonoBehaviour
 			if (obj1) {
 				// The part an anchor's talo points to gets especie 2. This overrides the species
 				// set from its name prefix in Load_map.
-				RuntimeServices.SetProperty (arrancoras [index].GetComponent ("BAncora"), "talo", (object)obj1);
+				RuntimeServices.SetProperty (arrancoras [index].GetComponent ("BAncora"), "talo", obj1);
 				RuntimeServices.SetProperty (obj1.GetComponent ("BPeca"), "especie", 2);
 			}
 			++index;
@@ -719,12 +719,12 @@ public class BFile : MonoBehaviour
 		int index_final2 = arrobjs.Length;
 		while (index2 < index_final2) {
 			//reconecta mirror
-			object coisa5 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_mirror");
+			object coisa5 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_mirror");
 			if (!(coisa5 is string))
 				coisa5 = RuntimeServices.Coerce (coisa5, typeof(string));
 			aux_nome = (string)coisa5;
 			if (Application.platform == RuntimePlatform.OSXPlayer) {
-				object coisa6 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_mirror");
+				object coisa6 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_mirror");
 				if (!(coisa6 is string))
 					coisa6 = RuntimeServices.Coerce (coisa6, typeof(string));
 				aux_nome = (string)coisa6;
@@ -737,12 +737,12 @@ public class BFile : MonoBehaviour
 			if (obj1)
 				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "meu_mirror", obj1);
 			//reconecta conecta1
-			object coisa7 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta1");
+			object coisa7 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta1");
 			if (!(coisa7 is string))
 				coisa7 = RuntimeServices.Coerce (coisa7, typeof(string));
 			aux_nome = (string)coisa7;
 			if (Application.platform == RuntimePlatform.OSXPlayer) {
-				object coisa8 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta1");
+				object coisa8 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta1");
 				if (!(coisa8 is string))
 					coisa8 = RuntimeServices.Coerce (coisa8, typeof(string));
 				aux_nome = (string)coisa8;
@@ -753,14 +753,14 @@ public class BFile : MonoBehaviour
 			}
 			obj1 = GameObject.Find (aux_nome);
 			if (obj1)
-				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta1", (object)obj1);
+				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta1", obj1);
 			//reconecta conecta2
-			object coisa9 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta2");
+			object coisa9 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta2");
 			if (!(coisa9 is string))
 				coisa9 = RuntimeServices.Coerce (coisa9, typeof(string));
 			aux_nome = (string)coisa9;
 			if (Application.platform == RuntimePlatform.OSXPlayer) {
-				object coisa10 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta2");
+				object coisa10 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta2");
 				if (!(coisa10 is string))
 					coisa10 = RuntimeServices.Coerce (coisa10, typeof(string));
 				aux_nome = (string)coisa10;
@@ -771,14 +771,14 @@ public class BFile : MonoBehaviour
 			}
 			obj1 = GameObject.Find (aux_nome);
 			if (obj1)
-				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta2", (object)obj1);
+				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta2", obj1);
 			//reconecta conecta3
-			object coisa11 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta3");
+			object coisa11 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta3");
 			if (!(coisa11 is string))
 				coisa11 = RuntimeServices.Coerce (coisa11, typeof(string));
 			aux_nome = (string)coisa11;
 			if (Application.platform == RuntimePlatform.OSXPlayer) {
-				object coisa12 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta3");
+				object coisa12 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta3");
 				if (!(coisa12 is string))
 					coisa12 = RuntimeServices.Coerce (coisa12, typeof(string));
 				aux_nome = (string)coisa12;
@@ -789,14 +789,14 @@ public class BFile : MonoBehaviour
 			}
 			obj1 = GameObject.Find (aux_nome);
 			if (obj1)
-				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta3", (object)obj1);
+				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta3", obj1);
 			//reconecta conecta4
-			object coisa13 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta4");
+			object coisa13 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta4");
 			if (!(coisa13 is string))
 				coisa13 = RuntimeServices.Coerce (coisa13, typeof(string));
 			aux_nome = (string)coisa13;
 			if (Application.platform == RuntimePlatform.OSXPlayer) {
-				object coisa14 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta4");
+				object coisa14 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_conecta4");
 				if (!(coisa14 is string))
 					coisa14 = RuntimeServices.Coerce (coisa14, typeof(string));
 				aux_nome = (string)coisa14;
@@ -807,7 +807,7 @@ public class BFile : MonoBehaviour
 			}
 			obj1 = GameObject.Find (aux_nome);
 			if (obj1)
-				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta4", (object)obj1);
+				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta4", obj1);
 			// The _real copies must come after conecta1 to conecta4 are resolved. Otherwise they
 			// would copy unresolved or stale links.
 			RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta1_real", UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta1"));
@@ -815,12 +815,12 @@ public class BFile : MonoBehaviour
 			RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta3_real", UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta3"));
 			RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta4_real", UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "conecta4"));
 			//reconecta x1
-			object coisa15 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_x1");
+			object coisa15 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_x1");
 			if (!(coisa15 is string))
 				coisa15 = RuntimeServices.Coerce (coisa15, typeof(string));
 			aux_nome = (string)coisa15;
 			if (Application.platform == RuntimePlatform.OSXPlayer) {
-				object coisa16 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_x1");
+				object coisa16 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_x1");
 				if (!(coisa16 is string))
 					coisa16 = RuntimeServices.Coerce (coisa16, typeof(string));
 				aux_nome = (string)coisa16;
@@ -831,14 +831,14 @@ public class BFile : MonoBehaviour
 			}
 			obj1 = GameObject.Find (aux_nome);
 			if (obj1)
-				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "Extra1", (object)obj1);
+				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "Extra1", obj1);
 			//reconecta x2
-			object coisa17 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_x2");
+			object coisa17 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_x2");
 			if (!(coisa17 is string))
 				coisa17 = RuntimeServices.Coerce (coisa17, typeof(string));
 			aux_nome = (string)coisa17;
 			if (Application.platform == RuntimePlatform.OSXPlayer) {
-				object coisa18 = (object)UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_x2");
+				object coisa18 = UnityRuntimeServices.GetProperty (arrobjs [index2].GetComponent ("BPeca"), "nome_x2");
 				if (!(coisa18 is string))
 					coisa18 = RuntimeServices.Coerce (coisa18, typeof(string));
 				aux_nome = (string)coisa18;
@@ -849,12 +849,12 @@ public class BFile : MonoBehaviour
 			}
 			obj1 = GameObject.Find (aux_nome);
 			if (obj1)
-				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "Extra2", (object)obj1);
+				RuntimeServices.SetProperty (arrobjs [index2].GetComponent ("BPeca"), "Extra2", obj1);
 			// i counts parts processed, only for the log line.
 			++i;
 			++index2;
 		}
-		Debug.Log (RuntimeServices.op_Addition ("Reconectado BARRAS: ", (object)i));
+		Debug.Log (RuntimeServices.op_Addition ("Reconectado BARRAS: ", i));
 		if (globais) {
 			yield return new WaitForSeconds (0.1f);
 			RuntimeServices.SetProperty (globais.GetComponent ("BGlobais"), "mensagem", 8);
@@ -896,7 +896,7 @@ public class BFile : MonoBehaviour
 			diretorio = RuntimeServices.op_Addition (dir_base, "//PROFILE8//");
 		arquivo_nome = nome_solucao;
 		//SOLUCAO
-		arquivo_mapa = RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition (diretorio, arquivo_nome), (object)numero_mapa), (object)arquivo_ext);
+		arquivo_mapa = RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition (diretorio, arquivo_nome), numero_mapa), arquivo_ext);
 		// The solution file takes priority over the autosave.
 		if (File.Exists (arquivo_mapa)) {
 			Debug.Log ("BFILE - solucao encontrada = auto load");
@@ -905,7 +905,7 @@ public class BFile : MonoBehaviour
 		}
 		//ATUAL
 		arquivo_nome = nome_auto; //ATUAL
-		arquivo_mapa = RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition (diretorio, arquivo_nome), (object)numero_mapa), (object)arquivo_ext);
+		arquivo_mapa = RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition (diretorio, arquivo_nome), numero_mapa), arquivo_ext);
 		if (File.Exists (arquivo_mapa)) {
 			Debug.Log ("BFILE - ATUAL encontrado = auto load");
 			StartCoroutine_Auto (Load_map (1));
@@ -915,10 +915,10 @@ public class BFile : MonoBehaviour
 		if (numero_mapa == 99) {
 			GameObject t_cod = GameObject.Find ("TCodigo");
 			if (t_cod) {
-				object coisa = (object)UnityRuntimeServices.GetProperty (t_cod.GetComponent ("Terrenos"), "load_custom_name");
+				object coisa = UnityRuntimeServices.GetProperty (t_cod.GetComponent ("Terrenos"), "load_custom_name");
 				if (!(coisa is string))
 					coisa = RuntimeServices.Coerce (coisa, typeof(string));
-				nome_custom = (string)(object)coisa;
+				nome_custom = (string)coisa;
 				if (nome_custom != string.Empty) {
 					arquivo_nome = nome_custom;
 					if (!RuntimeServices.EqualityOperator (UnityRuntimeServices.GetProperty (t_cod.GetComponent ("Terrenos"), "jogando_custom"), 1))
