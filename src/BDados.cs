@@ -213,21 +213,21 @@ public class BDados : MonoBehaviour
       System.IO.Directory.CreateDirectory(str12);
       string str13 = this.dir_base + "/PROFILE1";
       System.IO.Directory.CreateDirectory(str13);
-      Debug.Log((object) ("***  CRIEI DIR dir Teste PC/MAC folder: " + str13));
+      Debug.Log("***  CRIEI DIR dir Teste PC/MAC folder: " + str13);
     }
     this.modo_velocidade = 5;
     // The first copy renames itself "1_Dados" and survives scene loads. Any later copy, such as
     // the one a scene reload brings back, destroys itself. This keeps one set of profile data and
     // one Load_estado run.
-    if ((UnityEngine.Object) GameObject.Find("1_Dados") == (UnityEngine.Object) null)
+    if (GameObject.Find("1_Dados") == null)
     {
       this.gameObject.name = "1_Dados";
-      UnityEngine.Object.DontDestroyOnLoad((UnityEngine.Object) this.gameObject);
+      UnityEngine.Object.DontDestroyOnLoad(this.gameObject);
       // Load_estado runs only in the surviving copy, so the files are read once per game launch.
       Load_estado();
     }
     else
-      UnityEngine.Object.Destroy((UnityEngine.Object) this.gameObject);
+      UnityEngine.Object.Destroy(this.gameObject);
   }
 
   /// <summary>
@@ -282,7 +282,7 @@ public class BDados : MonoBehaviour
       bdados.diretorio = bdados.dir_base + "//PROFILE8//";
     string str2 = bdados.diretorio + bdados.nome_arquivo_perfil;
     string str3 = str2 + ".txt";
-    Debug.Log((object) ("Loading PERFIL...  " + str3));
+    Debug.Log("Loading PERFIL...  " + str3);
     if (System.IO.File.Exists(str3))
     {
       StreamReader streamReader = new StreamReader(str3);
@@ -348,7 +348,7 @@ public class BDados : MonoBehaviour
         if ((double) bdados.volume_geral == 0.0)
         {
           bdados.volume_geral = 1f;
-          Debug.Log((object) ("SOM LIGADO - Volume geral ZERADO - SET 1: " + bdados.volume_geral));
+          Debug.Log("SOM LIGADO - Volume geral ZERADO - SET 1: " + bdados.volume_geral);
         }
         AudioListener.volume = bdados.volume_geral;
       }
@@ -407,10 +407,10 @@ public class BDados : MonoBehaviour
     {
       // With no profile file, sem_perfil is set here and on the menu's BStart. Save_perfil then
       // refuses to write until a profile exists, and no level is loaded.
-      Debug.LogError((object) ("ERRO Loading PERFIL...  " + str3 + " SETA MENU - SEM PERFIL"));
+      Debug.LogError("ERRO Loading PERFIL...  " + str3 + " SETA MENU - SEM PERFIL");
       GameObject gameObject = GameObject.Find("Menu");
-      if ((UnityEngine.Object) gameObject != (UnityEngine.Object) null)
-        Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "sem_perfil", (object) 1);
+      if (gameObject != null)
+        Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "sem_perfil", 1);
       bdados.sem_perfil = 1;
       yield break;
     }
@@ -433,7 +433,7 @@ public class BDados : MonoBehaviour
     while (Application.isLoadingLevel)
     {
       Debug.Log((object) "WAITING LOAD...");
-      yield return (object) new WaitForSeconds(0.1f);
+      yield return new WaitForSeconds(0.1f);
     }
     bdados.StartCoroutine_Auto(bdados.Seta_options());
   }
@@ -653,7 +653,7 @@ public class BDados : MonoBehaviour
       string str80 = string.Empty + this.pontos_map72;
       streamWriter.WriteLine(str80);
       streamWriter.Close();
-      Debug.Log((object) ("SAVE PROFILE... FIM : " + str4));
+      Debug.Log("SAVE PROFILE... FIM : " + str4);
     }
   }
 
@@ -665,7 +665,7 @@ public class BDados : MonoBehaviour
   {
     yield return new WaitForSeconds(0.1f);
     GameObject salvador = GameObject.Find("1_Salvador");
-    if ((UnityEngine.Object) salvador != (UnityEngine.Object) null)
+    if (salvador != null)
     {
       Debug.Log((object) "LOADING Auto save / DADOS");
       salvador.GetComponent<BFile>().Load_map(1);
@@ -683,23 +683,23 @@ public class BDados : MonoBehaviour
   {
     // The scene active at save time becomes the scene recorded as the one the game was left on.
     this.mapa_desligou = Application.loadedLevel;
-    Debug.Log((object) ("Testa diretorio: " + this.dir_base));
+    Debug.Log("Testa diretorio: " + this.dir_base);
     // Recreates dir_base and a Profile1 folder if dir_base is gone, so the StreamWriter below has
     // a folder to write into.
     if (!System.IO.Directory.Exists(this.dir_base))
     {
-      Debug.Log((object) ("NAO EXISTE = CRIA DIR : " + this.dir_base));
+      Debug.Log("NAO EXISTE = CRIA DIR : " + this.dir_base);
       System.IO.Directory.CreateDirectory(this.dir_base);
       string str2 = this.dir_base + "/PROFILE1";
       System.IO.Directory.CreateDirectory(str2);
-      Debug.Log((object) ("NAO EXISTE = CRIA DIR 2 : " + str2));
+      Debug.Log("NAO EXISTE = CRIA DIR 2 : " + str2);
     }
     else
-      Debug.Log((object) ("DIR EXISTE : " + this.dir_base));
+      Debug.Log("DIR EXISTE : " + this.dir_base);
     // The session file always lives in the PROFILE1 folder under dir_base, whatever profile is
     // active. It holds the profile number that picks the folder for Load_perfil.
     this.arquivo_estado = this.dir_base + "//PROFILE1//ESTADO.BRI";
-    Debug.Log((object) ("** SAVE ESTADO - SAIDA DO JOGO ... " + this.arquivo_estado));
+    Debug.Log("** SAVE ESTADO - SAIDA DO JOGO ... " + this.arquivo_estado);
     StreamWriter streamWriter = new StreamWriter(this.arquivo_estado);
     string str3 = string.Empty + this.perfil_numero;
     streamWriter.WriteLine(str3);
@@ -722,7 +722,7 @@ public class BDados : MonoBehaviour
     string str12 = string.Empty + this.modo_qualidade;
     streamWriter.WriteLine(str12);
     streamWriter.Close();
-    Debug.Log((object) ("<FIM> SAVE ESTADO : " + this.arquivo_estado));
+    Debug.Log("<FIM> SAVE ESTADO : " + this.arquivo_estado);
   }
 
   /// <summary>
@@ -753,11 +753,11 @@ public class BDados : MonoBehaviour
       // Passes language, resolution and related values to the start menu before the profile is
       // loaded.
       this.Passa_menu_start();
-      Debug.Log((object) ("** CARREGOU ESTADO -- PERFIL ATUAL: " + this.perfil_numero));
+      Debug.Log("** CARREGOU ESTADO -- PERFIL ATUAL: " + this.perfil_numero);
     }
     else
-      Debug.Log((object) ("** SEM ARQUIVO - Loading ESTADO: " + this.arquivo_estado));
-    this.StartCoroutine_Auto(this.Load_perfil((object) 0));
+      Debug.Log("** SEM ARQUIVO - Loading ESTADO: " + this.arquivo_estado);
+    this.StartCoroutine_Auto(this.Load_perfil(0));
   }
 
   /// <summary>
@@ -900,32 +900,32 @@ public class BDados : MonoBehaviour
     }
     // If the menu is missing, the scan still fills this object's fields but nothing is shown.
     GameObject gameObject = GameObject.Find("Menu");
-    if ((UnityEngine.Object) gameObject != (UnityEngine.Object) null)
+    if (gameObject != null)
     {
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "tem_pro1", (object) this.tem_pro1);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "tem_pro2", (object) this.tem_pro2);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "tem_pro3", (object) this.tem_pro3);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "tem_pro4", (object) this.tem_pro4);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "tem_pro5", (object) this.tem_pro5);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "tem_pro6", (object) this.tem_pro6);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "tem_pro7", (object) this.tem_pro7);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "tem_pro8", (object) this.tem_pro8);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro1_nome", (object) this.pro1_nome);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro2_nome", (object) this.pro2_nome);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro3_nome", (object) this.pro3_nome);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro4_nome", (object) this.pro4_nome);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro5_nome", (object) this.pro5_nome);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro6_nome", (object) this.pro6_nome);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro7_nome", (object) this.pro7_nome);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro8_nome", (object) this.pro8_nome);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro1_mapa", (object) this.pro1_mapa);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro2_mapa", (object) this.pro2_mapa);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro3_mapa", (object) this.pro3_mapa);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro4_mapa", (object) this.pro4_mapa);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro5_mapa", (object) this.pro5_mapa);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro6_mapa", (object) this.pro6_mapa);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro7_mapa", (object) this.pro7_mapa);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BStart"), "pro8_mapa", (object) this.pro8_mapa);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "tem_pro1", this.tem_pro1);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "tem_pro2", this.tem_pro2);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "tem_pro3", this.tem_pro3);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "tem_pro4", this.tem_pro4);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "tem_pro5", this.tem_pro5);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "tem_pro6", this.tem_pro6);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "tem_pro7", this.tem_pro7);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "tem_pro8", this.tem_pro8);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro1_nome", this.pro1_nome);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro2_nome", this.pro2_nome);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro3_nome", this.pro3_nome);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro4_nome", this.pro4_nome);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro5_nome", this.pro5_nome);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro6_nome", this.pro6_nome);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro7_nome", this.pro7_nome);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro8_nome", this.pro8_nome);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro1_mapa", this.pro1_mapa);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro2_mapa", this.pro2_mapa);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro3_mapa", this.pro3_mapa);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro4_mapa", this.pro4_mapa);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro5_mapa", this.pro5_mapa);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro6_mapa", this.pro6_mapa);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro7_mapa", this.pro7_mapa);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BStart"), "pro8_mapa", this.pro8_mapa);
     }
   }
 
@@ -937,7 +937,7 @@ public class BDados : MonoBehaviour
   public virtual IEnumerator Seta_options()
   {
     BDados bdados = this;
-    yield return (object) new WaitForSeconds(0.1f);
+    yield return new WaitForSeconds(0.1f);
     GameObject globais = GameObject.Find("BGlobais");
     GameObject menu = GameObject.Find("Menu");
     // Only 1, 2 and 3 change the quality level. Any other value leaves it as it was.
@@ -947,9 +947,9 @@ public class BDados : MonoBehaviour
       QualitySettings.currentLevel = QualityLevel.Good;
     if (bdados.modo_grafico == 3)
       QualitySettings.currentLevel = QualityLevel.Fantastic;
-    if ((UnityEngine.Object) menu != (UnityEngine.Object) null)
-      Runtime.RuntimeServices.SetProperty((object) menu.GetComponent("BStart"), "modo_grafico", (object) bdados.modo_grafico);
-    if ((UnityEngine.Object) Terrain.activeTerrain != (UnityEngine.Object) null)
+    if (menu != null)
+      Runtime.RuntimeServices.SetProperty(menu.GetComponent("BStart"), "modo_grafico", bdados.modo_grafico);
+    if (Terrain.activeTerrain != null)
     {
       // Vegetation level 1 turns detail and trees off. Level 2 draws them to 100 and 1000 units,
       // and level 3 to 300 and 3000 units.
@@ -969,21 +969,21 @@ public class BDados : MonoBehaviour
         Terrain.activeTerrain.treeDistance = 3000f;
       }
     }
-    if (bdados.modo_vegetacao == 1 && (UnityEngine.Object) menu != (UnityEngine.Object) null)
+    if (bdados.modo_vegetacao == 1 && menu != null)
     {
       // This call and those for effects and shadows below use the same null check on menu as
       // elsewhere. A scene without "Menu" skips them.
       menu.GetComponent<BStart>().Desliga_arvores();
     }
-    if ((UnityEngine.Object) menu != (UnityEngine.Object) null)
-      Runtime.RuntimeServices.SetProperty((object) menu.GetComponent("BStart"), "modo_vegetacao", (object) bdados.modo_vegetacao);
-    if ((UnityEngine.Object) globais != (UnityEngine.Object) null)
-      Runtime.RuntimeServices.SetProperty((object) globais.GetComponent("BGlobais"), "volume_musica", (object) bdados.volume_musica);
-    if ((UnityEngine.Object) menu != (UnityEngine.Object) null)
-      Runtime.RuntimeServices.SetProperty((object) menu.GetComponent("BStart"), "volume_musica", (object) bdados.volume_musica);
+    if (menu != null)
+      Runtime.RuntimeServices.SetProperty(menu.GetComponent("BStart"), "modo_vegetacao", bdados.modo_vegetacao);
+    if (globais != null)
+      Runtime.RuntimeServices.SetProperty(globais.GetComponent("BGlobais"), "volume_musica", bdados.volume_musica);
+    if (menu != null)
+      Runtime.RuntimeServices.SetProperty(menu.GetComponent("BStart"), "volume_musica", bdados.volume_musica);
     AudioListener.volume = bdados.volume_geral;
     GameObject grid_obj = GameObject.Find("Grid");
-    if ((UnityEngine.Object) grid_obj != (UnityEngine.Object) null)
+    if (grid_obj != null)
     {
       // Color is a struct, so it is copied, changed and assigned back. Setting .a on the property
       // alone would not change the material.
@@ -991,28 +991,28 @@ public class BDados : MonoBehaviour
       grid_color.a = bdados.grid_alpha;
       grid_obj.renderer.material.color = grid_color;
     }
-    if ((UnityEngine.Object) menu != (UnityEngine.Object) null)
-      Runtime.RuntimeServices.SetProperty((object) menu.GetComponent("BStart"), "grid_alpha", (object) bdados.grid_alpha);
+    if (menu != null)
+      Runtime.RuntimeServices.SetProperty(menu.GetComponent("BStart"), "grid_alpha", bdados.grid_alpha);
     GameObject cam = GameObject.Find("Camera");
-    if ((UnityEngine.Object) cam != (UnityEngine.Object) null)
+    if (cam != null)
     {
-      Runtime.RuntimeServices.SetProperty((object) cam.GetComponent("BCamera"), "tremer_camera", (object) bdados.tremer_camera);
-      Runtime.RuntimeServices.SetProperty((object) cam.GetComponent("BCamera"), "auto_camera_on", (object) bdados.auto_camera_on);
+      Runtime.RuntimeServices.SetProperty(cam.GetComponent("BCamera"), "tremer_camera", bdados.tremer_camera);
+      Runtime.RuntimeServices.SetProperty(cam.GetComponent("BCamera"), "auto_camera_on", bdados.auto_camera_on);
     }
-    if ((UnityEngine.Object) menu != (UnityEngine.Object) null)
+    if (menu != null)
     {
-      Runtime.RuntimeServices.SetProperty((object) menu.GetComponent("BStart"), "tremer_camera", (object) bdados.tremer_camera);
-      Runtime.RuntimeServices.SetProperty((object) menu.GetComponent("BStart"), "auto_camera_on", (object) bdados.auto_camera_on);
-      Runtime.RuntimeServices.SetProperty((object) menu.GetComponent("BStart"), "mostrar_quebras", (object) bdados.mostrar_quebras);
+      Runtime.RuntimeServices.SetProperty(menu.GetComponent("BStart"), "tremer_camera", bdados.tremer_camera);
+      Runtime.RuntimeServices.SetProperty(menu.GetComponent("BStart"), "auto_camera_on", bdados.auto_camera_on);
+      Runtime.RuntimeServices.SetProperty(menu.GetComponent("BStart"), "mostrar_quebras", bdados.mostrar_quebras);
     }
-    if ((UnityEngine.Object) globais != (UnityEngine.Object) null)
+    if (globais != null)
     {
-      Runtime.RuntimeServices.SetProperty((object) globais.GetComponent("BGlobais"), "auto_camera_on", (object) bdados.auto_camera_on);
-      Runtime.RuntimeServices.SetProperty((object) globais.GetComponent("BGlobais"), "mostrar_quebras", (object) bdados.mostrar_quebras);
+      Runtime.RuntimeServices.SetProperty(globais.GetComponent("BGlobais"), "auto_camera_on", bdados.auto_camera_on);
+      Runtime.RuntimeServices.SetProperty(globais.GetComponent("BGlobais"), "mostrar_quebras", bdados.mostrar_quebras);
     }
-    if (bdados.usar_efeitos == 0 && (UnityEngine.Object) menu != (UnityEngine.Object) null)
+    if (bdados.usar_efeitos == 0 && menu != null)
       menu.GetComponent<BStart>().Desliga_efeitos_camera();
-    if (bdados.usar_sombra == 0 && (UnityEngine.Object) menu != (UnityEngine.Object) null)
+    if (bdados.usar_sombra == 0 && menu != null)
       menu.GetComponent<BStart>().Desliga_sombra();
   }
 
@@ -1044,7 +1044,7 @@ public class BDados : MonoBehaviour
     // is missing.
     path = this.diretorio + "PROFILE.txt";
     System.IO.File.Delete(path);
-    Debug.Log((object) ("CHAMAR DEL : " + path));
+    Debug.Log("CHAMAR DEL : " + path);
     path = this.diretorio + "Solve-map1.txt";
     System.IO.File.Delete(path);
     path = this.diretorio + "Solve-map2.txt";
@@ -1345,15 +1345,15 @@ public class BDados : MonoBehaviour
   public virtual void Passa_menu_start()
   {
     GameObject gameObject = GameObject.Find("Menu-start");
-    if ((UnityEngine.Object) gameObject != (UnityEngine.Object) null)
+    if (gameObject != null)
     {
       Debug.Log((object) "MENU START ENCONTRADO  - passando opcoes");
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BSet"), "idioma", (object) this.idioma);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BSet"), "video_x", (object) this.resolucao_x);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BSet"), "video_y", (object) this.resolucao_y);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BSet"), "modo_grafico", (object) this.modo_qualidade);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BSet"), "mapa_desligou", (object) this.mapa_desligou);
-      Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BSet"), "volume_musica", (object) this.volume_musica);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BSet"), "idioma", this.idioma);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BSet"), "video_x", this.resolucao_x);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BSet"), "video_y", this.resolucao_y);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BSet"), "modo_grafico", this.modo_qualidade);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BSet"), "mapa_desligou", this.mapa_desligou);
+      Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BSet"), "volume_musica", this.volume_musica);
       gameObject.GetComponent<BSet>().StartCoroutine(gameObject.GetComponent<BSet>().Define_textos(this.idioma));
     }
     else
@@ -1373,42 +1373,42 @@ public class BDados : MonoBehaviour
     this.nome_teste = this.nome_teste.TrimEnd(new char[0]);
     this.nome_teste2 = this.pro1_nome;
     this.nome_teste2 = this.nome_teste2.TrimEnd(new char[0]);
-    Debug.Log((object) ("TESTA 1 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length));
+    Debug.Log("TESTA 1 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length);
     if (this.nome_teste2 == this.nome_teste)
       this.nome_existe = 1;
     this.nome_teste2 = this.pro2_nome;
     this.nome_teste2 = this.nome_teste2.TrimEnd(new char[0]);
-    Debug.Log((object) ("TESTA 2 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length));
+    Debug.Log("TESTA 2 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length);
     if (this.nome_teste2 == this.nome_teste)
       this.nome_existe = 1;
     this.nome_teste2 = this.pro3_nome;
     this.nome_teste2 = this.nome_teste2.TrimEnd(new char[0]);
-    Debug.Log((object) ("TESTA 3 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length));
+    Debug.Log("TESTA 3 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length);
     if (this.nome_teste2 == this.nome_teste)
       this.nome_existe = 1;
     this.nome_teste2 = this.pro4_nome;
     this.nome_teste2 = this.nome_teste2.TrimEnd(new char[0]);
-    Debug.Log((object) ("TESTA 4 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length));
+    Debug.Log("TESTA 4 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length);
     if (this.nome_teste2 == this.nome_teste)
       this.nome_existe = 1;
     this.nome_teste2 = this.pro5_nome;
     this.nome_teste2 = this.nome_teste2.TrimEnd(new char[0]);
-    Debug.Log((object) ("TESTA 5 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length));
+    Debug.Log("TESTA 5 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length);
     if (this.nome_teste2 == this.nome_teste)
       this.nome_existe = 1;
     this.nome_teste2 = this.pro6_nome;
     this.nome_teste2 = this.nome_teste2.TrimEnd(new char[0]);
-    Debug.Log((object) ("TESTA 6 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length));
+    Debug.Log("TESTA 6 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length);
     if (this.nome_teste2 == this.nome_teste)
       this.nome_existe = 1;
     this.nome_teste2 = this.pro7_nome;
     this.nome_teste2 = this.nome_teste2.TrimEnd(new char[0]);
-    Debug.Log((object) ("TESTA 7 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length));
+    Debug.Log("TESTA 7 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length);
     if (this.nome_teste2 == this.nome_teste)
       this.nome_existe = 1;
     this.nome_teste2 = this.pro8_nome;
     this.nome_teste2 = this.nome_teste2.TrimEnd(new char[0]);
-    Debug.Log((object) ("TESTA 8 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length));
+    Debug.Log("TESTA 8 nome " + this.nome_teste2 + " : " + this.nome_teste2.Length + " x " + this.nome_teste + " : " + this.nome_teste.Length);
     if (this.nome_teste2 == this.nome_teste)
       this.nome_existe = 1;
     return this.nome_existe;
@@ -1426,11 +1426,11 @@ public class BDados : MonoBehaviour
     this.pontos_total += this.pontos_map21 + this.pontos_map22 + this.pontos_map23 + this.pontos_map24 + this.pontos_map25 + this.pontos_map26 + this.pontos_map27 + this.pontos_map28 + this.pontos_map29 + this.pontos_map30 + this.pontos_map31 + this.pontos_map32;
     this.pontos_total += this.pontos_map41 + this.pontos_map42 + this.pontos_map43 + this.pontos_map44 + this.pontos_map45 + this.pontos_map46 + this.pontos_map47 + this.pontos_map48 + this.pontos_map49 + this.pontos_map50 + this.pontos_map51 + this.pontos_map52;
     this.pontos_total += this.pontos_map61 + this.pontos_map62 + this.pontos_map63 + this.pontos_map64 + this.pontos_map65 + this.pontos_map66 + this.pontos_map67 + this.pontos_map68 + this.pontos_map69 + this.pontos_map70 + this.pontos_map71 + this.pontos_map72;
-    Debug.Log((object) ("DADOS :: Total Pontos calculado: " + this.pontos_total));
+    Debug.Log("DADOS :: Total Pontos calculado: " + this.pontos_total);
     GameObject gameObject = GameObject.Find("BGlobais");
-    if (!((UnityEngine.Object) gameObject != (UnityEngine.Object) null))
+    if (!(gameObject != null))
       return;
-    Runtime.RuntimeServices.SetProperty((object) gameObject.GetComponent("BGlobais"), "pontos_total", (object) this.pontos_total);
+    Runtime.RuntimeServices.SetProperty(gameObject.GetComponent("BGlobais"), "pontos_total", this.pontos_total);
     Debug.Log((object) "DADOS == Atualizei pontos total globais");
   }
 }
