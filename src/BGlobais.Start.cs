@@ -26,10 +26,10 @@ public partial class BGlobais : MonoBehaviour
 		diretorio_records = RuntimeServices.op_Addition(dir_base, "//RECORDS//");
 		modo_velocidade = 5;
 		Screen.showCursor = false;
-		textos = (GameObject)(object)UnityEngine.Object.Instantiate(textos_ingles, new Vector3((float)0, (float)0, (float)0), Quaternion.identity);
+		textos = (GameObject)UnityEngine.Object.Instantiate(textos_ingles, new Vector3(0f, 0f, 0f), Quaternion.identity);
 		textos.gameObject.name = "1_Textos";
 		web = gameObject.GetComponent("BWeb");
-		camerabw_obj = (GameObject)(object)UnityEngine.Object.Instantiate(camerabw, new Vector3((float)0, (float)0, (float)0), Quaternion.identity);
+		camerabw_obj = (GameObject)UnityEngine.Object.Instantiate(camerabw, new Vector3(0f, 0f, 0f), Quaternion.identity);
 		// The black-and-white camera starts off and is enabled elsewhere.
 		camerabw_obj.camera.enabled = false;
 		Camera main = Camera.main;
@@ -40,7 +40,7 @@ public partial class BGlobais : MonoBehaviour
 		grid_obj = GameObject.Find("Grid");
 		// Layer 20 is set only when a Grid object exists, and every grid value below is skipped
 		// without one.
-		if ((bool)(UnityEngine.Object)grid_obj)
+		if ((bool)grid_obj)
 		{
 			grid_obj.layer = 20;
 		}
@@ -51,34 +51,34 @@ public partial class BGlobais : MonoBehaviour
 		trilho1 = GameObject.Find("Trilhos1");
 		trilho2 = GameObject.Find("Trilhos2");
 		cam = GameObject.Find("Camera");
-		if ((bool)(UnityEngine.Object)cam)
+		if ((bool)cam)
 		{
 			camera_rect = cam.camera.pixelRect;
-			RuntimeServices.SetProperty((object)cam.GetComponent("BCamera"), "grid_z", (object)grid_pos1);
-			RuntimeServices.SetProperty((object)cam.GetComponent("BCamera"), "camerabw_obj", (object)camerabw_obj);
+			RuntimeServices.SetProperty(cam.GetComponent("BCamera"), "grid_z", grid_pos1);
+			RuntimeServices.SetProperty(cam.GetComponent("BCamera"), "camerabw_obj", camerabw_obj);
 			camerabw_obj.camera.farClipPlane = Camera.main.farClipPlane;
 			camerabw_obj.camera.fieldOfView = Camera.main.fieldOfView;
 		}
 		camerav = GameObject.Find("CameraV");
-		if ((bool)(UnityEngine.Object)camerav)
+		if ((bool)camerav)
 		{
 			camerav.camera.enabled = false;
 			camerav_rect = camerav.camera.pixelRect;
 		}
 		dados_obj = GameObject.Find("1_Dados");
-		if ((bool)(UnityEngine.Object)dados_obj)
+		if ((bool)dados_obj)
 		{
-			object property = UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "iniciar_jogo");
-			time_atual = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "time_atual"));
+			object property = UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "iniciar_jogo");
+			time_atual = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "time_atual"));
 			time_ultimo = time_atual;
-			modo_jogo = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "modo_jogo"));
-			modo_velocidade = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "modo_velocidade"));
-			modo_expert = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "modo_expert"));
-			auto_car_camera = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "auto_car_camera"));
-			mirror = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "mirror"));
-			som_ligado = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "som_ligado"));
-			stress_modo = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "stress_modo"));
-			object obj = UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "nome_jogador");
+			modo_jogo = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "modo_jogo"));
+			modo_velocidade = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "modo_velocidade"));
+			modo_expert = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "modo_expert"));
+			auto_car_camera = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "auto_car_camera"));
+			mirror = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "mirror"));
+			som_ligado = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "som_ligado"));
+			stress_modo = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "stress_modo"));
+			object obj = UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "nome_jogador");
 			// nome_jogador accepts any stored type, and anything that is not already a string is
 			// coerced to one.
 			if (!(obj is string))
@@ -86,10 +86,10 @@ public partial class BGlobais : MonoBehaviour
 				obj = RuntimeServices.Coerce(obj, typeof(string));
 			}
 			nome_jogador = (string)obj;
-			pontos_total = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "pontos_total"));
+			pontos_total = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "pontos_total"));
 			// Each flag is reduced to a strict bool, so any value that ToBool treats as true
 			// enables it.
-			if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "cria_x")))
+			if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "cria_x")))
 			{
 				cria_x = true;
 			}
@@ -97,7 +97,7 @@ public partial class BGlobais : MonoBehaviour
 			{
 				cria_x = false;
 			}
-			if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "auto_deck")))
+			if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "auto_deck")))
 			{
 				auto_deck = true;
 			}
@@ -105,7 +105,7 @@ public partial class BGlobais : MonoBehaviour
 			{
 				auto_deck = false;
 			}
-			if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "mostra_stress")))
+			if (RuntimeServices.ToBool(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "mostra_stress")))
 			{
 				mostra_stress = true;
 			}
@@ -113,23 +113,23 @@ public partial class BGlobais : MonoBehaviour
 			{
 				mostra_stress = false;
 			}
-			volume_musica = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "volume_musica"));
-			volume_geral = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "volume_geral"));
+			volume_musica = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "volume_musica"));
+			volume_geral = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "volume_geral"));
 			// Sound is only muted here. A non-zero som_ligado leaves the listener volume as it
 			// already was.
 			if (som_ligado == 0)
 			{
 				AudioListener.volume = 0f;
 			}
-			idioma = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "idioma"));
-			object obj2 = UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "id");
+			idioma = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "idioma"));
+			object obj2 = UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "id");
 			// The record id is coerced the same way before the cast.
 			if (!(obj2 is string))
 			{
 				obj2 = RuntimeServices.Coerce(obj2, typeof(string));
 			}
 			RecordId = (string)obj2;
-			finalizou = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)dados_obj.GetComponent("BDados"), "finalizou"));
+			finalizou = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "finalizou"));
 		}
 		// This runs after 1_Dados is read so the saved language applies. Without 1_Dados, idioma
 		// keeps its current field value.
@@ -137,32 +137,32 @@ public partial class BGlobais : MonoBehaviour
 		// modo_jogo is forced to 1 whatever value 1_Dados supplied.
 		modo_jogo = 1;
 		info_obj = GameObject.Find("1_Info");
-		if ((bool)(UnityEngine.Object)info_obj)
+		if ((bool)info_obj)
 		{
-			grid_step = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "largura_ponte"));
+			grid_step = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "largura_ponte"));
 			largura_ponte = grid_step;
-			mapa_atual = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "mapa_numero"));
-			vao_ponte = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "vao_ponte"));
-			grana_total = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "budget"));
-			altura_deck = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "altura_pista"));
-			altura_agua = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "altura_agua"));
-			budget = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "budget"));
-			tem_madeira = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "tem_madeira"));
-			tem_ferro = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "tem_ferro"));
-			tem_aco = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "tem_aco"));
-			tem_cabos = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "tem_cabos"));
-			tem_deck = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "tem_deck"));
-			tem_pistao = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "tem_pistao"));
-			tem_concreto = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "tem_concreto"));
-			tem_suspension = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "tem_suspension"));
-			tem_metros_madeira = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "modo1_metros_madeira"));
-			tem_metros_aco = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "modo1_metros_aco"));
-			tem_metros_ferro = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "modo1_metros_ferro"));
-			tem_metros_deck = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "modo1_metros_deck"));
-			tem_metros_cabo = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "modo1_metros_cabo"));
-			tem_metros_pistao = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "modo1_metros_pistao"));
-			tem_metros_concreto = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "modo1_metros_concreto"));
-			tem_metros_suspension = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "modo1_metros_suspension"));
+			mapa_atual = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "mapa_numero"));
+			vao_ponte = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "vao_ponte"));
+			grana_total = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "budget"));
+			altura_deck = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "altura_pista"));
+			altura_agua = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "altura_agua"));
+			budget = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "budget"));
+			tem_madeira = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "tem_madeira"));
+			tem_ferro = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "tem_ferro"));
+			tem_aco = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "tem_aco"));
+			tem_cabos = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "tem_cabos"));
+			tem_deck = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "tem_deck"));
+			tem_pistao = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "tem_pistao"));
+			tem_concreto = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "tem_concreto"));
+			tem_suspension = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "tem_suspension"));
+			tem_metros_madeira = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "modo1_metros_madeira"));
+			tem_metros_aco = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "modo1_metros_aco"));
+			tem_metros_ferro = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "modo1_metros_ferro"));
+			tem_metros_deck = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "modo1_metros_deck"));
+			tem_metros_cabo = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "modo1_metros_cabo"));
+			tem_metros_pistao = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "modo1_metros_pistao"));
+			tem_metros_concreto = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "modo1_metros_concreto"));
+			tem_metros_suspension = RuntimeServices.UnboxSingle(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "modo1_metros_suspension"));
 			// The level budget is rebuilt as the sum of each material allowance times its unit
 			// price, e.g. 10 m of madeira at price 5 plus 4 m of aco at price 20 gives 130. A
 			// negative allowance lowers the total.
@@ -175,11 +175,11 @@ public partial class BGlobais : MonoBehaviour
 			preco_calc += tem_metros_pistao * (float)preco_pistao;
 			preco_calc += tem_metros_concreto * (float)preco_concreto;
 			preco_calc += tem_metros_suspension * (float)preco_suspension;
-			Debug.Log(RuntimeServices.op_Addition("PRECO - BUDGET - CALCULADO AUTO: ", (object)preco_calc));
+			Debug.Log(RuntimeServices.op_Addition("PRECO - BUDGET - CALCULADO AUTO: ", preco_calc));
 			// This writes the computed cost back into BInfo's budget. The local budget and
 			// grana_total were read from BInfo before this write, so they keep the level's stored
 			// value, not preco_calc.
-			RuntimeServices.SetProperty((object)info_obj.GetComponent("BInfo"), "budget", (object)preco_calc);
+			RuntimeServices.SetProperty(info_obj.GetComponent("BInfo"), "budget", preco_calc);
 			// Only maps 49 and 99 start the Recalc_budget coroutine on top of the sum above.
 			if (mapa_atual == 49 || mapa_atual == 99)
 			{
@@ -240,11 +240,11 @@ public partial class BGlobais : MonoBehaviour
 			// at least 10.
 			for (int i = 0; i < 10; i = checked(i + 1))
 			{
-				ondas[i] = RuntimeServices.UnboxInt32(RuntimeServices.GetSlice((object)info_obj.GetComponent("BInfo"), "ondas", new object[] { i }));
+				ondas[i] = RuntimeServices.UnboxInt32(RuntimeServices.GetSlice(info_obj.GetComponent("BInfo"), "ondas", new object[] { i }));
 			}
-			ondas_total = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty((object)info_obj.GetComponent("BInfo"), "ondas_total"));
+			ondas_total = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(info_obj.GetComponent("BInfo"), "ondas_total"));
 		}
-		if ((bool)(UnityEngine.Object)grid_obj)
+		if ((bool)grid_obj)
 		{
 			grid_altura = grid_obj.transform.position.y;
 			grid_pos0 = checked(grid_pos1 - grid_step_mini);
@@ -273,7 +273,7 @@ public partial class BGlobais : MonoBehaviour
 		StartCoroutine_Auto(Fade1(10f));
 		GameObject navioPath = GameObject.Find("Path-navio1");
 		// Ships are allowed only in levels that contain the Path-navio1 object.
-		if ((bool)(UnityEngine.Object)navioPath)
+		if ((bool)navioPath)
 		{
 			pode_navio = 1;
 		}
@@ -282,7 +282,7 @@ public partial class BGlobais : MonoBehaviour
 			pode_navio = 0;
 		}
 		Desliga_trilhos();
-		if ((bool)(UnityEngine.Object)Terrain.activeTerrain)
+		if ((bool)Terrain.activeTerrain)
 		{
 			// This is applied only when the scene has an active terrain.
 			Terrain.activeTerrain.treeBillboardDistance = 300f;

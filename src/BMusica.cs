@@ -56,17 +56,17 @@ public class BMusica : MonoBehaviour
 	public virtual void Start()
 	{
 		// Must run before the duplicate check so the surviving instance outlives scene changes.
-		UnityEngine.Object.DontDestroyOnLoad(((Component)(object)this).gameObject);
+		UnityEngine.Object.DontDestroyOnLoad(this.gameObject);
 		musica_atual = Mathf.RoundToInt((float)UnityEngine.Random.Range(1, musica_max));
 		globais = GameObject.Find("BGlobais");
 		// Runs before this object is renamed, so any match is an instance from an earlier scene;
 		// this copy then removes itself.
 		GameObject gameObject = GameObject.Find("0_Musica");
-		if ((UnityEngine.Object)(object)gameObject != (UnityEngine.Object)null)
+		if (gameObject != null)
 		{
-			UnityEngine.Object.Destroy(((Component)(object)this).gameObject);
+			UnityEngine.Object.Destroy(this.gameObject);
 		}
-		((UnityEngine.Object)((Component)(object)this).gameObject).name = "0_Musica";
+		this.gameObject.name = "0_Musica";
 	}
 
 	public virtual void Update()
@@ -74,7 +74,7 @@ public class BMusica : MonoBehaviour
 		// Waits about 0.3 s after creation before reading settings or starting playback.
 		if (mini_timer <= 0)
 		{
-			if ((UnityEngine.Object)(object)globais != (UnityEngine.Object)null)
+			if (globais != null)
 			{
 				// Read through a string-named lookup; a missing component or property fails at
 				// runtime, not at compile time.
@@ -83,7 +83,7 @@ public class BMusica : MonoBehaviour
 				if (volume_musica != volume_musica_opcoes)
 				{
 					volume_musica = volume_musica_opcoes;
-					((Component)(object)this).audio.volume = volume_musica;
+					this.audio.volume = volume_musica;
 				}
 			}
 			else
@@ -95,18 +95,18 @@ public class BMusica : MonoBehaviour
 			if (volume_musica != volume_musica_opcoes)
 			{
 				volume_musica = volume_musica_opcoes;
-				((Component)(object)this).audio.volume = volume_musica;
+				this.audio.volume = volume_musica;
 			}
 			if (proxima_musica == 1)
 			{
 				// Fades out at 0.65 per second; from 0.5 the switch takes about 0.77 s.
-				if (!(((Component)(object)this).audio.volume <= (float)0))
+				if (!(this.audio.volume <= 0f))
 				{
-					((Component)(object)this).audio.volume -= 0.65f * Time.deltaTime;
+					this.audio.volume -= 0.65f * Time.deltaTime;
 				}
-				if (!(((Component)(object)this).audio.volume > (float)0))
+				if (!(this.audio.volume > 0f))
 				{
-					((Component)(object)this).audio.Stop();
+					this.audio.Stop();
 					musica_atual = Mathf.RoundToInt((float)UnityEngine.Random.Range(1, musica_max));
 					// One re-roll, then a step forward, guarantees the new clip differs from the
 					// last one (7 wraps to 1).
@@ -124,46 +124,46 @@ public class BMusica : MonoBehaviour
 					}
 					if (musica_atual == 1)
 					{
-						((Component)(object)this).audio.clip = musica1;
+						this.audio.clip = musica1;
 					}
 					if (musica_atual == 2)
 					{
-						((Component)(object)this).audio.clip = musica2;
+						this.audio.clip = musica2;
 					}
 					if (musica_atual == 3)
 					{
-						((Component)(object)this).audio.clip = musica3;
+						this.audio.clip = musica3;
 					}
 					if (musica_atual == 4)
 					{
-						((Component)(object)this).audio.clip = musica4;
+						this.audio.clip = musica4;
 					}
 					if (musica_atual == 5)
 					{
-						((Component)(object)this).audio.clip = musica5;
+						this.audio.clip = musica5;
 					}
 					if (musica_atual == 6)
 					{
-						((Component)(object)this).audio.clip = musica6;
+						this.audio.clip = musica6;
 					}
 					// Uses >= so any index above 7 still maps to musica7 rather than leaving the
 					// old clip.
 					if (musica_atual >= 7)
 					{
-						((Component)(object)this).audio.clip = musica7;
+						this.audio.clip = musica7;
 					}
 					ultima_musica = musica_atual;
-					((Component)(object)this).audio.volume = volume_musica_opcoes;
+					this.audio.volume = volume_musica_opcoes;
 					// Cleared only once the fade reaches zero, so the fade spans several frames.
 					proxima_musica = 0;
-					((Component)(object)this).audio.Play();
+					this.audio.Play();
 				}
 			}
 			else
 			{
 				// Auto-advance only while not paused by settings and after the current clip ends;
 				// 7 wraps to 1.
-				if (para_musica == 0 && !((Component)(object)this).audio.isPlaying)
+				if (para_musica == 0 && !this.audio.isPlaying)
 				{
 					musica_atual++;
 					if (musica_atual >= musica_max)
@@ -172,34 +172,34 @@ public class BMusica : MonoBehaviour
 					}
 					if (musica_atual == 1)
 					{
-						((Component)(object)this).audio.clip = musica1;
+						this.audio.clip = musica1;
 					}
 					if (musica_atual == 2)
 					{
-						((Component)(object)this).audio.clip = musica2;
+						this.audio.clip = musica2;
 					}
 					if (musica_atual == 3)
 					{
-						((Component)(object)this).audio.clip = musica3;
+						this.audio.clip = musica3;
 					}
 					if (musica_atual == 4)
 					{
-						((Component)(object)this).audio.clip = musica4;
+						this.audio.clip = musica4;
 					}
 					if (musica_atual == 5)
 					{
-						((Component)(object)this).audio.clip = musica5;
+						this.audio.clip = musica5;
 					}
 					if (musica_atual == 6)
 					{
-						((Component)(object)this).audio.clip = musica6;
+						this.audio.clip = musica6;
 					}
 					if (musica_atual >= 7)
 					{
-						((Component)(object)this).audio.clip = musica7;
+						this.audio.clip = musica7;
 					}
 					ultima_musica = musica_atual;
-					((Component)(object)this).audio.Play();
+					this.audio.Play();
 				}
 				// para_musica mirrors ligado: 1 pauses music, 0 lets it resume.
 				if (ligado == 1 && para_musica == 0)
@@ -211,37 +211,37 @@ public class BMusica : MonoBehaviour
 					para_musica = 0;
 				}
 				// Slow fade at 0.1 per second; from 0.5 the pause lands after about 5 s.
-				if (para_musica == 1 && ((Component)(object)this).audio.isPlaying)
+				if (para_musica == 1 && this.audio.isPlaying)
 				{
-					((Component)(object)this).audio.volume -= 0.1f * Time.deltaTime;
-					if (!(((Component)(object)this).audio.volume > (float)0))
+					this.audio.volume -= 0.1f * Time.deltaTime;
+					if (!(this.audio.volume > 0f))
 					{
-						((Component)(object)this).audio.volume = (float)0;
-						((Component)(object)this).audio.Pause();
+						this.audio.volume = 0f;
+						this.audio.Pause();
 					}
 				}
 				// Resumes playback and ramps volume toward the setting from either side, clamped
 				// so it never overshoots.
-				if (para_musica == 0 && ((Component)(object)this).audio.volume != volume_musica)
+				if (para_musica == 0 && this.audio.volume != volume_musica)
 				{
-					if (!((Component)(object)this).audio.isPlaying)
+					if (!this.audio.isPlaying)
 					{
-						((Component)(object)this).audio.Play();
+						this.audio.Play();
 					}
-					if (((Component)(object)this).audio.volume < volume_musica)
+					if (this.audio.volume < volume_musica)
 					{
-						((Component)(object)this).audio.volume += 0.1f * Time.deltaTime;
-						if (((Component)(object)this).audio.volume > volume_musica)
+						this.audio.volume += 0.1f * Time.deltaTime;
+						if (this.audio.volume > volume_musica)
 						{
-							((Component)(object)this).audio.volume = volume_musica;
+							this.audio.volume = volume_musica;
 						}
 					}
-					if (((Component)(object)this).audio.volume > volume_musica)
+					if (this.audio.volume > volume_musica)
 					{
-						((Component)(object)this).audio.volume -= 0.1f * Time.deltaTime;
-						if (((Component)(object)this).audio.volume < volume_musica)
+						this.audio.volume -= 0.1f * Time.deltaTime;
+						if (this.audio.volume < volume_musica)
 						{
-							((Component)(object)this).audio.volume = volume_musica;
+							this.audio.volume = volume_musica;
 						}
 					}
 				}
