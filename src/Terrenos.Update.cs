@@ -603,9 +603,9 @@ public partial class Terrenos : UnityEngine.MonoBehaviour
 										// Brushes larger than 4 make a pyramid: the row part and
 										// the column part each rise linearly to step at the centre
 										// and fall back at the edges, and the sum is halved.
-										// Example: brush 10, half 5, step 0.01, row 2, col 5: col
-										// == half sets 0.01, halved to 0.005. Smaller brushes
-										// raise the block evenly by step.
+										// Example: brush 10, half 5, step 0.01, row 2, col 5: the
+										// row part 0.004 plus 0.01 for col == half, halved to
+										// 0.007. Smaller brushes raise the block evenly by step.
 										if( this.brush > 4 )
 										{
 											if( !(row > half) )
@@ -620,13 +620,13 @@ public partial class Terrenos : UnityEngine.MonoBehaviour
 											{
 												heightDelta = this.step * (1 - (row - half) / half);
 											}
-											if( !(col > half) )
+											if( col < half )
 											{
 												heightDelta += this.step * (col / half);
 											}
 											if( col == half )
 											{
-												heightDelta = this.step;
+												heightDelta += this.step;
 											}
 											if( !(col <= half) )
 											{
