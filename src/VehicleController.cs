@@ -1165,10 +1165,10 @@ public class VehicleController : MonoBehaviour
 						globais.GetComponent<BGlobais>().mensagem = 1;
 					}
 					
+					// Som Mergulha - the splash starts once, on the frame the car reaches the water.
+					GameObject m = ligado != 3 ? GameObject.Find("Som1") : null;
 					ligado = 3;
 					
-					// Som Mergulha - some que não para de tocar não sei pq
-					GameObject m = GameObject.Find("Som1");
 					if (m)
 					{
 						m.audio.clip = som_mergulha;
