@@ -548,12 +548,6 @@ public partial class Terrenos : MonoBehaviour
                 YieldDefault(1);
                 return false;
             }
-
-            // Reads a saved number with either '.' or ',' as the decimal mark.
-            private static float ParseInvariantFloat(string text)
-            {
-                return float.Parse(text == null ? text : text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
-            }
         }
     }
 }
