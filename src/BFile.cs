@@ -408,8 +408,9 @@ public class BFile : MonoBehaviour
 		int index = 0;
 		GameObject[] arrancoras = ancoras;
 		int index_final = arrancoras.Length;
-		// Every anchor is removed, fixed ones included, because the file holds the fixed anchors
-		// too and they are created again from it.
+		// Every anchor tagged "Ancora" is removed, the fixed ones a pillar made included, because
+		// the file holds them too and creates them again. The level's own anchors are tagged "Fixo"
+		// and stay.
 		while (index < index_final) {
 			UnityEngine.Object.Destroy (arrancoras [index].gameObject);
 			++index;
