@@ -417,8 +417,8 @@ public partial class BStart : MonoBehaviour
             UnityRuntimeServices.Invoke(dados_obj.GetComponent("BDados"), "Seta_options", new object[]{}, typeof (MonoBehaviour));
             sem_perfil = RuntimeServices.UnboxInt32(UnityRuntimeServices.GetProperty(dados_obj.GetComponent("BDados"), "sem_perfil"));
         }
-        // Runs as a coroutine, so strings is still null for the rest of Start. The null check on
-        // strings below depends on this.
+        // Runs as a coroutine, so strings is still null for the rest of Start. The null checks on
+        // strings below depend on this.
         StartCoroutine_Auto(Define_textos(idioma));
         if (iniciar_jogo == 1)
         {
@@ -466,8 +466,8 @@ public partial class BStart : MonoBehaviour
                     // <currency> <amount>".
                     if (modo_jogo == 2)
                     {
-                        // Unlike the span text above, this reads strings without a null check.
-                        object texto_budget = RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", " ", UnityRuntimeServices.GetProperty(strings, "moeda")), " "), num);
+                        // As with the span text above, the localized currency word is added only once strings exists.
+                        object texto_budget = RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", " ", (bool) strings ? UnityRuntimeServices.GetProperty(strings, "moeda") : string.Empty), " "), num);
                         if (!(texto_budget is string)) texto_budget = RuntimeServices.Coerce(texto_budget, typeof (string));
                         this.texto_budget = (string) texto_budget;
                         texto_tamanho = RuntimeServices.op_Addition(texto_tamanho, RuntimeServices.op_Addition(", ", this.texto_budget));

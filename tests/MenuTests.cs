@@ -122,12 +122,14 @@ public class MenuTests
     {
         using var g = WithAna();
         Menu(g).mapa_liberado1 = 2;
+        Dados(g).modo_jogo = 2; // a budget game: the intro shows the budget
         g.Run("click img_unlock", "click img_grupo1");
         Assert.DoesNotContain("img_map03", g.Screen());
         Assert.Contains("[img_cadeado]", g.Screen());
         g.Run("click img_map02", "wait 1");
         var walker = g.Find<Path>("Path_walker");
         Assert.Equal((2, 6, 1), (Application.loadedLevel, Menu(g).modo_menu, walker.ativar));
+        Assert.EndsWith(", " + Menu(g).texto_budget, Menu(g).texto_tamanho);
         var at = walker.transform.position;
         g.Run("wait 1");
         Assert.NotEqual(at, walker.transform.position);
