@@ -466,7 +466,8 @@ public partial class BStart : MonoBehaviour
                     // <currency> <amount>".
                     if (modo_jogo == 2)
                     {
-                        // As with the span text above, the localized currency word is added only once strings exists.
+                        // As with the span text above, the localized currency word is added only
+                        // once strings exists.
                         object texto_budget = RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", RuntimeServices.InvokeBinaryOperator("op_Addition", " ", (bool) strings ? UnityRuntimeServices.GetProperty(strings, "moeda") : string.Empty), " "), num);
                         if (!(texto_budget is string)) texto_budget = RuntimeServices.Coerce(texto_budget, typeof (string));
                         this.texto_budget = (string) texto_budget;
